@@ -15,7 +15,6 @@ using System.Web.Security;
 using System.Net.Mail;
 using System.Data.SqlClient;
 
-using DevExpress.Web;
 using DevExpress.Web.ASPxGridView;
 using DevExpress.Web.Data;
 using DevExpress.Web.ASPxEditors;
@@ -115,11 +114,8 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             // this block read the updated Text values.
             cbo_whs_code.Text = dt_aopt_config.Rows[0]["whs_code"] == DBNull.Value ? string.Empty : dt_aopt_config.Rows[0]["whs_code"].ToString();
             cbo_owner_code.Text = dt_aopt_config.Rows[0]["owner_code"] == DBNull.Value ? string.Empty : dt_aopt_config.Rows[0]["owner_code"].ToString();
-            // The kitting and country values are chosen as empty based on whether whs_code is
-            // null, not on their own cells. A null kitting or country cell with a non-null
-            // whs_code becomes an empty string.
-            hf_so_entry.Set("kitting", dt_aopt_config.Rows[0]["whs_code"] == DBNull.Value ? string.Empty : dt_aopt_config.Rows[0]["kitting"].ToString());
-            hf_menu_status.Set("def_whs_country_code", dt_aopt_config.Rows[0]["whs_code"] == DBNull.Value ? string.Empty : dt_aopt_config.Rows[0]["country"].ToString());
+            hf_so_entry.Set("kitting", dt_aopt_config.Rows[0]["kitting"] == DBNull.Value ? string.Empty : dt_aopt_config.Rows[0]["kitting"].ToString());
+            hf_menu_status.Set("def_whs_country_code", dt_aopt_config.Rows[0]["country"] == DBNull.Value ? string.Empty : dt_aopt_config.Rows[0]["country"].ToString());
             grd_so.Columns["i_aopt_date_field1"].Visible = bool.Parse(dt_aopt_config.Rows[0]["aopt_date_field1"].ToString());
             grd_so.Columns["i_aopt_date_field2"].Visible = bool.Parse(dt_aopt_config.Rows[0]["aopt_date_field2"].ToString());
             grd_so.Columns["i_aopt_dec_field1"].Visible = bool.Parse(dt_aopt_config.Rows[0]["aopt_dec_field1"].ToString());
@@ -277,15 +273,10 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         hf_menu_status.Set("to_whs", "false");
         hf_menu_status.Set("grn_no", "false");
         hf_menu_status.Set("uom", "");
-        hf_menu_status.Set("unit_wt", "");
         hf_menu_status.Set("name1", "");
         hf_menu_status.Set("act_wt_allocated", "");
         hf_menu_status.Set("act_wt_outstanding", "");
         hf_menu_status.Set("i_qty_on_hand", "");
-        hf_menu_status.Set("unit_vol", "");
-        hf_menu_status.Set("pack_size", "");
-        hf_menu_status.Set("org_line_no", "");
-        hf_menu_status.Set("selling_price", "");
         hf_menu_status.Set("do_status", false);
         hf_menu_status.Set("pick_status", false);
         hf_menu_status.Set("i_prod_code", "");
@@ -296,7 +287,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         hf_menu_status.Set("cust_code", "");
         hf_menu_status.Set("allow_cancel_order", "");
         hf_menu_status.Set("showReasonPopup", false);
-        hf_menu_status.Set("disable_cust_code_in_whs_tranf", true);
+        hf_menu_status.Set("cust_code_disable_whs_transf", true);
         hf_menu_status.Set("VisInv_grn_no", "false");
         hf_menu_status.Set("showBackDateInScreen", "false");
 

@@ -4,14 +4,12 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using DevExpress.Web;
 using DevExpress.Web.ASPxGridView;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using DevExpress.Web.ASPxEditors;
 using System.Globalization;
-using DevExpress.Data;
 #endregion
 
 public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
@@ -163,7 +161,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
             hf_menu_status.Set("pack_before_ship", chk_pack_before_ship.Checked);
 
             //save header details
-            ret_message = so_data.So_Save(so, ldt, tm_order_id, out status, out add_info);
+            ret_message = so_data.So_Save(so, ldt, tm_order_id, ref status, ref add_info);
 
             // The header is saved first because its returned order number is what the line copy
             // attaches to. If the copy then fails, the header stays saved and only the line error

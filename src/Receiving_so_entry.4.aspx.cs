@@ -5,10 +5,9 @@ using System.Web.UI.WebControls;
 using System.Data.SqlClient;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxClasses;
-using DevExpress.Data;
-using DevExpress.Data.Filtering;
 
-public partial class shipping_so_entry_aspx : Receiving_so_entry
+namespace ASP {
+public partial class shipping_so_entry_aspx : global::Receiving_so_entry
 {
 	#region "Event"
 	
@@ -307,4 +306,5 @@ public partial class shipping_so_entry_aspx : Receiving_so_entry
     #endregion
 
 	#endregion
+}
 }

@@ -1,4 +1,3 @@
-using ClassLibrary_nettier;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
 using DevExpress.Web.ASPxUploadControl;
@@ -164,7 +163,8 @@ public partial class Receiving_so_entry : System.Web.UI.Page
 
     /// <summary>
     /// Parameters come from the client as "command|line id|qty allocated|qty outstanding|loose
-    /// uom|actual wt outstanding|qty allocated actual wt", for example "Allocate|15|0|10||0|0".
+    /// uom|actual wt ordered|actual wt allocated|actual wt outstanding", for example
+    /// "Allocate|15|0|10||0|0|0".
     /// </summary>
     protected void grd_so_CustomCallback(object sender, DevExpress.Web.ASPxGridView.ASPxGridViewCustomCallbackEventArgs e)
     {
@@ -193,7 +193,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             if (parameters[0].ToString().Equals("rebind"))
             {
                 grd_so.DataBind();
-                (((sender as ASPxGridView).AddNewRow()));
+                (sender as ASPxGridView).AddNewRow();
 
                 (((sender as ASPxGridView).Columns[0] as DevExpress.Web.ASPxGridView.GridViewCommandColumn)).NewButton.Visible = is_so_status;
                 (((sender as ASPxGridView).Columns[0] as DevExpress.Web.ASPxGridView.GridViewCommandColumn)).DeleteButton.Visible = is_so_status;
@@ -229,7 +229,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                 so.i_qty_allocated = parameters[2] == "" ? 0 : Decimal.Parse(parameters[2]);
                 so.i_qty_outstanding = parameters[3] == "" ? 0 : Decimal.Parse(parameters[3]);
                 so.i_loose_uom = parameters[4] == "" ? "" : parameters[4];
-                so.i_act_wt_outstanding = parameters[5] == "" ? 0 : Decimal.Parse(parameters[5]);
+                so.i_act_wt_outstanding = parameters.Length < 8 || parameters[7] == "" ? 0 : Decimal.Parse(parameters[7]);
                 so.i_qty_allocated_act_wt = parameters[6] == "" ? 0 : Decimal.Parse(parameters[6]);
 
                 switch (parameters[0])
@@ -433,9 +433,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         {
             prod_code = container.Grid.GetRowValues(container.VisibleIndex, new string[] { "i_prod_code" }).ToString();
             link.Text = container.Grid.GetRowValues(container.VisibleIndex, new string[] { "qty_available" }).ToString();
-            // The product code goes inside single quotes in script, so a code holding a quote
-            // breaks the handler.
-            link.ClientSideEvents.Click = String.Format("function(s, e) {{ Call_Fun_Qty_Avail('{0}')}}", prod_code);
+            link.ClientSideEvents.Click = String.Format("function(s, e) {{ Call_Fun_Qty_Avail({0})}}", container.VisibleIndex);
         }
     }
 

@@ -8,13 +8,12 @@ using System.Web.UI.HtmlControls;
 using DevExpress.Utils;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
-using DevExpress.Web.ASPxGridView.Rendering;
 using System.Data.SqlClient;
 using System.Globalization;
-using DevExpress.Data;
 using System.Data.OleDb;
 
-public partial class shipping_so_entry_aspx : Receiving_so_entry
+namespace ASP {
+public partial class shipping_so_entry_aspx : global::Receiving_so_entry
 {
     /// <summary>
     /// The whitespace in these three HTML literals mirrors the page markup. Only the tags matter:
@@ -30,20 +29,6 @@ public partial class shipping_so_entry_aspx : Receiving_so_entry
     private const string ProcessKeyDownScript = "function(s, e) {\r\n                                                        ProcessKeyDown(e.htmlEvent); }";
 
     // Optional integer field 2
-
-    private void BuildOptIntField2ComboClientEvents(ComboBoxClientSideEvents events)
-    {
-        // KeyUp runs the client check that keeps typed input integer-only. KeyDown handles grid
-        // navigation keys inside the drop-down.
-        events.KeyUp = "checkInt";
-        events.KeyDown = "CboGVKeyDown";
-        events.ValueChanged = "CboOptFieldOnValueChanged";
-        // GotFocus reuses the ValueChanged handler, so the same client logic runs when the user
-        // enters the cell as when the value changes.
-        events.GotFocus = "CboOptFieldOnValueChanged";
-        events.EndCallback = "CboEndCallback";
-        events.Init = "CboInit";
-    }
 
     /// <summary>
     /// Builds the edit-mode drop-down for field 2. Its ID and ClientInstanceName are the same
@@ -76,7 +61,7 @@ public partial class shipping_so_entry_aspx : Receiving_so_entry
         combo.ValueField = "lov_key";
         combo.Width = Unit.Pixel(100);
         // Columns must exist before the combo renders, because TextFormatString indexes into them.
-        BuildOptIntField2ComboColumns(combo.Columns);
+        __BuildControl__control645(combo.Columns);
         BuildOptIntField2ComboClientEvents(combo.ClientSideEvents);
         combo.DataBinding += OptIntField2Combo_DataBinding;
         // ItemRequestedByValue resolves a single stored key into its list item when the row opens
@@ -151,7 +136,7 @@ public partial class shipping_so_entry_aspx : Receiving_so_entry
     private void BuildOptIntField2EditTemplate(Control container)
     {
         IParserAccessor parser = container;
-        parser.AddParsedSubObject(BuildOptIntField2TableOpen());
+        parser.AddParsedSubObject(__BuildControl__control643());
         parser.AddParsedSubObject(BuildOptIntField2Combo());
         parser.AddParsedSubObject(BuildOptIntField2CellSeparator());
         parser.AddParsedSubObject(BuildOptIntField2LookupLink());
@@ -185,31 +170,10 @@ public partial class shipping_so_entry_aspx : Receiving_so_entry
         settings.AutoFilterCondition = AutoFilterCondition.Contains;
     }
 
-    /// <summary>
-    /// These handlers apply to the column's plain text editor, not the edit template. The same
-    /// integer check runs there too.
-    /// </summary>
-    private void BuildOptIntField2TextClientEvents(TextBoxClientSideEvents events)
-    {
-        events.KeyDown = ProcessKeyDownScript;
-        events.KeyUp = "checkInt";
-    }
-
-    private void BuildOptIntField2TextProperties(TextBoxProperties properties)
-    {
-        BuildOptIntField2TextClientEvents(properties.ClientSideEvents);
-    }
-
     private void BuildOptIntField2ColumnSettings(GridViewDataColumnSettings settings)
     {
         settings.AllowDragDrop = DefaultBoolean.True;
         settings.AutoFilterCondition = AutoFilterCondition.Contains;
-    }
-
-    private void BuildOptIntField2HeaderStyle(GridViewHeaderStyle style)
-    {
-        style.HorizontalAlign = HorizontalAlign.Center;
-        style.VerticalAlign = VerticalAlign.Middle;
     }
 
     /// <summary>
@@ -483,4 +447,5 @@ public partial class shipping_so_entry_aspx : Receiving_so_entry
         columns.Add(BuildOptIntField4ValueColumn());
         columns.Add(BuildOptIntField4DescriptionColumn());
     }
+}
 }

@@ -11,7 +11,8 @@ using DevExpress.Utils;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
 
-public partial class shipping_so_entry_aspx : Receiving_so_entry
+namespace ASP {
+public partial class shipping_so_entry_aspx : global::Receiving_so_entry
 {
     /// <summary>
     /// These three fragments open a table, break to a second cell and close it, so the combo sits
@@ -174,4 +175,5 @@ public partial class shipping_so_entry_aspx : Receiving_so_entry
         link.Init += btn_so_line_no_Init;
         return link;
     }
+}
 }

@@ -7,7 +7,8 @@ using DevExpress.Utils;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
 
-partial class shipping_so_entry : Receiving_so_entry
+namespace ASP {
+public partial class shipping_so_entry_aspx : global::Receiving_so_entry
 {
     /// <summary>
     /// Shared client handler that passes the raw browser event to the page-level ProcessKeyDown
@@ -278,4 +279,5 @@ partial class shipping_so_entry : Receiving_so_entry
         column.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
         return column;
     }
+}
 }

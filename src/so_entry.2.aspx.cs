@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
 using System.Data;
-using DevExpress.Web;
 
 public partial class Receiving_so_entry : System.Web.UI.Page
 {
@@ -56,10 +55,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                     callback_panel.JSProperties["cprelease"] = true;
                     callback_panel.JSProperties["cpBatchUpdate"] = true;
                     callback_panel.JSProperties["cpClose"] = callback_panel.JSProperties["cpconfirm"] = callback_panel.JSProperties["cpgenerate"] = callback_panel.JSProperties["cpcancelpicktask"] = callback_panel.JSProperties["cpUnAlloc"] = callback_panel.JSProperties["cpalloc"] = false;
-                    // Boolean.Parse throws on an empty string, so when GetCancelSettingByTransCode
-                    // returns "" a status "1" order throws here. is_cancel_order above treats ""
-                    // as false.
-                    callback_panel.JSProperties["cpCancel"] = Boolean.Parse(Cancel_Order);
+                    callback_panel.JSProperties["cpCancel"] = is_cancel_order;
 
                     // showBackDatePopup is parsed as an int with no null check for status "1", so
                     // a DBNull or decimal text throws. The status "2" branch checks for null and
@@ -136,7 +132,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                         // Cancel is always offered when so_cancel is null. When it is not null,
                         // the transaction-code setting decides, and the column's value is never
                         // read.
-                        callback_panel.JSProperties["cpCancel"] = Boolean.Parse(Cancel_Order);
+                        callback_panel.JSProperties["cpCancel"] = is_cancel_order;
                     }
 
                     if (dr["so_close"].Equals(DBNull.Value))
@@ -214,7 +210,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                 {
                     grd_so.JSProperties["cpClose"] = grd_so.JSProperties["cpconfirm"] = grd_so.JSProperties["cpgenerate"] = grd_so.JSProperties["cpcancelpicktask"] = grd_so.JSProperties["cpUnAlloc"] = grd_so.JSProperties["cpalloc"] = false;
                     grd_so.JSProperties["cprelease"] = true;
-                    grd_so.JSProperties["cpCancel"] = Boolean.Parse(Cancel_Order);
+                    grd_so.JSProperties["cpCancel"] = is_cancel_order;
 
                     grd_so.JSProperties["cpBackDate"] = (int.Parse(dr["showBackDatePopup"].ToString()) > 0);
                     grd_so.JSProperties["cpBatchUpdate"] = true;
@@ -279,15 +275,13 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                         grd_so.JSProperties["cpgenerate"] = false;
                     }
 
-                    // Cancel-pick-task and back-date are written to callback_panel here, not
-                    // grd_so. A grid callback therefore does not send these two flags.
                     if (dr["so_status"].Equals(DBNull.Value))
                     {
-                        callback_panel.JSProperties["cpcancelpicktask"] = true;
+                        grd_so.JSProperties["cpcancelpicktask"] = true;
                     }
                     else
                     {
-                        callback_panel.JSProperties["cpcancelpicktask"] = (SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_cancel_pick_task").ToString() == "0") ? false : auth_cancel_task() && ((dr["so_status"].ToString() == "4") ? true : false);
+                        grd_so.JSProperties["cpcancelpicktask"] = (SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_cancel_pick_task").ToString() == "0") ? false : auth_cancel_task() && ((dr["so_status"].ToString() == "4") ? true : false);
                     }
 
                     // ship_cfm_so_entry is parsed without a null check, and Boolean.Parse accepts
@@ -307,7 +301,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                     }
                     else
                     {
-                        grd_so.JSProperties["cpCancel"] = Boolean.Parse(Cancel_Order);
+                        grd_so.JSProperties["cpCancel"] = is_cancel_order;
                     }
 
                     if (dr["so_close"].Equals(DBNull.Value))
@@ -321,11 +315,11 @@ public partial class Receiving_so_entry : System.Web.UI.Page
 
                     if (dr["showBackDatePopup"].Equals(DBNull.Value))
                     {
-                        callback_panel.JSProperties["cpBackDate"] = true;
+                        grd_so.JSProperties["cpBackDate"] = true;
                     }
                     else
                     {
-                        callback_panel.JSProperties["cpBackDate"] = (int.Parse(dr["showBackDatePopup"].ToString()) > 0);
+                        grd_so.JSProperties["cpBackDate"] = (int.Parse(dr["showBackDatePopup"].ToString()) > 0);
                     }
 
                     hf_menu_status.Set("showBackDateInScreen", (int.Parse(dr["showBackDate"].ToString()) > 0) ? "true" : "false");

@@ -3,11 +3,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
-using DevExpress.Web.ASPxDataView;
 using System.Data;
 using DevExpress.Web.ASPxCallbackPanel;
 using DevExpress.Web.ASPxTabControl;
-using svcInfoTableAdapters;
 using DevExpress.Web.ASPxUploadControl;
 using DevExpress.Web.ASPxHiddenField;
 
@@ -225,7 +223,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
     {
         try
         {
-            if (Session["date_format"] != null)
+            if (Session["date_format_desc"] != null)
             {
                 date_format_value = Session["date_format_desc"].ToString();
 

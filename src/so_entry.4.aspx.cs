@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Globalization;
 using System.Data.SqlClient;
 using System.Data.Sql;
-using DevExpress.Web;
 using DevExpress.Web.Data;
 
 public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
@@ -243,7 +242,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
                             callback_panel.JSProperties["cpCallBack_status"] = "RebindBackDate";
                         }
                     }
-                    else
+                    else if (so_id > 0)
                         Show_Error(grd_so, ret_message, "~/images/error_button.png", add_info);
 
                     // The command column is reloaded after every confirmed action so the available
@@ -283,7 +282,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
         hf_so_entry.Set("load_date", load_date);
         grd_so.JSProperties["cpLoadDate"] = load_date;
 
-        if (!result[0].ToString().Equals("whs") || !result[0].ToString().Equals("owner") || !result[0].ToString().Equals("Delete"))
+        if (!result[0].ToString().Equals("whs") && !result[0].ToString().Equals("owner") && !result[0].ToString().Equals("Delete"))
             so_header_visible_Invisible(cbo_owner_code.Text, cbo_whs_code.Text, "so");
     }
 }

@@ -10,7 +10,6 @@ using DevExpress.Web.ASPxGridView;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxClasses;
 using DevExpress.Web.ASPxCallback;
-using DevExpress.Data;
 using System.Data.OleDb;
 
 

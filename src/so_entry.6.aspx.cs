@@ -6,20 +6,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using DevExpress.Web;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Web.SessionState;
 using System.Net.Sockets;
 using DevExpress.Web.ASPxGridView;
-using DevExpress.Data.Filtering;
 using System.Collections.Generic;
-using DevExpress.Web;
-using DevExpress.Data;
-using DevExpress.Web.Internal;
-using DevExpress.Data.Utils;
-using DevExpress.Data.XtraReports.Wizard.Presenters;
-using DevExpress.Web;
 using System.Data.Common;
 using System.EnterpriseServices;
 using DevExpress.Utils;
@@ -257,10 +249,8 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
             cbo_aopt_dec_field2.Text = row[29];
         if (Convert.ToBoolean(row[40]))
             dtp_aopt_date1.Text = row[30];
-        // The second date flag also writes to dtp_aopt_date1, so when both flags are on this value
-        // replaces the first date.
         if (Convert.ToBoolean(row[41]))
-            dtp_aopt_date1.Text = row[31];
+            dtp_aopt_date2.Text = row[31];
         cbo_order_no.Text = row[47];
 
         btn_previous.ClientEnabled = Convert.ToBoolean(row[48]);
@@ -317,9 +307,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
         }
         else
         {
-            // The second assignment wins, so Release is always visible in this branch.
             ASPxMenu1.Items.FindByName("Release").Visible = false;
-            ASPxMenu1.Items.FindByName("Release").Visible = true;
 
             if (ASPxMenu1.Items.FindByName("Allocate") != null)
             {

@@ -1,14 +1,6 @@
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using System.Data.OracleClient;
-using DevExpress;
-using DevExpress.Web.ASPxClasses;
 using DevExpress.Web.ASPxEditors;
-using DevExpress.Web.ASPxGridView;
-using DevExpress.Data;
-using JalvetorCode;
-using SystemInfo;
 
 
 partial class Receiving_so_entry : System.Web.UI.Page
@@ -120,7 +112,7 @@ partial class Receiving_so_entry : System.Web.UI.Page
 	/// layout, because each separator moves output to the next cell or row. Inserting or removing
 	/// one control shifts every later one.
 	/// </summary>
-	private void AddOrderHeaderControls(ControlCollection parent)
+	protected void AddOrderHeaderControls(ControlCollection parent)
 	{
 		dtp_delivery_date = CreateHeaderDateEdit("dtp_delivery_date", "dtp_delivery_date", 6);
 		parent.Add(dtp_delivery_date);

@@ -12,7 +12,8 @@ using DevExpress.Utils;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
 using System.IO.Ports;
-public partial class shipping_so_entry : Receiving_so_entry 
+namespace ASP {
+public partial class shipping_so_entry_aspx : global::Receiving_so_entry
 {
     /// <summary>
     /// The edit templates share these literals. Together with the closing literal they lay out the
@@ -26,7 +27,7 @@ public partial class shipping_so_entry : Receiving_so_entry
         GridViewDataTextColumn column = new GridViewDataTextColumn();
         // The CompiledBindableTemplateBuilder pairs the build and extract delegates, so the grid
         // can both render the inline editor and read its value back two-way.
-        column.EditItemTemplate = new CompiledBindableTemplateBuilder(BuildOptDecField1EditTemplate, ExtractOptDecField1Values);
+        column.EditItemTemplate = new CompiledBindableTemplateBuilder(__BuildControl__control1227, __ExtractValues__control1227);
         column.FieldName = "i_opt_dec_field1";
         column.Name = "i_opt_dec_field1";
         column.Visible = false;
@@ -35,10 +36,10 @@ public partial class shipping_so_entry : Receiving_so_entry
         column.Caption = "Opt Dec Field 1";
         column.VisibleIndex = 32;
         column.Width = Unit.Pixel(150);
-        SetOptDecField1Properties(column.PropertiesTextEdit);
-        SetOptDecField1FilterSettings(column.Settings);
-        SetOptDecField1ColumnSettings(column.Settings);
-        SetOptDecField1HeaderStyle(column.HeaderStyle);
+        __BuildControl__control1234(column.PropertiesTextEdit);
+        __BuildControl__control1236(column.Settings);
+        __BuildControl__control1237(column.Settings);
+        __BuildControl__control1238(column.HeaderStyle);
         return column;
     }
 
@@ -262,4 +263,5 @@ public partial class shipping_so_entry : Receiving_so_entry
             dateEdit.Value = Eval("[i_opt_date_field2]");
         }
     }
+}
 }

@@ -3,7 +3,6 @@ namespace ASP {
     using System.Collections.Specialized;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.DynamicData;
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;
@@ -13,7 +12,6 @@ namespace ASP {
     using DevExpress.Utils;
     using DevExpress.Web;
     using DevExpress.Web.ASPxTabControl;
-    using DevExpress.Web.Internal;
     
     
     public partial class shipping_so_entry_aspx : Receiving_so_entry, System.Web.IHttpHandler {

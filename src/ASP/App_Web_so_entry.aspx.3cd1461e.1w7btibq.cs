@@ -1,7 +1,6 @@
 namespace ASP {
     using System.Web;
     using System.Web.Caching;
-    using System.Web.DynamicData;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -15,7 +14,6 @@ namespace ASP {
     using DevExpress.Web.ASPxPopupControl;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -6,8 +6,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using DevExpress.Web.ASPxEditors;
-using DevExpress.Data.Filtering;
-using DevExpress.Data;
 using DevExpress.Web.ASPxCallback;
 using DevExpress.Web.ASPxCallbackPanel;
 using DevExpress.Web.ASPxMenu;

@@ -482,6 +482,9 @@ namespace ASP {
             // Client scripts reach this editor by the name "cbo_i_inv_status". Renaming it breaks
             // any script that uses that name.
             __ctrl.ClientInstanceName = "cbo_i_inv_status";
+            __ctrl.DataSourceID = "sql_inv_status";
+            __ctrl.TextField = "inv_status";
+            __ctrl.ValueField = "inv_status";
             this.__BuildControl__control450(__ctrl.ClientSideEvents);
         }
 

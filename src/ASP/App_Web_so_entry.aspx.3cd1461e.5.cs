@@ -9,29 +9,17 @@ namespace ASP {
     using System.Web.UI;
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
-    using DevExpress.Data;
-    using DevExpress.Data.Filtering;
-    using DevExpress.Data.Linq;
     using DevExpress.Web.ASPxCallback;
     using DevExpress.Web.ASPxCallbackPanel;
-    using DevExpress.Web.ASPxCloudControl;
     using DevExpress.Web.ASPxClasses;
     using DevExpress.Web.ASPxEditors;
     using DevExpress.Web.ASPxGridView;
     using DevExpress.Web.ASPxHiddenField;
-    using DevExpress.Web.ASPxLoadingPanel;
     using DevExpress.Web.ASPxMenu;
-    using DevExpress.Web.ASPxPager;
-    using DevExpress.Web.ASPxRoundPanel;
-    using DevExpress.Web.ASPxSplitter;
     using DevExpress.Web.ASPxTabControl;
     using DevExpress.Web.ASPxUploadControl;
-    using DevExpress.Web.ASPxDataView;
-    using DevExpress.Web.ASPxNavBar;
-    using DevExpress.Web.ASPxTimer;
     using System.Web;
     using System.Web.Security;
-    using DevExpress.Web.ASPxClasses.Internal;
     
     public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System.Web.IHttpHandler {
 

@@ -9,8 +9,6 @@ using System.Data.SqlClient;
 using System.Net.Mail;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
-using DevExpress.Data;
-using DevExpress.Web.ASPxGridLookup;
 
 namespace ASP {
     public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System.Web.IHttpHandler {
@@ -33,11 +31,11 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control1161() {
-            // The column for field 2 uses the template built by the control1162 methods. Its text
+            // The column for field 2 uses the template built by BuildOptField2Template. Its text
             // editor, settings and header come from the helper calls below.
             DevExpress.Web.ASPxGridView.GridViewDataTextColumn ctrl = new DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
 
-            ((DevExpress.Web.ASPxGridView.GridViewDataColumn)(ctrl)).EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control1162), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control1162));
+            ((DevExpress.Web.ASPxGridView.GridViewDataColumn)(ctrl)).EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.BuildOptField2Template), new System.Web.UI.ExtractTemplateValuesMethod(this.ExtractOptField2Values));
 
             ((DevExpress.Web.ASPxGridView.GridViewDataColumn)(ctrl)).FieldName = "i_opt_field2";
 
@@ -53,9 +51,9 @@ namespace ASP {
 
             ((DevExpress.Web.ASPxEditors.WebColumnBase)(ctrl)).Width = System.Web.UI.WebControls.Unit.Parse("130px");
 
-            this.__BuildControl__control1169(((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)(ctrl)).PropertiesTextEdit);
+            this.BuildOptField2Properties(((DevExpress.Web.ASPxGridView.GridViewDataTextColumn)(ctrl)).PropertiesTextEdit);
 
-            this.__BuildControl__control1171(((DevExpress.Web.ASPxGridView.GridViewDataColumn)(ctrl)).Settings);
+            this.BuildOptField2Settings(((DevExpress.Web.ASPxGridView.GridViewDataColumn)(ctrl)).Settings);
 
             // Settings are applied twice. The second call repeats Contains, so the filter
             // condition is the same whichever call runs last, and it also allows drag and drop.

@@ -19,30 +19,17 @@ namespace ASP {
     
     using DevExpress.Web.ASPxGridView;
     
-    using DevExpress.Data;
-    
     using DevExpress.Web.ASPxClasses;
     
     using DevExpress.Web.ASPxEditors;
     
-    using DevExpress.Data.Filtering;
-    
-    using DevExpress.Xpo;
     using System.Web;
     using System.Web.Security;
     using System.Web.SessionState;
     
-    using MWLogisticMain;
-    using MasterOB = MWBusinessLayer.MasterOB;
-    using WMS_OB;
-    using WMWeb;
-    
-    using DevExpress.Xpo.Metadata;
-    
     
     using System.Web.Profile;
     using System.Web.Caching;
-    using System.Web.UI.MobileControls;
     
     
     public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System.Web.IHttpHandler {

@@ -20,7 +20,7 @@ namespace ASP
 
         /// <summary>
         /// Builds the Unit Volume column. The editor, filter settings and header styling are
-        /// applied by the Configure helpers in that order.
+        /// applied by the helpers it calls, in that order.
         /// </summary>
         private GridViewDataTextColumn BuildUnitVolumeColumn()
         {
@@ -34,9 +34,9 @@ namespace ASP
             column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
             column.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
             column.Width = Unit.Pixel(100);
-            ConfigureUnitVolumeEditor(column.PropertiesTextEdit);
-            ConfigureUnitVolumeSettings(column.Settings);
-            ConfigureUnitVolumeHeader(column.HeaderStyle);
+            __BuildControl__control1064(column.PropertiesTextEdit);
+            __BuildControl__control1067(column.Settings);
+            __BuildControl__control1068(column.HeaderStyle);
             return column;
         }
 

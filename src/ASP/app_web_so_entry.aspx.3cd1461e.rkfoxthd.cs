@@ -17,8 +17,6 @@ namespace ASP {
     using DevExpress.Web.ASPxCallbackPanel;
     using DevExpress.Web.ASPxHiddenField;
     using DevExpress.Web.ASPxCallback;
-    using DevExpress.Data;
-    using DevExpress.Data.Filtering;
     using System.Data.SqlClient;
     
     public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System.Web.IHttpHandler {

@@ -5,8 +5,7 @@ namespace ASP {
     /// build four order-line grid columns, in visible order: description (5), product code (6),
     /// original quantity (7) and UOM (8). A hidden product-weight column has no visible index.
     /// </summary>
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class
+    public partial class
     shipping_so_entry_aspx : global::Receiving_so_entry, System.Web.IHttpHandler {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

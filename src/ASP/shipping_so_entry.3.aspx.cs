@@ -37,25 +37,25 @@ namespace ASP
             columns.Add(__BuildControl__control1042());
             columns.Add(__BuildControl__control1052());
             columns.Add(__BuildControl__control1058());
-            columns.Add(__BuildControl__control1063());
-            columns.Add(__BuildControl__control1069());
-            columns.Add(__BuildControl__control1075());
-            columns.Add(__BuildControl__control1080());
-            columns.Add(__BuildControl__control1092());
+            columns.Add(BuildUnitVolumeColumn());
+            columns.Add(BuildUnitWeightColumn());
+            columns.Add(BuildPackTypeColumn());
+            columns.Add(BuildPackIdColumn());
+            columns.Add(BuildLocationCodeColumn());
             columns.Add(__BuildControl__control1105());
             columns.Add(__BuildControl__control1110());
             columns.Add(__BuildControl__control1123());
-            columns.Add(__BuildControl__control1136());
-            columns.Add(__BuildControl__control1148());
+            columns.Add(BuildProductionDateColumn());
+            columns.Add(BuildOptField1Column());
             columns.Add(__BuildControl__control1161());
             columns.Add(__BuildControl__control1174());
             columns.Add(__BuildControl__control1187());
             columns.Add(__BuildControl__control1200());
             columns.Add(__BuildControl__control1213());
-            columns.Add(__BuildControl__control1226());
-            columns.Add(__BuildControl__control1239());
-            columns.Add(__BuildControl__control1252());
-            columns.Add(__BuildControl__control1265());
+            columns.Add(CreateOptDecField1Column());
+            columns.Add(CreateOptDecField2Column());
+            columns.Add(CreateOptDateField1Column());
+            columns.Add(CreateOptDateField2Column());
             columns.Add(__BuildControl__control1278());
             columns.Add(__BuildControl__control1283());
             columns.Add(__BuildControl__control1288());
@@ -320,7 +320,7 @@ namespace ASP
             return item;
         }
 
-        private void __BuildControl__control1359(MenuItemCollection items)
+        private void __BuildControl__control1359(DevExpress.Web.ASPxMenu.MenuItemCollection items)
         {
             // The order of these Add calls is the order of the items in the menu.
             items.Add(__BuildControl__control1360());

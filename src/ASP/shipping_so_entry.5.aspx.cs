@@ -312,10 +312,5 @@ namespace ASP
         {
             return new LiteralControl("\r\n\r\n                            ");
         }
-
-        private LiteralControl __BuildControl__control1990()
-        {
-            return new LiteralControl("\r\n                                        <table style=\"width: 100%\">\r\n                                            <tr>\r\n                                                <td style=\"padding-left: 50px\">\r\n                                                    ");
-        }
     }
 }

@@ -49,7 +49,7 @@ namespace ASP
             // The template builder pairs a build method with an extract method. The extract
             // method's dictionary keys are what the grid reads back as this column's edited
             // values.
-            column.EditItemTemplate = new CompiledBindableTemplateBuilder(BuildOptIntField1Template, ExtractOptIntField1Values);
+            column.EditItemTemplate = new CompiledBindableTemplateBuilder(__BuildControl__control800, __ExtractValues__control800);
             column.FieldName = "i_aopt_int_field1";
             column.Name = "i_aopt_int_field1";
             column.Visible = false;
@@ -62,7 +62,7 @@ namespace ASP
             column.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
             // Header alignment is set on the column above and set again by the header style
             // builder. Both assign the same values, so the order does not change the result.
-            BuildOptIntField1TextProperties(column.PropertiesTextEdit);
+            __BuildControl__control808(column.PropertiesTextEdit);
             BuildOptIntField1Settings(column.Settings);
             BuildOptIntField1HeaderStyle(column.HeaderStyle);
             return column;
@@ -118,7 +118,7 @@ namespace ASP
         /// Builds the drop-down editor for integer field 2. The ID is also the lookup key in
         /// ExtractOptIntField2Values, so the two must stay identical.
         /// </summary>
-        private ASPxComboBox BuildOptIntField2Combo()
+        private ASPxComboBox BuildAoptIntField2Combo()
         {
             ASPxComboBox combo = new ASPxComboBox();
             combo.ID = "cbo_i_aopt_int_field2";
@@ -188,7 +188,7 @@ namespace ASP
         {
             IParserAccessor parser = container;
             parser.AddParsedSubObject(BuildOptIntField2TemplateOpening());
-            parser.AddParsedSubObject(BuildOptIntField2Combo());
+            parser.AddParsedSubObject(BuildAoptIntField2Combo());
             parser.AddParsedSubObject(BuildOptIntField2TemplateClosing());
         }
 
@@ -239,7 +239,7 @@ namespace ASP
             style.VerticalAlign = VerticalAlign.Middle;
         }
 
-        private GridViewDataTextColumn BuildOptIntField2Column()
+        private GridViewDataTextColumn BuildAoptIntField2Column()
         {
             GridViewDataTextColumn column = new GridViewDataTextColumn();
             column.EditItemTemplate = new CompiledBindableTemplateBuilder(BuildOptIntField2Template, ExtractOptIntField2Values);

@@ -8,31 +8,17 @@ namespace ASP {
     using System.Web.Profile;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.UI.WebControls.Expressions;
     using System.Web.Script.Services;
-    using System.Web.Services;
     using System.Web.Configuration;
     using DevExpress.Web.ASPxHiddenField;
     using DevExpress.Web.ASPxCallback;
-    using DevExpress.Web.ASPxHtmlEditor;
-    using DevExpress.Data.Filtering;
-    using DevExpress.Data;
-    using DevExpress.Data.Linq;
-    using DevExpress.XtraReports.UI;
-    using DevExpress.Data.WizardFramework;
-    using DevExpress.Data.Linq.Helpers;
-    using DevExpress.XtraPrinting;
-    using DevExpress.Web.ASPxComboBox;
     using DevExpress.Web.ASPxPopupControl;
     using DevExpress.Web.ASPxEditors;
     using DevExpress.Web.ASPxCallbackPanel;
     using DevExpress.Web.ASPxGridView;
     using DevExpress.Web.ASPxTabControl;
-    using DevExpress.Web.Localization;
     using DevExpress.Web.ASPxUploadControl;
     using DevExpress.Web.ASPxClasses;
-    using DevExpress.Web.ASPxClasses.Internal;
-    using DevExpress.XtraExport;
     
     
     public partial class shipping_so_entry_aspx : Receiving_so_entry, System.Web.IHttpHandler {

@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using DevExpress.Data;
 using DevExpress.Utils;
 using System.Data.SqlClient;
 using DevExpress.Web.ASPxEditors;

@@ -10,7 +10,6 @@ using System.Web.UI.HtmlControls;
 using DevExpress.Web;
 using DevExpress.Web.ASPxClasses;
 using DevExpress.Web.ASPxTabControl;
-using DevExpress.Data;
 using DevExpress.Web.ASPxEditors;
 
 namespace ASP

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+
+namespace SoEntry.Tests
+{
+    /// <summary>Drives the page through the host as its script does: signs in, opens the page, sends callbacks.</summary>
+    public class PageClient
+    {
+        public const string Site = "http://127.0.0.1:8080/";
+        readonly HttpClient http;
+        public Dictionary<string, string> Fields = new Dictionary<string, string>();
+        public string Html;
+
+        public PageClient(string user = "admin", string password = "admin")
+        {
+            http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = true });
+            Post("admin/login.aspx", new Dictionary<string, string> { ["username"] = user, ["password"] = password });
+        }
+
+        public string Get(string url)
+        {
+            Html = http.GetStringAsync(Site + url).Result;
+            ReadFields();
+            return Html;
+        }
+
+        public string Post(string url, Dictionary<string, string> form)
+        {
+            var answer = http.PostAsync(Site + url, new FormUrlEncodedContent(form)).Result;
+            return answer.Content.ReadAsStringAsync().Result;
+        }
+
+        /// <summary>An ASP.NET client callback to the control with this UniqueID; returns the text after "0|".</summary>
+        public string Callback(string url, string controlId, string parameter, Dictionary<string, string> values = null)
+        {
+            var form = new Dictionary<string, string>(Fields);
+            if (values != null) foreach (var v in values) form[v.Key] = v.Value;
+            form["__CALLBACKID"] = controlId;
+            form["__CALLBACKPARAM"] = parameter;
+            var text = Post(url, form);
+            if (!text.StartsWith("0|")) throw new InvalidOperationException("callback failed: " + text);
+            return text.Substring(2);
+        }
+
+        void ReadFields()
+        {
+            Fields.Clear();
+            foreach (Match m in Regex.Matches(Html, "<input[^>]*>", RegexOptions.IgnoreCase))
+            {
+                var name = Regex.Match(m.Value, "name=\"([^\"]*)\"");
+                if (!name.Success) continue;
+                var type = Regex.Match(m.Value, "type=\"([^\"]*)\"").Groups[1].Value.ToLowerInvariant();
+                if ((type == "checkbox" || type == "radio") && !m.Value.Contains("checked")) continue;
+                Fields[WebUtility.HtmlDecode(name.Groups[1].Value)] = WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
+            }
+        }
+    }
+}
