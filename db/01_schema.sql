@@ -140,7 +140,7 @@ CREATE TABLE courier (courier_code VARCHAR(20) PRIMARY KEY, description VARCHAR(
 CREATE TABLE order_priority (order_priority VARCHAR(10) PRIMARY KEY, description VARCHAR(100));
 CREATE TABLE country (country_code VARCHAR(10) PRIMARY KEY, name VARCHAR(100));
 CREATE TABLE dock_loc (whs_code VARCHAR(20) NOT NULL, loc_code VARCHAR(20) NOT NULL, PRIMARY KEY (whs_code, loc_code));
-CREATE TABLE grn (grn_no VARCHAR(20) PRIMARY KEY, owner_code VARCHAR(20), asn_no VARCHAR(20), po_no VARCHAR(20), ref_no VARCHAR(50),
+CREATE TABLE grn (grn_no VARCHAR(20) PRIMARY KEY, owner_code VARCHAR(20), whs_code VARCHAR(20), asn_no VARCHAR(20), po_no VARCHAR(20), ref_no VARCHAR(50),
   supplier_code VARCHAR(20), supplier_name VARCHAR(100));
 
 -- customers

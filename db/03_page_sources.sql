@@ -152,9 +152,18 @@ BEGIN
     (l.qty_ordered - l.qty_allocated - l.qty_shipped) * k.qty AS qty_outstanding,
     IFNULL((l.qty_ordered - l.qty_allocated - l.qty_shipped) / NULLIF(l.qty_ordered, 0), 0) AS outstanding_index,
     i.qty_on_hand - i.qty_allocated AS qty_available, i.qty_on_hand AS i_qty_on_hand,
+    l.act_wt_ordered AS i_act_wt_ordered,
+    IF(kp.capt_act_wt, l.act_wt_ordered * l.qty_allocated / l.qty_ordered, NULL) AS act_wt_allocated,
+    IF(kp.capt_act_wt, l.act_wt_ordered * (l.qty_ordered - l.qty_allocated - l.qty_shipped) / l.qty_ordered, NULL) AS act_wt_outstanding,
+    l.unit_vol AS i_unit_vol, l.unit_wt AS i_unit_wt, l.pack_type AS i_pack_type, l.pack_id AS i_pack_id, l.loc_code AS i_loc_code,
+    l.inv_status AS i_inv_status, l.lot_no AS i_lot_no, l.serial_no AS i_serial_no, l.production_date AS i_production_date,
     l.expiry_date AS i_expiry_date, l.exclude_expiry_date AS i_exclude_expiry_date, l.asn_no AS i_asn_no, l.po_no AS i_po_no,
-    NULL AS i_selling_price, l.opt_field2 AS i_opt_field2, l.opt_field3 AS i_opt_field3, l.opt_field4 AS i_opt_field4,
-    l.opt_int_field1 AS i_opt_int_field1, l.opt_int_field2 AS i_opt_int_field2,
+    NULL AS i_selling_price, l.opt_field1 AS i_opt_field1, l.opt_field2 AS i_opt_field2, l.opt_field3 AS i_opt_field3,
+    l.opt_field4 AS i_opt_field4, l.opt_int_field1 AS i_opt_int_field1, l.opt_int_field2 AS i_opt_int_field2,
+    l.opt_dec_field1 AS i_opt_dec_field1, l.opt_dec_field2 AS i_opt_dec_field2,
+    l.opt_date_field1 AS i_opt_date_field1, l.opt_date_field2 AS i_opt_date_field2,
+    l.aopt_field1 AS i_aopt_field1, l.aopt_field2 AS i_aopt_field2, l.aopt_field3 AS i_aopt_field3, l.aopt_field4 AS i_aopt_field4,
+    l.aopt_int_field1 AS i_aopt_int_field1, l.aopt_int_field2 AS i_aopt_int_field2,
     l.aopt_dec_field1 AS i_aopt_dec_field1, l.aopt_dec_field2 AS i_aopt_dec_field2,
     l.aopt_dec_field3 AS i_aopt_dec_field3, l.aopt_dec_field4 AS i_aopt_dec_field4,
     l.aopt_date_field1 AS i_aopt_date_field1, l.aopt_date_field2 AS i_aopt_date_field2, l.line_remarks AS i_line_remarks,
@@ -162,6 +171,7 @@ BEGIN
   FROM so s
   JOIN so_line l ON l.so_id = s.id
   JOIN prod_kit k ON k.owner_code = s.owner_code AND k.kit_prod_code = l.prod_code
+  LEFT JOIN prod kp ON kp.owner_code = s.owner_code AND kp.prod_code = l.prod_code
   LEFT JOIN prod p ON p.owner_code = s.owner_code AND p.prod_code = k.comp_prod_code
   LEFT JOIN inv_prod_whs i ON i.whs_code = s.whs_code AND i.owner_code = s.owner_code AND i.prod_code = k.comp_prod_code
   WHERE s.owner_code = i_owner_code AND s.order_no = i_order_no AND l.line_no = io_line_no
@@ -248,6 +258,55 @@ END //
 CREATE PROCEDURE sp_select_all_tran_code_so()
 BEGIN
   SELECT t.trans_code, t.description, t.inv_status, t.trans_type FROM trans_code t ORDER BY t.trans_code;
+END //
+
+-- header combos: allocation type, country, courier, delivery type, order priority, delivery time slot
+CREATE PROCEDURE sp_select_allocation_type()
+BEGIN
+  SELECT a.allocation_type, a.description FROM allocation_type a ORDER BY a.allocation_type;
+END //
+
+CREATE PROCEDURE sp_select_country()
+BEGIN
+  SELECT c.country_code, c.name FROM country c ORDER BY c.name;
+END //
+
+CREATE PROCEDURE sp_select_courier()
+BEGIN
+  SELECT c.courier_code, c.description FROM courier c ORDER BY c.courier_code;
+END //
+
+CREATE PROCEDURE sp_select_delivery_type()
+BEGIN
+  SELECT d.delivery_type, d.description FROM delivery_type d ORDER BY d.delivery_type;
+END //
+
+CREATE PROCEDURE sp_select_order_priority()
+BEGIN
+  SELECT o.order_priority, o.description FROM order_priority o ORDER BY o.order_priority;
+END //
+
+CREATE PROCEDURE sp_select_pref_del_time_slot()
+BEGIN
+  SELECT t.pref_del_time_slot, t.description FROM pref_del_time_slot t ORDER BY t.pref_del_time_slot;
+END //
+
+-- dock locations of the warehouse (cbo_loc_type)
+CREATE PROCEDURE sp_select_dock_loc_code(whs_code VARCHAR(20))
+BEGIN
+  SELECT d.loc_code FROM dock_loc d WHERE d.whs_code = whs_code ORDER BY d.loc_code;
+END //
+
+-- warehouses an order of this warehouse can transfer to
+CREATE PROCEDURE sp_select_to_whs_code(whs_code VARCHAR(20))
+BEGIN
+  SELECT w.whs_code, w.whs_name FROM warehouse w WHERE w.whs_code <> whs_code ORDER BY w.whs_code;
+END //
+
+-- GRNs of the owner and warehouse that a return to vendor can refer to
+CREATE PROCEDURE sp_select_grn_no_rtv(owner_code VARCHAR(20), whs_code VARCHAR(20))
+BEGIN
+  SELECT g.grn_no FROM grn g WHERE g.owner_code = owner_code AND g.whs_code = whs_code ORDER BY g.grn_no;
 END //
 
 -- optional fields of a table that are lists of values (LOV) or multi-line text, for owner and warehouse

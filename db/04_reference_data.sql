@@ -46,8 +46,8 @@ INSERT INTO courier (courier_code, description) VALUES ('OWN', 'Own fleet'), ('E
 INSERT INTO order_priority (order_priority, description) VALUES ('1', 'High'), ('2', 'Normal'), ('3', 'Low');
 INSERT INTO country (country_code, name) VALUES ('SG', 'Singapore'), ('MY', 'Malaysia');
 INSERT INTO dock_loc (whs_code, loc_code) VALUES ('WHS1', 'DOCK1'), ('WHS1', 'DOCK2'), ('WHS2', 'DOCK1');
-INSERT INTO grn (grn_no, owner_code, asn_no, po_no, ref_no, supplier_code, supplier_name)
-  VALUES ('GRN000001', 'OWN1', 'ASN0001', 'PO1001', 'REF1', 'SUP1', 'First Supplier');
+INSERT INTO grn (grn_no, owner_code, whs_code, asn_no, po_no, ref_no, supplier_code, supplier_name)
+  VALUES ('GRN000001', 'OWN1', 'WHS1', 'ASN0001', 'PO1001', 'REF1', 'SUP1', 'First Supplier');
 
 INSERT INTO customer (owner_code, cust_code, name, city, country, zip_code, pack_before_ship, is_default) VALUES
   ('OWN1', 'C001', 'Alpha Stores', 'Singapore', 'SG', '018989', 0, 1),

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Globalization;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
@@ -348,6 +349,57 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             : memo_aopt_field4;
 
         return memo.Visible ? memo_text : cbo_text;
+    }
+
+    #endregion
+
+    #region Optional field settings
+
+    /// <summary>
+    /// Applies the list-of-values settings of one table's optional fields ("so", "so_line", "prod") for the
+    /// chosen owner and warehouse. A MULTILINE header field is typed in its memo, any other is picked from its combo.
+    /// </summary>
+    protected void SetOptFieldSettingForWmLov(string table_name)
+    {
+        sql_wm_lov_aopt_setting.SelectParameters["table_name"].DefaultValue = table_name;
+        DataView settings = (DataView)sql_wm_lov_aopt_setting.Select(DataSourceSelectArguments.Empty);
+        if (table_name != "so" || settings == null)
+        {
+            return;
+        }
+
+        ASPxMemo[] memos = { memo_aopt_field1, memo_aopt_field2, memo_aopt_field3, memo_aopt_field4 };
+        ASPxComboBox[] combos = { cbo_aopt_field1, cbo_aopt_field2, cbo_aopt_field3, cbo_aopt_field4 };
+        for (int i = 0; i < memos.Length; i++)
+        {
+            settings.RowFilter = "field_name = 'aopt_field" + (i + 1) + "'";
+            bool multiline = settings.Count > 0 && settings[0]["lov_type"].ToString() == "MULTILINE";
+            memos[i].Visible = multiline;
+            combos[i].Visible = !multiline;
+        }
+    }
+
+    /// <summary>An optional-field combo starts with the first page of its values.</summary>
+    protected void cbo_optional_Init(object sender, EventArgs e)
+    {
+        ASPxComboBox combo = (ASPxComboBox)sender;
+        if (combo.Items.Count == 0)
+        {
+            cbo_optional_ItemsRequestedByFilterCondition(combo, new ListEditItemsRequestedByFilterConditionEventArgs("", 0, combo.CallbackPageSize - 1));
+        }
+    }
+
+    /// <summary>
+    /// The stock statuses follow the order's transaction code; before the client has stored it in
+    /// hf_menu_status it is read from the transaction-code combo.
+    /// </summary>
+    protected void sql_inv_status_Selecting(object sender, SqlDataSourceSelectingEventArgs e)
+    {
+        DbParameter trans_code = e.Command.Parameters[0];
+        if (trans_code.Value == null || trans_code.Value == DBNull.Value || trans_code.Value.ToString() == "")
+        {
+            trans_code.Value = cbo_tran_code.Text;
+        }
     }
 
     #endregion

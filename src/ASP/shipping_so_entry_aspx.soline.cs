@@ -50,6 +50,69 @@ namespace ASP {
             __ctrl.Add(this.__BuildControl__control1377());
         }
         
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Parameter __BuildControl__control1574() {
+            System.Web.UI.WebControls.Parameter ctrl = new System.Web.UI.WebControls.Parameter();
+            ctrl.Name = "i_orig_qty_ordered";
+            ctrl.Type = System.TypeCode.Decimal;
+            ctrl.ConvertEmptyStringToNull = true;
+            return ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Parameter __BuildControl__control1575() {
+            System.Web.UI.WebControls.Parameter ctrl = new System.Web.UI.WebControls.Parameter();
+            ctrl.Name = "i_orig_uom_code";
+            ctrl.Type = System.TypeCode.String;
+            ctrl.DefaultValue = "";
+            return ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Parameter __BuildControl__control1576() {
+            System.Web.UI.WebControls.Parameter ctrl = new System.Web.UI.WebControls.Parameter();
+            ctrl.Name = "i_po_no";
+            ctrl.Type = System.TypeCode.String;
+            ctrl.DefaultValue = "";
+            return ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Parameter __BuildControl__control1577() {
+            System.Web.UI.WebControls.Parameter ctrl = new System.Web.UI.WebControls.Parameter();
+            ctrl.Name = "i_line_remarks";
+            ctrl.Type = System.TypeCode.String;
+            ctrl.DefaultValue = "";
+            return ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Parameter __BuildControl__control1578() {
+            System.Web.UI.WebControls.Parameter ctrl = new System.Web.UI.WebControls.Parameter();
+            ctrl.Name = "i_inv_status";
+            ctrl.Type = System.TypeCode.String;
+            ctrl.DefaultValue = "";
+            return ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Parameter __BuildControl__control1579() {
+            System.Web.UI.WebControls.Parameter ctrl = new System.Web.UI.WebControls.Parameter();
+            ctrl.Name = "i_act_wt_ordered";
+            ctrl.Type = System.TypeCode.Decimal;
+            ctrl.ConvertEmptyStringToNull = true;
+            return ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Parameter __BuildControl__control1580() {
+            System.Web.UI.WebControls.Parameter ctrl = new System.Web.UI.WebControls.Parameter();
+            ctrl.Name = "i_orig_line_no";
+            ctrl.Type = System.TypeCode.String;
+            ctrl.DefaultValue = "";
+            return ctrl;
+        }
+        
         // A new line carries the whole order header, so a line added to an order that is not
         // saved yet creates the order; io_order_no brings its number back.
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -139,6 +202,13 @@ namespace ASP {
             __ctrl.Add(this.__BuildControl__control1567());
             __ctrl.Add(this.__BuildControl__control1568());
             __ctrl.Add(this.__BuildControl__control1569());
+            __ctrl.Add(this.__BuildControl__control1574());
+            __ctrl.Add(this.__BuildControl__control1575());
+            __ctrl.Add(this.__BuildControl__control1576());
+            __ctrl.Add(this.__BuildControl__control1577());
+            __ctrl.Add(this.__BuildControl__control1578());
+            __ctrl.Add(this.__BuildControl__control1579());
+            __ctrl.Add(this.__BuildControl__control1580());
         }
         
         // The same list as the insert: the order header first, then the line.
@@ -229,6 +299,13 @@ namespace ASP {
             __ctrl.Add(this.__BuildControl__control1567());
             __ctrl.Add(this.__BuildControl__control1568());
             __ctrl.Add(this.__BuildControl__control1569());
+            __ctrl.Add(this.__BuildControl__control1574());
+            __ctrl.Add(this.__BuildControl__control1575());
+            __ctrl.Add(this.__BuildControl__control1576());
+            __ctrl.Add(this.__BuildControl__control1577());
+            __ctrl.Add(this.__BuildControl__control1578());
+            __ctrl.Add(this.__BuildControl__control1579());
+            __ctrl.Add(this.__BuildControl__control1580());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

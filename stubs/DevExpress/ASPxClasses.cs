@@ -94,6 +94,12 @@ namespace DevExpress.Web.ASPxClasses
             }
         }
 
+        // An app-relative URL ("~/...") made absolute from the application's root.
+        internal static string ResolveAppUrl(string url)
+        {
+            return url.StartsWith("~/", StringComparison.Ordinal) ? VirtualPathUtility.ToAbsolute(url) : url;
+        }
+
         // The JSON answer of a callback: JSProperties plus the control's own keys and values.
         internal string CallbackResult(params object[] keysAndValues)
         {

@@ -105,7 +105,7 @@ namespace DevExpress.Web.ASPxEditors
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
-            writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveClientUrl(ImageUrl));
+            writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveAppUrl(ImageUrl));
         }
     }
 
@@ -146,7 +146,7 @@ namespace DevExpress.Web.ASPxEditors
             base.AddAttributesToRender(writer);
             if (NavigateUrl.Length > 0)
             {
-                writer.AddAttribute(HtmlTextWriterAttribute.Href, ResolveClientUrl(NavigateUrl));
+                writer.AddAttribute(HtmlTextWriterAttribute.Href, ResolveAppUrl(NavigateUrl));
             }
         }
 
@@ -154,7 +154,7 @@ namespace DevExpress.Web.ASPxEditors
         {
             if (ImageUrl.Length > 0)
             {
-                writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveClientUrl(ImageUrl));
+                writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveAppUrl(ImageUrl));
                 writer.AddAttribute(HtmlTextWriterAttribute.Alt, Text);
                 writer.RenderBeginTag(HtmlTextWriterTag.Img);
                 writer.RenderEndTag();

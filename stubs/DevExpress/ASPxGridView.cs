@@ -267,21 +267,23 @@ namespace DevExpress.Web.ASPxGridView
             return Rows.FirstOrDefault(row => Convert.ToString(KeyOf(row)) == key);
         }
 
+        // Every data column gets an edit cell, shown or not: the page may show a column after the
+        // edit row is made.
         private void CreateEditRow(bool bind)
         {
-            foreach (GridViewColumn column in VisibleColumns)
+            object row = editState == NewRowState || !bind ? null : FindRow(editState);
+            foreach (GridViewColumn column in Columns)
             {
                 GridViewDataColumn dataColumn = column as GridViewDataColumn;
                 if (dataColumn != null)
                 {
-                    CreateEditCell(dataColumn, bind);
+                    CreateEditCell(dataColumn, row, bind);
                 }
             }
         }
 
-        private GridViewEditItemTemplateContainer CreateEditCell(GridViewDataColumn dataColumn, bool bind)
+        private void CreateEditCell(GridViewDataColumn dataColumn, object row, bool bind)
         {
-            object row = editState == NewRowState || !bind ? null : FindRow(editState);
             GridViewEditItemTemplateContainer cell = new GridViewEditItemTemplateContainer();
             cell.ID = "EditCell" + Columns.items.IndexOf(dataColumn);
             cell.Grid = this;
@@ -312,7 +314,6 @@ namespace DevExpress.Web.ASPxGridView
             {
                 cell.DataBind();
             }
-            return cell;
         }
 
         private static ASPxEditBase CreateEditor(GridViewDataColumn column)
@@ -699,13 +700,7 @@ namespace DevExpress.Web.ASPxGridView
                 }
                 else
                 {
-                    // A column shown since the edit row was made gets its edit cell now.
-                    GridViewEditItemTemplateContainer cell;
-                    if (!editCells.TryGetValue(dataColumn, out cell))
-                    {
-                        cell = CreateEditCell(dataColumn, true);
-                    }
-                    cell.RenderControl(writer);
+                    editCells[dataColumn].RenderControl(writer);
                 }
                 writer.RenderEndTag();
             }

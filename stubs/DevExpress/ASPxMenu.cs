@@ -42,7 +42,7 @@ namespace DevExpress.Web.ASPxMenu
                 writer.RenderBeginTag(HtmlTextWriterTag.Li);
                 if (!string.IsNullOrEmpty(item.Image.Url))
                 {
-                    writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveClientUrl(item.Image.Url));
+                    writer.AddAttribute(HtmlTextWriterAttribute.Src, ResolveAppUrl(item.Image.Url));
                     writer.AddAttribute(HtmlTextWriterAttribute.Alt, item.Text ?? string.Empty);
                     writer.RenderBeginTag(HtmlTextWriterTag.Img);
                     writer.RenderEndTag();

@@ -57,6 +57,8 @@ namespace SoEntry.Tests
                 if ((type == "checkbox" || type == "radio") && !m.Value.Contains("checked")) continue;
                 Fields[WebUtility.HtmlDecode(name.Groups[1].Value)] = WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
             }
+            foreach (Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>", RegexOptions.IgnoreCase))
+                Fields[WebUtility.HtmlDecode(m.Groups[1].Value)] = WebUtility.HtmlDecode(m.Groups[2].Value);
         }
     }
 }
