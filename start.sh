@@ -5,8 +5,20 @@
 # and stubs/Host. "./start.sh stop" stops all three. Logs and pid files are under .data/.
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
+# SO_INSTANCE=N runs a further copy beside the first: ports +N, data and site under .data/instanceN.
+n=${SO_INSTANCE:-0}
+http=$((8080 + n))
+fcgi=$((9081 + n))
+export SO_DB_PORT=$((3307 + n))
 site="$root/site"
 data="$root/.data"
+if [ "$n" != 0 ]; then
+  data="$root/.data/instance$n"
+  site="$data/site"
+  mkdir -p "$site"
+  sed "s/Port=3307/Port=$SO_DB_PORT/" "$root/site/web.config" >"$site/web.config"
+fi
+export SO_DATA="$data"
 ngx="$data/nginx"
 fcgi_pid="$data/fastcgi.pid"
 
@@ -44,7 +56,7 @@ done
 
 "$root/db/start.sh"
 
-MONO_IOMAP=all setsid fastcgi-mono-server4 "/applications=/:$site" /socket=tcp:127.0.0.1:9081 \
+MONO_IOMAP=all setsid fastcgi-mono-server4 "/applications=/:$site" /socket=tcp:127.0.0.1:$fcgi \
   >"$data/fastcgi.log" 2>&1 </dev/null &
 echo $! >"$fcgi_pid"
 
@@ -61,10 +73,10 @@ http {
   scgi_temp_path $ngx/scgi;
   client_max_body_size 20m;
   server {
-    listen 127.0.0.1:8080;
+    listen 127.0.0.1:$http;
     root $site;
     location / {
-      fastcgi_pass 127.0.0.1:9081;
+      fastcgi_pass 127.0.0.1:$fcgi;
       include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO "";
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
@@ -76,11 +88,11 @@ nginx -p "$ngx" -c "$ngx/nginx.conf"
 
 # The first request starts the ASP.NET application; wait until the sign-in page answers.
 for _ in $(seq 1 120); do
-  if [ "$(curl -s -o /dev/null -w '%{http_code}' http://127.0.0.1:8080/admin/login.aspx)" = 200 ]; then
-    echo "up: http://127.0.0.1:8080/so_entry.aspx (sign in at http://127.0.0.1:8080/admin/login.aspx)"
+  if [ "$(curl -s -o /dev/null -w '%{http_code}' http://127.0.0.1:$http/admin/login.aspx)" = 200 ]; then
+    echo "up: http://127.0.0.1:$http/so_entry.aspx (sign in at http://127.0.0.1:$http/admin/login.aspx)"
     exit 0
   fi
   sleep 1
 done
-echo "the site did not answer; see .data/fastcgi.log and .data/nginx/error.log" >&2
+echo "the site did not answer; see $data/fastcgi.log and $data/nginx/error.log" >&2
 exit 1

@@ -3,7 +3,7 @@
 # db/*.sql in order into a fresh database so_entry. "db/start.sh stop" stops it.
 set -euo pipefail
 db=$(cd "$(dirname "$0")" && pwd)
-data="$(dirname "$db")/.data/mariadb"
+data="${SO_DATA:-$(dirname "$db")/.data}/mariadb"
 sock="$data/mariadb.sock"
 pid="$data/mariadbd.pid"
 if [ "${1:-}" = stop ]; then
@@ -17,7 +17,7 @@ fi
 mkdir -p "$data"
 [ -d "$data/mysql" ] || mariadb-install-db --user=root --datadir="$data" --auth-root-authentication-method=normal >/dev/null 2>&1
 if ! mariadb-admin --socket="$sock" -uroot ping >/dev/null 2>&1; then
-  mariadbd --user=root --datadir="$data" --socket="$sock" --pid-file="$pid" --port=3307 --bind-address=127.0.0.1 \
+  mariadbd --user=root --datadir="$data" --socket="$sock" --pid-file="$pid" --port=${SO_DB_PORT:-3307} --bind-address=127.0.0.1 \
     --sql-mode=MSSQL --skip-log-bin --log-error="$data/error.log" >/dev/null 2>&1 &
   until mariadb-admin --socket="$sock" -uroot ping >/dev/null 2>&1; do sleep 0.3; done
 fi

@@ -4,13 +4,21 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
+using System.Web.Script.Serialization;
+using MySqlConnector;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SoEntry.Tests
 {
     /// <summary>Drives the page through the host as its script does: signs in, opens the page, sends callbacks.</summary>
     public class PageClient
     {
-        public const string Site = "http://127.0.0.1:8080/";
+        /// <summary>SO_INSTANCE=N: the copy of the site that `SO_INSTANCE=N ./start.sh` started (ports +N).</summary>
+        public static readonly int Instance = int.Parse(Environment.GetEnvironmentVariable("SO_INSTANCE") ?? "0");
+        public static readonly string Site = "http://127.0.0.1:" + (8080 + Instance) + "/";
+        public const string Page = "so_entry.aspx";
         readonly HttpClient http;
         public Dictionary<string, string> Fields = new Dictionary<string, string>();
         public string Html;
@@ -44,6 +52,24 @@ namespace SoEntry.Tests
             var text = Post(url, form);
             if (!text.StartsWith("0|")) throw new InvalidOperationException("callback failed: " + text);
             return text.Substring(2);
+        }
+
+        /// <summary>A callback whose answer is the replacement controls' JSON (JSProperties as cp... keys, html, items, result).</summary>
+        public Dictionary<string, object> CallbackJson(string controlId, string parameter, Dictionary<string, string> values = null)
+        {
+            return new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<Dictionary<string, object>>(Callback(Page, controlId, parameter, values));
+        }
+
+        /// <summary>The first column of the first row of a parameterised query on the site's database.</summary>
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (var conn = new MySqlConnection("Server=127.0.0.1;Port=" + (3307 + Instance) + ";Database=so_entry;User ID=root;SslMode=None"))
+            using (var cmd = new MySqlCommand(sql, conn))
+            {
+                conn.Open();
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteScalar();
+            }
         }
 
         void ReadFields()
