@@ -4,6 +4,8 @@
 # Builds nothing: run `dotnet build` first; site/bin is filled from the build outputs of src/SoEntry.csproj
 # and stubs/Host. "./start.sh stop" stops all three. Logs and pid files are under .data/.
 set -euo pipefail
+# The services outlive this script: they keep no descriptor of its caller's (a lock, a pipe) beyond 0-2.
+for fd in /proc/$$/fd/*; do fd=${fd##*/}; [ "$fd" -gt 2 ] && eval "exec $fd>&-" 2>/dev/null || true; done
 root=$(cd "$(dirname "$0")" && pwd)
 # SO_INSTANCE=N runs a further copy beside the first: ports +N, data and site under .data/instanceN.
 n=${SO_INSTANCE:-0}
@@ -48,7 +50,8 @@ if [ ! -f "$root/stubs/Host/bin/Debug/net48/Host.dll" ]; then
   exit 1
 fi
 rm -rf "$site/bin"
-mkdir -p "$site/bin" "$ngx"
+# App_Data/UploadTemp: where the page writes an uploaded document for a moment before storing it.
+mkdir -p "$site/bin" "$site/App_Data/UploadTemp" "$ngx"
 shopt -s nullglob
 for file in "$root"/src/bin/Debug/net48/*.{dll,pdb} "$root"/stubs/Host/bin/Debug/net48/*.{dll,pdb}; do
   cp "$file" "$site/bin/"

@@ -67,8 +67,8 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         else
         {
             // A product picked on the client can arrive outside NewValues, so it is taken from
-            // hf_menu_status; this throws if that key was never set.
-            if (e.NewValues["i_prod_code"] == null)
+            // hf_menu_status when that holds one; otherwise it stays missing (142 below).
+            if (e.NewValues["i_prod_code"] == null && Convert.ToString(hf_menu_status["i_prod_code"]) != "")
             {
                 e.NewValues["i_prod_code"] = hf_menu_status["i_prod_code"].ToString();
             }

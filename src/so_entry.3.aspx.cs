@@ -347,7 +347,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             ASPxUploadControl1.JSProperties["cperror_image_url"] = "~/images/error_button.png";
             return;
         }
-        string uploadFolder = System.IO.Path.GetFullPath(MapPath("~\\App_Data\\UploadTemp\\"));
+        string uploadFolder = System.IO.Path.GetFullPath(MapPath("~/App_Data/UploadTemp/"));
         // The trailing separator makes the prefix check below match only paths inside this folder,
         // not a sibling folder whose name starts the same.
         if (!uploadFolder.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))

@@ -497,8 +497,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
         // ParseExact uses the invariant culture so the stored load time reads back the same on any
         // server locale; a missing or reformatted value throws before the insert runs.
         DateTime qtdateTime = DateTime.ParseExact(hf_so_entry.Get("load_date").ToString(), "MM/dd/yyyy hh:mm:ss.sss tt", CultureInfo.InvariantCulture);
-        // The load time goes to the update parameters, not to this insert command.
-        SqlDataSource_soLine.UpdateParameters["i_load_date"].DefaultValue = qtdateTime.ToString();
+        e.Command.Parameters["@i_load_date"].Value = qtdateTime;
         e.Command.Parameters["@i_h_aopt_field1"].Value = saveAoptMultiLine("aopt_field1", cbo_aopt_field1.Text, memo_aopt_field1.Text);
         e.Command.Parameters["@i_h_aopt_field2"].Value = saveAoptMultiLine("aopt_field2", cbo_aopt_field2.Text, memo_aopt_field2.Text);
         e.Command.Parameters["@i_h_aopt_field3"].Value = saveAoptMultiLine("aopt_field3", cbo_aopt_field3.Text, memo_aopt_field3.Text);
@@ -509,13 +508,23 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
         DbConnection dbConn = command.Connection;
 
         // The connection is opened and a transaction is started on this command inside the
-        // Inserting event, before the data source runs the insert; whatever later code handles
-        // that transaction decides whether the insert is kept or undone.
+        // Inserting event, before the data source runs the insert; SqlDataSource_soLine_Inserted
+        // commits it, or rolls it back when the insert failed.
         dbConn.Open();
 
         DbTransaction dbTran = dbConn.BeginTransaction();
 
         command.Transaction = dbTran;
+    }
+
+    protected void SqlDataSource_soLine_Inserted(object sender, SqlDataSourceStatusEventArgs e)
+    {
+        if (e.Exception == null)
+            e.Command.Transaction.Commit();
+        else
+            e.Command.Transaction.Rollback();
+        // The data source closes only a connection it opened itself, so this one is closed here.
+        e.Command.Connection.Close();
     }
 
     #endregion

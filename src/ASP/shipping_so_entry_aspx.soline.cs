@@ -367,6 +367,7 @@ namespace ASP {
             this.__BuildControl__control1570(@__ctrl.SelectParameters);
             @__ctrl.ConnectionString = global::System.Convert.ToString(global::System.Web.Compilation.ConnectionStringsExpressionBuilder.GetConnectionString("infologConnection"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Inserting += new System.Web.UI.WebControls.SqlDataSourceCommandEventHandler(this.SqlDataSource_soLine_Inserting);
+            @__ctrl.Inserted += new System.Web.UI.WebControls.SqlDataSourceStatusEventHandler(this.SqlDataSource_soLine_Inserted);
             return @__ctrl;
         }
     }

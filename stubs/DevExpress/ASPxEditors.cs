@@ -16,7 +16,7 @@
 // the first page (BeginIndex 0, EndIndex CallbackPageSize - 1; a combo bound through DataSourceID
 // filters its items instead), "V|<value>" raises ItemRequestedByValue; the answer is
 // {"items":[{"text":..,"value":..,"columns":[column texts]},..], cp...}.
-// Items come from DataSourceID (DataBind, else at render), from code, or from the item events,
+// Items come from DataSourceID (DataBind, SelectedIndex on a postback, else at render), from code, or from the item events,
 // which a combo raises at render: by Value when no item has it, and with an empty filter when it
 // has no items yet.
 using System;
@@ -326,7 +326,16 @@ namespace DevExpress.Web.ASPxEditors
         public int SelectedIndex
         {
             get { return Items.items.IndexOf(FindByValue(base.Value)); }
-            set { Value = value >= 0 && value < Items.Count ? Items[value].Value : null; }
+            set
+            {
+                // On a postback or callback a DataSourceID list still has the items it was bound
+                // with before (DevExpress keeps them across requests), so they are bound here again.
+                if (Items.Count == 0 && !string.IsNullOrEmpty(DataSourceID) && Page != null && Page.IsPostBack)
+                {
+                    DataBind();
+                }
+                Value = value >= 0 && value < Items.Count ? Items[value].Value : null;
+            }
         }
 
         public override void DataBind()

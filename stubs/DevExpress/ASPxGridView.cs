@@ -9,6 +9,7 @@
 // cells hold the column's EditItemTemplate, else an editor made from the column's properties
 // (text box, combo box, date edit), raising CellEditorInitialize; their fields post under the
 // names they render with (UniqueID$EditCell<column index>$<editor ID>).
+// A row's key is its KeyFieldName value; with several fields ("a;b") their values joined by "|".
 // The edit state is "" (not editing), "new" (new row) or the key of the edited row, and the keys
 // of the rows with an open detail row are joined by "|"; both come back from the posted
 // UniqueID$State and UniqueID$Detail, so a client posts the state of the last answer. A grid in a
@@ -257,9 +258,15 @@ namespace DevExpress.Web.ASPxGridView
             }
         }
 
+        // A KeyFieldName of several fields ("a;b;c") gives a key of their values joined by "|".
         private object KeyOf(object row)
         {
-            return DataHelper.GetValue(row, KeyFieldName);
+            string[] fields = KeyFieldName.Split(';');
+            if (fields.Length == 1)
+            {
+                return DataHelper.GetValue(row, KeyFieldName);
+            }
+            return string.Join("|", fields.Select(field => Convert.ToString(DataHelper.GetValue(row, field))));
         }
 
         private object FindRow(string key)
@@ -437,7 +444,10 @@ namespace DevExpress.Web.ASPxGridView
         private OrderedDictionary KeysOf(object row)
         {
             OrderedDictionary keys = new OrderedDictionary();
-            keys[KeyFieldName] = KeyOf(row);
+            foreach (string field in KeyFieldName.Split(';'))
+            {
+                keys[field] = DataHelper.GetValue(row, field);
+            }
             return keys;
         }
 

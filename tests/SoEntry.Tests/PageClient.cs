@@ -77,7 +77,7 @@ namespace SoEntry.Tests
             Fields.Clear();
             foreach (Match m in Regex.Matches(Html, "<input[^>]*>", RegexOptions.IgnoreCase))
             {
-                var name = Regex.Match(m.Value, "name=\"([^\"]*)\"");
+                var name = Regex.Match(m.Value, "(?<![-\\w])name=\"([^\"]*)\"");
                 if (!name.Success) continue;
                 var type = Regex.Match(m.Value, "type=\"([^\"]*)\"").Groups[1].Value.ToLowerInvariant();
                 if ((type == "checkbox" || type == "radio") && !m.Value.Contains("checked")) continue;
