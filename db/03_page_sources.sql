@@ -13,8 +13,9 @@ BEGIN
     IFNULL(IF(l.status_code IN ('1', '2'), l.qty_ordered - l.qty_allocated - l.qty_shipped, 0) / NULLIF(l.qty_ordered, 0), 0) AS outstanding_index,
     i.qty_on_hand - i.qty_allocated AS qty_available, i.qty_on_hand AS i_qty_on_hand,
     l.act_wt_ordered AS i_act_wt_ordered,
-    IF(p.capt_act_wt, l.act_wt_ordered * l.qty_allocated / l.qty_ordered, NULL) AS act_wt_allocated,
-    IF(p.capt_act_wt, l.act_wt_ordered * (l.qty_ordered - l.qty_allocated - l.qty_shipped) / l.qty_ordered, NULL) AS act_wt_outstanding,
+    -- 0, not NULL, without catch weight: the row menu sends these two in the line command, which parses them as numbers
+    IFNULL(IF(p.capt_act_wt, l.act_wt_ordered * l.qty_allocated / l.qty_ordered, 0), 0) AS act_wt_allocated,
+    IFNULL(IF(p.capt_act_wt, l.act_wt_ordered * (l.qty_ordered - l.qty_allocated - l.qty_shipped) / l.qty_ordered, 0), 0) AS act_wt_outstanding,
     l.lot_no AS i_lot_no, l.serial_no AS i_serial_no, l.expiry_date AS i_expiry_date,
     l.exclude_expiry_date AS i_exclude_expiry_date, l.production_date AS i_production_date,
     l.opt_field1 AS i_opt_field1, l.opt_field2 AS i_opt_field2, l.opt_field3 AS i_opt_field3, l.opt_field4 AS i_opt_field4,

@@ -306,7 +306,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
     protected void sql_document_Deleted(object sender, SqlDataSourceStatusEventArgs e)
     {
         ASPxGridView_so_doc.JSProperties["cperror_msg_num"] = Convert.ToString(CommandParameterValue(e.Command, "o_msg_num"));
-        ASPxGridView_so_doc.JSProperties["cpAddInfo"] = Convert.ToString(CommandParameterValue(e.Command, "o_add_info"));
+        ASPxGridView_so_doc.JSProperties["cperror_add_info"] = Convert.ToString(CommandParameterValue(e.Command, "o_add_info"));
         ASPxGridView_so_doc.JSProperties["cperror_image_url"] = IsTrue(CommandParameterValue(e.Command, "success")) ? "~/images/ok-icon.png" : "~/images/error_button.png";
     }
 

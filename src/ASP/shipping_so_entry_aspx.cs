@@ -2262,7 +2262,7 @@ namespace ASP {
         function Show_Error_Document(s, e) {
             if (s.cperror_msg_num != null && s.cperror_msg_num != 'undefined' && s.cperror_msg_num != '') {
                 msg_popup.SetContentUrl(""../common/error_message.aspx?message_num="" + encodeURIComponent(s.cperror_msg_num) +
-                    ""&image_url="" + encodeURIComponent(s.cperror_image_url) + '&add_info=' + encodeURIComponent(s.cpAddInfo));
+                    ""&image_url="" + encodeURIComponent(s.cperror_image_url) + '&add_info=' + encodeURIComponent(s.cperror_add_info));
                 msg_popup.Show();
                 delete s.cperror_msg_num;
             }

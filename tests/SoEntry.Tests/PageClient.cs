@@ -19,7 +19,7 @@ namespace SoEntry.Tests
         public static readonly int Instance = int.Parse(Environment.GetEnvironmentVariable("SO_INSTANCE") ?? "0");
         public static readonly string Site = "http://127.0.0.1:" + (8080 + Instance) + "/";
         public const string Page = "so_entry.aspx";
-        readonly HttpClient http;
+        internal readonly HttpClient http;
         public Dictionary<string, string> Fields = new Dictionary<string, string>();
         public string Html;
 
