@@ -19,11 +19,11 @@ namespace SoEntry.Tests
         static readonly string Connection = "Server=127.0.0.1;Port=" + (3307 + PageClient.Instance) + ";Database=so_entry;User ID=root;SslMode=None";
         const string Prod = "JCPROD";
 
-        // This class's own product of OWN1, with exactly `free` units free in WHS1.
+        // This class's own product of OWN1, with `free` units on hand in WHS1 and none allocated.
         static void Stock(int free)
         {
             PageClient.Scalar("INSERT IGNORE INTO prod (owner_code, prod_code, name1, uom_code, uom_code_list, capt_act_wt, kitting) VALUES ('OWN1', @p0, 'Command test item', 'EA', 'EA', 0, 0)", Prod);
-            PageClient.Scalar("INSERT INTO inv_prod_whs (whs_code, owner_code, prod_code, qty_on_hand, qty_allocated) VALUES ('WHS1', 'OWN1', @p0, @p1, 0) ON DUPLICATE KEY UPDATE qty_on_hand = qty_allocated + @p1", Prod, free);
+            PageClient.Scalar("INSERT INTO inv_prod_whs (whs_code, owner_code, prod_code, qty_on_hand, qty_allocated) VALUES ('WHS1', 'OWN1', @p0, @p1, 0) ON DUPLICATE KEY UPDATE qty_on_hand = @p1, qty_allocated = 0", Prod, free);
         }
 
         static decimal Allocated()
@@ -296,18 +296,25 @@ namespace SoEntry.Tests
             Message("2706", "exclimation.jpg", refused);
             Assert.Equal(1, OpenTasks(orderNo));
 
-            // Another user cancels the task after the page listed it: the page's cancel waits for that and then fails.
+            // Another user cancels the task after the page listed it: the page's cancel waits for that user's
+            // transaction and then finds the task no longer open.
             var page = Open(orderNo);
             Dictionary<string, object> failed;
             using (var conn = new MySqlConnection(Connection))
             {
                 conn.Open();
                 var tx = conn.BeginTransaction();
-                new MySqlCommand("UPDATE wm_task t JOIN so_line l ON l.id = t.so_line_id JOIN so s ON s.id = l.so_id SET t.status = 'X' WHERE s.order_no = '" + orderNo + "'", conn, tx).ExecuteNonQuery();
-                var answer = new Thread(() => { Thread.Sleep(2000); tx.Commit(); });
-                answer.Start();
+                var cancel = new MySqlCommand("UPDATE wm_task SET status = 'X' WHERE so_line_id = @p0", conn, tx);
+                cancel.Parameters.AddWithValue("@p0", Line(orderNo, 1));
+                cancel.ExecuteNonQuery();
+                var other = new Thread(() =>
+                {
+                    for (int i = 0; i < 300 && Convert.ToInt32(PageClient.Scalar("SELECT COUNT(*) FROM information_schema.innodb_trx WHERE trx_state = 'LOCK WAIT'")) == 0; i++) Thread.Sleep(100);
+                    tx.Commit();
+                });
+                other.Start();
                 failed = Grid(page.CallbackJson("callback_panel", "CancelPickTask|"));
-                answer.Join();
+                other.Join();
             }
             Message("2997", "error_button.png", failed);
             Assert.Equal("Order No [" + orderNo + "]", failed["cpAddInfo"]);
