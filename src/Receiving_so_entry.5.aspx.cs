@@ -252,14 +252,10 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         }
     }
 
+    // The kitting grid's product filter works as grd_so's does.
     protected void grd_so_kitting_AutoFilterCellEditorInitialize(object sender, ASPxGridViewEditorEventArgs e)
     {
-        if (e.Column.Name == "i_prod_code")
-        {
-            ASPxComboBox box = e.Editor as ASPxComboBox;
-            box.ClientSideEvents.SelectedIndexChanged = "ProdCode_SelectedChanged_So_filter";
-            box.ItemsRequestedByFilterCondition += new ListEditItemsRequestedByFilterConditionEventHandler(prod_ItemsRequestedByFilterCondition);
-        }
+        grd_so_AutoFilterCellEditorInitialize(sender, e);
     }
 
     protected void grdAdditionalService_CellEditorInitialize(object sender, ASPxGridViewEditorEventArgs e)
