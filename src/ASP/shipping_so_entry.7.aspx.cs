@@ -187,6 +187,16 @@ namespace ASP
             return popup;
         }
 
+        // The page script shows and hides "loodingpanel" around the product look-up, the callbacks
+        // and the popup frame; nothing else on the page declares it, so the form holds it.
+        private DevExpress.Web.ASPxLoadingPanel.ASPxLoadingPanel BuildLoadingPanel()
+        {
+            DevExpress.Web.ASPxLoadingPanel.ASPxLoadingPanel panel = new DevExpress.Web.ASPxLoadingPanel.ASPxLoadingPanel();
+            panel.ID = "loodingpanel";
+            panel.ClientInstanceName = "loodingpanel";
+            return panel;
+        }
+
         private HtmlForm BuildForm2()
         {
             HtmlForm form = new HtmlForm();
@@ -203,6 +213,7 @@ namespace ASP
             parser.AddParsedSubObject(BuildCallbackPanel());
             parser.AddParsedSubObject(new LiteralControl("\r\n\r\n        "));
             parser.AddParsedSubObject(BuildPopupCalc());
+            parser.AddParsedSubObject(BuildLoadingPanel());
             parser.AddParsedSubObject(new LiteralControl("\r\n    "));
             return form;
         }

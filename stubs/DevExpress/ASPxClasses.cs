@@ -4,7 +4,10 @@
 //
 // Rendering: every control renders plain HTML whose element carries id=ClientID,
 // data-client-name=ClientInstanceName and, when set, data-js-properties=<JSON of JSProperties>;
-// a control with ClientVisible=false gets style display:none.
+// then data-dx=<the control's class> (the kind of its client object), data-uid=UniqueID and, when
+// any is set, data-events=<JSON of its ClientSideEvents>; a control with ClientVisible=false gets
+// style display:none. The client objects (ASPxClient.js, a web resource of this assembly) are made
+// by a startup script that the controls register at Init, before the page's own startup scripts.
 // Callbacks go through ASP.NET's ICallbackEventHandler (POST __CALLBACKID=<UniqueID>,
 // __CALLBACKPARAM=<parameter> with the form's fields; the answer is "0|<result>"). Every result
 // of these controls is one JSON object: the control's JSProperties as top-level keys (they all
@@ -19,6 +22,8 @@ using System.Web.Script.Serialization;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using DevExpress.Utils;
+
+[assembly: WebResource("DevExpress.Web.ASPxClient.js", "text/javascript")]
 
 namespace DevExpress.Web.ASPxClasses
 {
@@ -57,6 +62,16 @@ namespace DevExpress.Web.ASPxClasses
             get { return jsProperties; }
         }
 
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            if (Page != null)
+            {
+                Page.ClientScript.RegisterClientScriptResource(typeof(ASPxWebControl), ClientScriptResource);
+                Page.ClientScript.RegisterStartupScript(typeof(ASPxWebControl), "InitAll", "ASPxClientControl.InitAll(document);", true);
+            }
+        }
+
         public override void ApplyStyleSheetSkin(Page page)
         {
             styleSheetSkinApplied = true;
@@ -84,6 +99,13 @@ namespace DevExpress.Web.ASPxClasses
             {
                 writer.AddAttribute("data-js-properties", Json.Serialize(jsProperties));
             }
+            writer.AddAttribute("data-dx", ClientKind);
+            writer.AddAttribute("data-uid", UniqueID);
+            string events = ClientSideEventsBase.ToJson(GetType().GetProperty("ClientSideEvents"), this);
+            if (events != null)
+            {
+                writer.AddAttribute("data-events", events);
+            }
             if (!ClientVisible)
             {
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
@@ -91,6 +113,22 @@ namespace DevExpress.Web.ASPxClasses
             if (!string.IsNullOrEmpty(Cursor))
             {
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Cursor, Cursor);
+            }
+        }
+
+        internal const string ClientScriptResource = "DevExpress.Web.ASPxClient.js";
+
+        // The class whose client object the control gets: its own, or the nearest of this library.
+        private string ClientKind
+        {
+            get
+            {
+                Type type = GetType();
+                while (type.Namespace == null || !type.Namespace.StartsWith("DevExpress.", StringComparison.Ordinal))
+                {
+                    type = type.BaseType;
+                }
+                return type.Name;
             }
         }
 
@@ -324,6 +362,39 @@ namespace DevExpress.Web.ASPxClasses
 
     public class ClientSideEventsBase
     {
+        // The events that are set, as {"Name": "handler"}; null when none is.
+        internal static string ToJson(System.Reflection.PropertyInfo property, object owner)
+        {
+            object events = property == null ? null : property.GetValue(owner, null);
+            Dictionary<string, object> set = new Dictionary<string, object>();
+            if (events != null)
+            {
+                foreach (System.Reflection.PropertyInfo handler in events.GetType().GetProperties())
+                {
+                    string text = handler.PropertyType == typeof(string) ? (string)handler.GetValue(events, null) : null;
+                    if (!string.IsNullOrEmpty(text))
+                    {
+                        set[handler.Name] = text;
+                    }
+                }
+            }
+            return set.Count > 0 ? Json.Serialize(set) : null;
+        }
+
+        // Takes the handlers set on another holder of the same events (an editor made from a
+        // column's properties gets the properties' handlers).
+        internal void CopyFrom(ClientSideEventsBase source)
+        {
+            foreach (System.Reflection.PropertyInfo handler in source.GetType().GetProperties())
+            {
+                object text = handler.PropertyType == typeof(string) ? handler.GetValue(source, null) : null;
+                System.Reflection.PropertyInfo target = GetType().GetProperty(handler.Name);
+                if (text != null && target != null && target.CanWrite)
+                {
+                    target.SetValue(this, text, null);
+                }
+            }
+        }
     }
 
     public class ClientSideEvents : ClientSideEventsBase

@@ -5,13 +5,16 @@
 //   ASPxTextBox, ASPxDateEdit  <input type="text" name=UniqueID value=Text>
 //   ASPxMemo                   <textarea name=UniqueID>Text</textarea>
 //   ASPxCheckBox               <input type="checkbox" name=UniqueID value="on"> (absent = unchecked)
-//   ASPxComboBox               <span id=ClientID> <input type="text" name=UniqueID value=Text>
-//                              <input type="hidden" name=UniqueID$VI value=Value> <datalist> of the
-//                              items (option value=text, data-value=value) </span>; posting only
-//                              UniqueID makes the text the value as well.
+//   ASPxComboBox               <span id=ClientID data-columns=[column field names] data-filtering=
+//                              IncrementalFilteringMode data-callback-mode="true" (items come by the
+//                              F| callback) data-list-only="true" (DropDownList)> <input type="text"
+//                              name=UniqueID value=Text> <input type="hidden" name=UniqueID$VI
+//                              value=Value> <datalist> of the items (option value=text, data-value=
+//                              value, data-columns=[column texts]) </span>; posting only UniqueID
+//                              makes the text the value as well.
 //   ASPxLabel <span>, ASPxHyperLink <a>, ASPxImage <img>, ASPxButton <input type="button|submit">.
-// ASPxDateEdit reads and writes its text with EditFormatString (else the culture's short date);
-// text that is no date gives no value.
+// ASPxDateEdit reads and writes its text with EditFormatString (else the culture's short date),
+// which it renders as data-format; text that is no date gives no value.
 // ASPxComboBox callback: __CALLBACKPARAM "F|<filter>" raises ItemsRequestedByFilterCondition for
 // the first page (BeginIndex 0, EndIndex CallbackPageSize - 1; a combo bound through DataSourceID
 // filters its items instead), "V|<value>" raises ItemRequestedByValue; the answer is
@@ -486,13 +489,27 @@ namespace DevExpress.Web.ASPxEditors
         // The span holds the text input, the value and the item list.
         internal override void AddEditorAttributes(HtmlTextWriter writer)
         {
+            List<string> fields = new List<string>();
+            foreach (ListBoxColumn column in Columns)
+            {
+                fields.Add(column.FieldName);
+            }
+            writer.AddAttribute("data-columns", Json.Serialize(fields));
+            writer.AddAttribute("data-filtering", IncrementalFilteringMode.ToString());
+            if (EnableCallbackMode || ItemsRequestedByFilterCondition != null)
+            {
+                writer.AddAttribute("data-callback-mode", "true");
+            }
+            if (DropDownStyle == DropDownStyle.DropDownList)
+            {
+                writer.AddAttribute("data-list-only", "true");
+            }
         }
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
             writer.AddAttribute(HtmlTextWriterAttribute.Value, Text);
-            writer.AddAttribute("list", ClientID + "_L");
             base.AddEditorAttributes(writer);
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
@@ -507,6 +524,7 @@ namespace DevExpress.Web.ASPxEditors
             {
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, item.Text);
                 writer.AddAttribute("data-value", Convert.ToString(item.Value));
+                writer.AddAttribute("data-columns", Json.Serialize(item.columnTexts));
                 writer.RenderBeginTag(HtmlTextWriterTag.Option);
                 writer.RenderEndTag();
             }
@@ -577,13 +595,29 @@ namespace DevExpress.Web.ASPxEditors
             set { pendingText = value ?? string.Empty; }
         }
 
+        // EditFormatString without a composite "{0:...}" around it.
+        private string PlainFormat
+        {
+            get
+            {
+                string format = EditFormatString;
+                if (!string.IsNullOrEmpty(format) && format.StartsWith("{0:", StringComparison.Ordinal))
+                {
+                    format = format.Substring(3, format.Length - 4);
+                }
+                return format;
+            }
+        }
+
+        internal override void AddEditorAttributes(HtmlTextWriter writer)
+        {
+            base.AddEditorAttributes(writer);
+            writer.AddAttribute("data-format", string.IsNullOrEmpty(PlainFormat) ? CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern : PlainFormat);
+        }
+
         private object ParseDate(string text)
         {
-            string format = EditFormatString;
-            if (!string.IsNullOrEmpty(format) && format.StartsWith("{0:", StringComparison.Ordinal))
-            {
-                format = format.Substring(3, format.Length - 4);
-            }
+            string format = PlainFormat;
             DateTime date;
             if ((!string.IsNullOrEmpty(format) && DateTime.TryParseExact(text, format, CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
                 || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
@@ -825,6 +859,7 @@ namespace DevExpress.Web.ASPxEditors
             {
                 combo.Columns.Add(column);
             }
+            combo.ClientSideEvents.CopyFrom(ClientSideEvents);
             combo.ItemRequestedByValue += ItemRequestedByValue;
             combo.ItemsRequestedByFilterCondition += ItemsRequestedByFilterCondition;
             return combo;

@@ -7,8 +7,12 @@
 // per row of the data source (DataSourceID; the edited row as its edit row). Cells show the
 // column's DataItemTemplate or the value formatted by the column's DisplayFormatString. Edit
 // cells hold the column's EditItemTemplate, else an editor made from the column's properties
-// (text box, combo box, date edit), raising CellEditorInitialize; their fields post under the
-// names they render with (UniqueID$EditCell<column index>$<editor ID>).
+// (text box, combo box, date edit; ID "DXEditor", with the client-side events of the column's
+// properties), raising CellEditorInitialize; their fields post under the names they render with
+// (UniqueID$EditCell<column index>$<editor ID>). The grid's element carries data-columns, every
+// column as {"field","name","visible","index"} (index: in Columns, as in EditCell<index>), and
+// data-confirm-delete with the text to confirm a delete when SettingsBehavior.ConfirmDelete is set;
+// a command column's custom buttons render as <a data-custom-button=ID> in each data row.
 // A row's key is its KeyFieldName value; with several fields ("a;b") their values joined by "|".
 // The edit state is "" (not editing), "new" (new row) or the key of the edited row, and the keys
 // of the rows with an open detail row are joined by "|"; both come back from the posted
@@ -25,8 +29,11 @@
 //   #DeleteRow|<key>     Delete of the data source view with Keys and OldValues
 //   #ShowDetail|<key>    opens the DetailRow template under that row (SettingsDetail.ShowDetailRow;
 //   #HideDetail|<key>    DetailRowGetButtonVisibility can hide a row's button) / closes it
+//   #Refresh             binds the rows anew
 //   anything else        CustomCallback with the parameter as e.Parameters
 // then BeforeGetCallbackResult; the answer is {"html": <the grid rendered anew>, cp...}.
+//   #RowValues|<visible index>|<f1;f2;...> answers {"values": the row's values of those fields} (one
+//                        value when no ";" is given), and nothing else.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,6 +61,7 @@ namespace DevExpress.Web.ASPxGridView
         private string editState;
         private bool stateLoaded;
         private OrderedDictionary newRowValues = new OrderedDictionary();
+        private string rowValuesResult;
 
         public ASPxGridView()
         {
@@ -305,7 +313,7 @@ namespace DevExpress.Web.ASPxGridView
             else
             {
                 ASPxEditBase editor = CreateEditor(dataColumn);
-                editor.ID = "Editor";
+                editor.ID = "DXEditor";
                 editor.ReadOnly = dataColumn.ReadOnly;
                 cell.Controls.Add(editor);
                 if (bind)
@@ -335,6 +343,7 @@ namespace DevExpress.Web.ASPxGridView
             {
                 ASPxDateEdit date = new ASPxDateEdit();
                 date.EditFormatString = ((DateEditProperties)properties).EditFormatString;
+                date.ClientSideEvents.CopyFrom(((DateEditProperties)properties).ClientSideEvents);
                 editor = date;
             }
             else if (properties is ImageEditProperties)
@@ -345,6 +354,7 @@ namespace DevExpress.Web.ASPxGridView
             {
                 ASPxTextBox text = new ASPxTextBox();
                 text.MaxLength = ((TextBoxProperties)properties).MaxLength;
+                text.ClientSideEvents.CopyFrom(((TextBoxProperties)properties).ClientSideEvents);
                 editor = text;
             }
             if (editor.ClientInstanceName == null)
@@ -491,7 +501,7 @@ namespace DevExpress.Web.ASPxGridView
                 }
                 else if (pair.Key.EditItemTemplate == null && !pair.Key.ReadOnly && !string.IsNullOrEmpty(pair.Key.FieldName))
                 {
-                    values[pair.Key.FieldName] = ((ASPxEditBase)pair.Value.FindControl("Editor")).Value;
+                    values[pair.Key.FieldName] = ((ASPxEditBase)pair.Value.FindControl("DXEditor")).Value;
                 }
             }
             foreach (string field in values.Keys.Cast<string>().ToList())
@@ -527,9 +537,18 @@ namespace DevExpress.Web.ASPxGridView
         void ICallbackEventHandler.RaiseCallbackEvent(string eventArgument)
         {
             EnsureChildControls();
+            rowValuesResult = null;
             string[] parts = eventArgument.Split(new[] { '|' }, 2);
             switch (parts[0])
             {
+                case "#RowValues":
+                    string[] request = parts[1].Split(new[] { '|' }, 2);
+                    object values = GetRowValues(int.Parse(request[0], CultureInfo.InvariantCulture), request[1].Split(';'));
+                    rowValuesResult = Json.Serialize(new Dictionary<string, object> { { "values", values } });
+                    break;
+                case "#Refresh":
+                    DataBind();
+                    break;
                 case "#AddNewRow":
                     AddNewRow();
                     break;
@@ -570,11 +589,34 @@ namespace DevExpress.Web.ASPxGridView
 
         string ICallbackEventHandler.GetCallbackResult()
         {
+            if (rowValuesResult != null)
+            {
+                return rowValuesResult;
+            }
             if (BeforeGetCallbackResult != null)
             {
                 BeforeGetCallbackResult(this, EventArgs.Empty);
             }
             return CallbackResult("html", RenderToString(RenderControl));
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            base.AddAttributesToRender(writer);
+            List<object> columns = new List<object>();
+            foreach (GridViewColumn column in Columns)
+            {
+                GridViewDataColumn dataColumn = column as GridViewDataColumn;
+                columns.Add(new Dictionary<string, object>
+                {
+                    { "field", dataColumn == null ? null : dataColumn.FieldName }, { "name", column.Name }, { "visible", column.Visible }, { "index", Columns.items.IndexOf(column) }
+                });
+            }
+            writer.AddAttribute("data-columns", Json.Serialize(columns));
+            if (SettingsBehavior.ConfirmDelete)
+            {
+                writer.AddAttribute("data-confirm-delete", SettingsText.ConfirmDelete ?? string.Empty);
+            }
         }
 
         protected override void RenderContents(HtmlTextWriter writer)
@@ -734,6 +776,16 @@ namespace DevExpress.Web.ASPxGridView
                     writer.AddAttribute("data-command", commands[index]);
                     writer.RenderBeginTag(HtmlTextWriterTag.A);
                     writer.WriteEncodedText(commands[index]);
+                    writer.RenderEndTag();
+                }
+            }
+            if (!editRow)
+            {
+                foreach (GridViewCommandColumnCustomButton button in column.CustomButtons)
+                {
+                    writer.AddAttribute("data-custom-button", button.ID ?? string.Empty);
+                    writer.RenderBeginTag(HtmlTextWriterTag.A);
+                    writer.WriteEncodedText(button.Text ?? button.ID ?? string.Empty);
                     writer.RenderEndTag();
                 }
             }

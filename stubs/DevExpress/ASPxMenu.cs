@@ -1,9 +1,10 @@
 // Stand-in for DevExpress (DevExpress.Web.ASPxMenu of DevExpress.Web.v13.1): menus and their items
 // as src/ uses them. Written from the callers.
 //
-// Renders <ul id=ClientID data-client-name=..> with <li data-name=Name>[<img src=Image.Url>]Text
-// [<ul>sub-items</ul>]</li> per item; an item with Visible=false is left out, one with
-// ClientVisible=false gets display:none. An ASPxPopupMenu's list is hidden until shown.
+// Renders <ul id=ClientID data-client-name=..> with <li data-name=Name>[<img src=Image.Url>]<span
+// data-role="text">Text</span>[<ul>sub-items</ul>]</li> per item; an item with Visible=false is
+// left out, one with ClientVisible=false gets display:none. An ASPxPopupMenu's list is hidden
+// until shown.
 using System.Web.UI;
 using DevExpress.Web.ASPxClasses;
 
@@ -47,7 +48,10 @@ namespace DevExpress.Web.ASPxMenu
                     writer.RenderBeginTag(HtmlTextWriterTag.Img);
                     writer.RenderEndTag();
                 }
+                writer.AddAttribute("data-role", "text");
+                writer.RenderBeginTag(HtmlTextWriterTag.Span);
                 writer.WriteEncodedText(item.Text ?? string.Empty);
+                writer.RenderEndTag();
                 if (item.Items.Count > 0)
                 {
                     writer.RenderBeginTag(HtmlTextWriterTag.Ul);

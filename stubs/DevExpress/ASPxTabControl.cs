@@ -3,7 +3,10 @@
 //
 // Renders <div id=ClientID data-client-name=..> <ul data-role="tabs"> <li data-name=Name>Text</li>
 // per tab </ul> then one <div data-tab=Name> per tab with its content; only the tab at
-// ActiveTabIndex is shown, a tab with ClientVisible=false has its <li> hidden.
+// ActiveTabIndex is shown, a tab with ClientVisible=false has its <li> hidden. The active tab's
+// index travels in <input type="hidden" name=UniqueID>, so a tab chosen on the client stays
+// chosen when a callback renders the page control anew.
+using System.Collections.Specialized;
 using System.Globalization;
 using System.Web.UI;
 using DevExpress.Web.ASPxClasses;
@@ -21,7 +24,7 @@ namespace DevExpress.Web.ASPxTabControl
         public ControlRenderMode RenderMode { get; set; }
     }
 
-    public class ASPxPageControl : ASPxTabControlBase
+    public class ASPxPageControl : ASPxTabControlBase, IPostBackDataHandler
     {
         public ASPxPageControl()
         {
@@ -30,8 +33,28 @@ namespace DevExpress.Web.ASPxTabControl
 
         public TabPageCollection TabPages { get; private set; }
 
+        bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection postCollection)
+        {
+            int index;
+            if (int.TryParse(postCollection[postDataKey], NumberStyles.Integer, CultureInfo.InvariantCulture, out index))
+            {
+                ActiveTabIndex = index;
+            }
+            return false;
+        }
+
+        // The page control raises no server-side change event.
+        void IPostBackDataHandler.RaisePostDataChangedEvent()
+        {
+        }
+
         protected override void RenderContents(HtmlTextWriter writer)
         {
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, ActiveTabIndex.ToString(CultureInfo.InvariantCulture));
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
             writer.AddAttribute("data-role", "tabs");
             writer.RenderBeginTag(HtmlTextWriterTag.Ul);
             foreach (TabPage tab in TabPages)

@@ -44,7 +44,7 @@ namespace SoEntry.Tests
 
         static string OrderNoShown(Dictionary<string, object> panel)
         {
-            return Regex.Match((string)panel["html"], "value=\"([^\"]*)\" list=\"cbo_order_no_L\"").Groups[1].Value;
+            return Regex.Match((string)panel["html"], "<input type=\"text\" value=\"([^\"]*)\" name=\"cbo_order_no\"").Groups[1].Value;
         }
 
         static int Lines(string no, string prod)

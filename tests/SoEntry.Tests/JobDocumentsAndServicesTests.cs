@@ -50,8 +50,8 @@ namespace SoEntry.Tests
             return new Dictionary<string, string>
             {
                 [Service + "$State"] = state,
-                [Service + "$EditCell4$Editor"] = chargeCode, [Service + "$EditCell4$Editor$VI"] = chargeCode,
-                [Service + "$EditCell6$Editor"] = qty,
+                [Service + "$EditCell4$DXEditor"] = chargeCode, [Service + "$EditCell4$DXEditor$VI"] = chargeCode,
+                [Service + "$EditCell6$DXEditor"] = qty,
             };
         }
 

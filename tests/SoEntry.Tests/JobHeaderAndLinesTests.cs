@@ -15,9 +15,9 @@ namespace SoEntry.Tests
         {
             return new Dictionary<string, string>
             {
-                ["grd_so$EditCell9$Editor"] = prod, ["grd_so$EditCell9$Editor$VI"] = prod,
-                ["grd_so$EditCell10$Editor"] = qty,
-                ["grd_so$EditCell11$Editor"] = "EA", ["grd_so$EditCell11$Editor$VI"] = "EA",
+                ["grd_so$EditCell9$DXEditor"] = prod, ["grd_so$EditCell9$DXEditor$VI"] = prod,
+                ["grd_so$EditCell10$DXEditor"] = qty,
+                ["grd_so$EditCell11$DXEditor"] = "EA", ["grd_so$EditCell11$DXEditor$VI"] = "EA",
                 ["grd_so$State"] = state,
             };
         }
