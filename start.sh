@@ -19,6 +19,7 @@ if [ "$n" != 0 ]; then
   site="$data/site"
   mkdir -p "$site"
   sed "s/Port=3307/Port=$SO_DB_PORT/" "$root/site/web.config" >"$site/web.config"
+  cp -r "$root/site/Scripts" "$root/site/Styles" "$site/"
 fi
 export SO_DATA="$data"
 ngx="$data/nginx"

@@ -1,4 +1,4 @@
--- Reference data: one user (admin / admin), a group with every right, an owner, a warehouse, transaction
+-- Reference data: one user (admin / admin), a group with every right, two owners, two warehouses, transaction
 -- codes, customers with addresses, products with stock, an ASN with lines, settings, labels and messages.
 
 INSERT INTO user_group (group_id, description) VALUES ('ADMIN', 'Administrators');
@@ -8,7 +8,7 @@ INSERT INTO sys_user (user_name, password, group_id, language, default_owner_cod
 
 INSERT INTO owner (owner_code, owner_name, kitting, allocate_qty_conf, ship_cfm_so_entry, lot_no_ctrl, expiry_date_ctrl,
   opt_field1_ctrl, unit_wt_ctrl, pack_size_ctrl, selling_price_ctrl, act_wt_ctrl)
-  VALUES ('OWN1', 'Demo Trading', 1, 0, 1, 1, 1, 1, 1, 1, 1, 1);
+  VALUES ('OWN1', 'Demo Trading', 1, 0, 1, 1, 1, 1, 1, 1, 1, 1), ('OWN2', 'Second Trading', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO warehouse (whs_code, whs_name, country, remote_whs_code) VALUES ('WHS1', 'Main Warehouse', 'SG', 'WHS1'), ('WHS2', 'North Warehouse', 'SG', 'WHS2');
 INSERT INTO aopt_field_config (owner_code, whs_code, table_name, aopt_field1, aopt_field2, aopt_int_field1, aopt_dec_field1, aopt_date_field1)
   VALUES ('OWN1', '', 'so', 1, 1, 1, 1, 1), ('OWN1', '', 'so_line', 1, 1, 0, 1, 0);

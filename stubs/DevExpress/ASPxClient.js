@@ -169,13 +169,23 @@
     function create(element) {
         var Type = kinds[element.getAttribute('data-dx')] || ASPxClientControl;
         var control = new Type(element);
-        if (control.name) {
-            objects[control.name] = control;
+        if (control.uniqueID) {
+            objects[control.uniqueID] = control;
         }
         if (control.globalName || control.name) {
             window[control.globalName || control.name] = control;
         }
         return control;
+    }
+
+    // Drops the client objects of the controls inside root, which a callback's answer replaces.
+    function forget(root) {
+        Array.prototype.forEach.call(root.querySelectorAll('[data-dx]'), function (element) {
+            var uniqueID = element.getAttribute('data-uid');
+            if (objects[uniqueID] && objects[uniqueID].mainElement === element) {
+                delete objects[uniqueID];
+            }
+        });
     }
 
     // Makes the client objects of root's controls (root's own too, unless it is skip), then raises
@@ -791,6 +801,7 @@
     // Replaces element's children with html and makes their client objects anew.
     function replaceContent(element, html) {
         hideDropDown();
+        forget(element);
         element.innerHTML = html;
         initIn(element, element);
     }
@@ -1157,6 +1168,7 @@
                 var fresh = holder.firstElementChild;
                 var old = document.getElementById(this.name) || this.mainElement;
                 hideDropDown();
+                forget(old);
                 old.parentNode.replaceChild(fresh, old);
                 this.mainElement = fresh;
                 this.attach(fresh);
@@ -1174,13 +1186,13 @@
             return this.columns[index] || null;
         },
         // The client object of the edit row's editor of that column (none for a template column or
-        // a hidden one).
+        // a hidden one), found by its UniqueID (its ClientID carries the edited row's index).
         GetEditor: function (column) {
             column = typeof column === 'object' ? column : typeof column === 'number' ? this.GetColumn(column) : this.GetColumnByField(column);
             if (!column || !column.visible) {
                 return null;
             }
-            return objects[this.name + '_EditCell' + column.index + '_DXEditor'] || null;
+            return objects[this.uniqueID + '$EditCell' + column.index + '$DXEditor'] || null;
         },
         SetEditValue: function (column, value) {
             var editor = this.GetEditor(column);
@@ -1229,7 +1241,8 @@
 
     // ---- upload ----------------------------------------------------------------------------
 
-    // UploadFile posts the form with the chosen file (multipart) as the control's callback.
+    // UploadFile posts the form with the chosen file (multipart) as the control's callback; the server
+    // has taken the upload when it answers (what it made of the file comes in the cp... values).
     var ASPxClientUploadControl = inherit(ASPxClientControl, {
         UploadFile: function () {
             var self = this;
@@ -1240,7 +1253,7 @@
             }
             sendCallback(this, 'upload', function (answer) {
                 applyProperties(self, answer);
-                self.RaiseEvent('FileUploadComplete', { isValid: !!answer.isValid, callbackData: '', errorText: '' });
+                self.RaiseEvent('FileUploadComplete', { isValid: true, callbackData: '', errorText: '' });
             }, new FormData(theForm()));
         },
         ClearText: function () {

@@ -3,8 +3,8 @@
 //
 // Renders <input type="file" name=UniqueID>. Upload: a multipart/form-data POST with the page's
 // fields, __CALLBACKID=<UniqueID>, __CALLBACKPARAM=<any text> and the file in the field named
-// <UniqueID> raises FileUploadComplete; the answer is {"isValid": UploadedFile.IsValid, cp...:
-// JSProperties}. Without a file (or with an empty one) the event still comes, with IsValid false.
+// <UniqueID> raises FileUploadComplete; the answer is {cp...: JSProperties}. Without a file (or
+// with an empty one) the event still comes, with UploadedFile.IsValid false.
 using System;
 using System.IO;
 using System.Web;
@@ -21,21 +21,17 @@ namespace DevExpress.Web.ASPxUploadControl
 
         public event FileUploadCompleteEventHandler FileUploadComplete;
 
-        private bool isValid;
-
         void ICallbackEventHandler.RaiseCallbackEvent(string eventArgument)
         {
-            UploadedFile file = new UploadedFile(Page.Request.Files[UniqueID]);
-            isValid = file.IsValid;
             if (FileUploadComplete != null)
             {
-                FileUploadComplete(this, new FileUploadCompleteEventArgs(file));
+                FileUploadComplete(this, new FileUploadCompleteEventArgs(new UploadedFile(Page.Request.Files[UniqueID])));
             }
         }
 
         string ICallbackEventHandler.GetCallbackResult()
         {
-            return CallbackResult("isValid", isValid);
+            return CallbackResult();
         }
 
         protected override HtmlTextWriterTag TagKey
