@@ -150,14 +150,16 @@
             this.GetMainElement().style.opacity = this.enabled ? '' : '0.5';
         },
         // A callback of the control's kind: BeginCallback, the answer's cp... values, then what the
-        // kind does with the answer, then EndCallback.
+        // kind does with the answer, then EndCallback. The answer goes to the control's client object
+        // of that moment: a callback panel's answer may have made it anew in the meantime.
         performCallback: function (parameter, command, apply) {
             var self = this;
             this.RaiseEvent('BeginCallback', { command: command });
             return sendCallback(this, parameter, function (answer) {
-                applyProperties(self, answer);
-                apply.call(self, answer);
-                self.RaiseEvent('EndCallback', {});
+                var target = objects[self.uniqueID] || self;
+                applyProperties(target, answer);
+                apply.call(target, answer);
+                target.RaiseEvent('EndCallback', {});
             });
         }
     });

@@ -38,5 +38,31 @@ namespace SoEntry.Tests
                 Assert.Empty(page.ReadErrors());
             }
         }
+
+        [Fact]
+        public void LineAddedInTheGridsNewRowIsListedAndStored()
+        {
+            string orderNo = "B6" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            object id = PageClient.Scalar("INSERT INTO so (owner_code, whs_code, order_no, order_ref, trans_code, cust_code, address_no, address1, so_status) "
+                + "VALUES ('OWN1', 'WHS1', @p0, 'REF', 'SO', 'C001', 'A1', '1 Marina Way', '1'); SELECT LAST_INSERT_ID()", orderNo);
+            PageClient.Scalar("INSERT INTO so_line (so_id, line_no, prod_code, qty_ordered, status_code) VALUES (@p0, 1, 'P001', 5, '1')", id);
+            using (var page = new BrowserPage())
+            {
+                page.Type("#cbo_order_no > input[type=text]", orderNo);
+                page.Enter();
+                page.WaitFor("txt_order_ref.GetText() === 'REF' && glsoLine.GetVisibleRowsOnPage() === 1");
+                page.Type(Product, "P003");
+                page.WaitFor("!!document.querySelector('.dx-dropdown') && document.querySelector('.dx-dropdown').textContent.indexOf('P003') >= 0");
+                page.Enter();
+                page.WaitFor("tbname1.GetValue() === 'Green tea 330ml'");
+                page.Type("#grd_so_EditCell10_DXEditor", "7");
+                page.Enter();
+                page.WaitFor("glsoLine.GetVisibleRowsOnPage() === 2");
+                Assert.Contains("Green tea 330ml", (string)page.Js("document.querySelector('#grd_so tr[data-visible-index=\"1\"]').textContent"));
+                Assert.Equal("P001:5,P003:7", Convert.ToString(PageClient.Scalar("SELECT GROUP_CONCAT(CONCAT(prod_code, ':', CAST(qty_ordered AS SIGNED)) ORDER BY line_no)"
+                    + " FROM so_line WHERE so_id = @p0", id)));
+                Assert.Empty(page.ReadErrors());
+            }
+        }
     }
 }
