@@ -86,8 +86,9 @@
         return rest ? JSON.parse(rest) : {};
     }
 
-    // Sends a callback to the control and hands the parsed answer to done; an error is shown as
-    // the server wrote it.
+    // Sends a callback to the control and hands the parsed answer to done (outside the request's
+    // promise, so that what goes wrong in the page's handlers is a script error as any other); a
+    // callback that fails is shown as the server wrote it.
     function sendCallback(control, parameter, done, body) {
         body = body || postedFields();
         body.set('__CALLBACKID', control.uniqueID);
@@ -100,7 +101,10 @@
         return fetch(theForm().action, request).then(function (response) {
             return response.text();
         }).then(function (text) {
-            done(parseAnswer(text));
+            var answer = parseAnswer(text);
+            window.setTimeout(function () {
+                done(answer);
+            }, 0);
         }).catch(function (error) {
             window.alert(error.message);
         });
@@ -135,9 +139,6 @@
         },
         SetVisible: function (visible) {
             this.GetMainElement().style.display = visible ? '' : 'none';
-        },
-        GetClientVisible: function () {
-            return this.GetVisible();
         },
         SetClientVisible: function (visible) {
             this.SetVisible(visible);
@@ -224,7 +225,6 @@
             });
             input.addEventListener('blur', function () {
                 self.onBlur();
-                self.RaiseEvent('LostFocus', {});
             });
             input.addEventListener('change', function () {
                 self.onChange();
@@ -417,9 +417,6 @@
                 }
             });
         },
-        DoClick: function () {
-            this.GetMainElement().click();
-        },
         GetEnabled: function () {
             return !this.GetMainElement().disabled;
         },
@@ -491,6 +488,7 @@
             input.setAttribute('autocomplete', 'off');
             input.addEventListener('input', function () {
                 self.selectedIndex = -1;
+                self.hot = -1;
                 self.valueInput().value = '';
                 clearTimeout(self.filterTimer);
                 self.filterTimer = setTimeout(function () {
@@ -719,9 +717,6 @@
             this.committed = this.state();
             this.committedIndex = this.selectedIndex;
         },
-        GetSelectedIndex: function () {
-            return this.selectedIndex;
-        },
         SetSelectedIndex: function (index) {
             this.select(index >= 0 && index < this.items.length ? index : -1);
             if (index < 0) {
@@ -737,9 +732,6 @@
         GetItem: function (index) {
             return index >= 0 && index < this.items.length ? new ListEditItem(this, index, this.items[index]) : null;
         },
-        GetItemCount: function () {
-            return this.items.length;
-        },
         ClearItems: function () {
             this.items = [];
             this.selectedIndex = -1;
@@ -750,10 +742,6 @@
             if (this.selectedIndex >= index) {
                 this.selectedIndex++;
             }
-        },
-        AddItem: function (text, value) {
-            this.items.push({ text: text, value: value, columns: [] });
-            return this.items.length - 1;
         }
     });
 
@@ -771,16 +759,6 @@
         },
         Set: function (name, value) {
             this.values[name] = value;
-            this.write();
-        },
-        Add: function (name, value) {
-            this.Set(name, value);
-        },
-        Contains: function (name) {
-            return Object.prototype.hasOwnProperty.call(this.values, name);
-        },
-        Remove: function (name) {
-            delete this.values[name];
             this.write();
         },
         Clear: function () {
@@ -867,19 +845,16 @@
             this.place();
         },
         Hide: function () {
-            if (this.IsVisible()) {
+            if (this.isShown()) {
                 this.GetMainElement().style.display = 'none';
                 this.RaiseEvent('CloseUp', {});
             }
         },
-        IsVisible: function () {
+        isShown: function () {
             return this.GetMainElement().style.display !== 'none';
         },
         SetHeaderText: function (text) {
             this.header().firstChild.textContent = text;
-        },
-        GetHeaderText: function () {
-            return this.header().firstChild.textContent;
         },
         SetSize: function (width, height) {
             this.GetMainElement().style.width = width + 'px';
@@ -902,9 +877,6 @@
                 child.style.display = child === frame ? 'block' : 'none';
             });
             frame.src = url;
-        },
-        GetContentUrl: function () {
-            return this.GetContentIFrame().src;
         }
     });
 
@@ -961,29 +933,11 @@
         var text = this.element.querySelector(':scope > [data-role=text]');
         return text ? text.textContent : '';
     };
-    MenuItem.prototype.SetText = function (text) {
-        this.element.querySelector(':scope > [data-role=text]').textContent = text;
-    };
     MenuItem.prototype.GetItemByName = function (name) {
         return findItem(this.items, name);
     };
-    MenuItem.prototype.GetItem = function (index) {
-        return this.items[index] || null;
-    };
-    MenuItem.prototype.GetItemCount = function () {
-        return this.items.length;
-    };
-    MenuItem.prototype.GetVisible = function () {
-        return this.element.style.display !== 'none';
-    };
     MenuItem.prototype.SetVisible = function (visible) {
         this.element.style.display = visible ? '' : 'none';
-    };
-    MenuItem.prototype.GetEnabled = function () {
-        return !this.element.classList.contains('dx-disabled');
-    };
-    MenuItem.prototype.SetEnabled = function (enabled) {
-        this.element.classList.toggle('dx-disabled', !enabled);
     };
 
     function closeMenus(except) {
@@ -1011,7 +965,7 @@
             element.addEventListener('click', function (evt) {
                 var li = evt.target.closest('li');
                 var item = li && self.itemOf(li, self.items);
-                if (!item || !item.GetEnabled()) {
+                if (!item) {
                     return;
                 }
                 var list = li.querySelector(':scope > ul');
@@ -1039,12 +993,6 @@
         },
         GetItemByName: function (name) {
             return findItem(this.items, name);
-        },
-        GetItem: function (index) {
-            return this.items[index] || null;
-        },
-        GetItemCount: function () {
-            return this.items.length;
         }
     });
 
@@ -1067,18 +1015,18 @@
             var self = this;
             this.tabs().forEach(function (tab, index) {
                 tab.addEventListener('click', function () {
-                    self.SetActiveTabIndex(index);
+                    self.showTab(index);
                 });
             });
-            this.SetActiveTabIndex(this.GetActiveTabIndex());
+            this.showTab(this.activeTab());
         },
         tabs: function () {
             return Array.prototype.slice.call(this.mainElement.querySelectorAll(':scope > ul[data-role=tabs] > li'));
         },
-        GetActiveTabIndex: function () {
+        activeTab: function () {
             return parseInt(this.mainElement.querySelector(':scope > input[type=hidden]').value, 10) || 0;
         },
-        SetActiveTabIndex: function (index) {
+        showTab: function (index) {
             this.mainElement.querySelector(':scope > input[type=hidden]').value = index;
             this.tabs().forEach(function (tab, tabIndex) {
                 tab.classList.toggle('dx-active', tabIndex === index);
@@ -1184,13 +1132,10 @@
                 return column.fieldName === fieldName;
             }) || null;
         },
-        GetColumn: function (index) {
-            return this.columns[index] || null;
-        },
         // The client object of the edit row's editor of that column (none for a template column or
         // a hidden one), found by its UniqueID (its ClientID carries the edited row's index).
         GetEditor: function (column) {
-            column = typeof column === 'object' ? column : typeof column === 'number' ? this.GetColumn(column) : this.GetColumnByField(column);
+            column = typeof column === 'object' ? column : typeof column === 'number' ? this.columns[column] : this.GetColumnByField(column);
             if (!column || !column.visible) {
                 return null;
             }
@@ -1201,10 +1146,6 @@
             if (editor) {
                 editor.SetValue(value);
             }
-        },
-        GetEditValue: function (column) {
-            var editor = this.GetEditor(column);
-            return editor ? editor.GetValue() : null;
         },
         // The row's values of the fields ("a;b" gives an array) come from the server to onValues.
         GetRowValues: function (visibleIndex, fieldNames, onValues) {
@@ -1303,9 +1244,6 @@
         },
         AttachEventToElement: function (element, name, handler) {
             element.addEventListener(name, handler);
-        },
-        DetachEventFromElement: function (element, name, handler) {
-            element.removeEventListener(name, handler);
         }
     };
     window.ASPxKey = { Tab: 9, Enter: 13, Esc: 27 };
@@ -1324,7 +1262,6 @@
         '[data-dx=ASPxMenu] li li,[data-dx=ASPxPopupMenu] li{padding:3px 12px;cursor:pointer}',
         '[data-dx=ASPxMenu] li li:hover,[data-dx=ASPxPopupMenu] li:hover{background:#dbe7f6}',
         '[data-dx=ASPxPopupMenu]{position:fixed;z-index:1001;background:#fff;border:1px solid #999}',
-        '.dx-disabled{opacity:.5}',
         '.dx-dropdown{position:absolute;z-index:1002;display:none;max-height:240px;overflow:auto;background:#fff;border:1px solid #999}',
         '.dx-dropdown td{padding:2px 6px;cursor:pointer;white-space:nowrap}',
         '.dx-dropdown tr.dx-hot,.dx-dropdown tr:hover{background:#dbe7f6}',

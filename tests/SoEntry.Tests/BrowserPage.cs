@@ -74,6 +74,19 @@ namespace SoEntry.Tests
             element.SendKeys(text);
         }
 
+        /// <summary>A right click in the middle of the element.</summary>
+        public void RightClick(string css)
+        {
+            new OpenQA.Selenium.Interactions.Actions(driver).ContextClick(driver.FindElement(By.CssSelector(css))).Perform();
+        }
+
+        /// <summary>Clicks the element and accepts the confirm box it opens.</summary>
+        public void ClickAndConfirm(string css)
+        {
+            Click(css);
+            driver.SwitchTo().Alert().Accept();
+        }
+
         /// <summary>Enter on the element that has the focus.</summary>
         public void Enter()
         {

@@ -39,18 +39,31 @@ namespace SoEntry.Tests
             }
         }
 
+        /// <summary>An order of OWN1/WHS1 in the given status with one line P001 x 5; its id.</summary>
+        static object NewOrder(string orderNo, string status)
+        {
+            object id = PageClient.Scalar("INSERT INTO so (owner_code, whs_code, order_no, order_ref, trans_code, cust_code, address_no, address1, so_status) "
+                + "VALUES ('OWN1', 'WHS1', @p0, 'REF', 'SO', 'C001', 'A1', '1 Marina Way', @p1); SELECT LAST_INSERT_ID()", orderNo, status);
+            PageClient.Scalar("INSERT INTO so_line (so_id, line_no, prod_code, qty_ordered, status_code) VALUES (@p0, 1, 'P001', 5, @p1)", id, status);
+            return id;
+        }
+
+        /// <summary>The order number typed into its combo with Enter loads the order.</summary>
+        static void Load(BrowserPage page, string orderNo)
+        {
+            page.Type("#cbo_order_no > input[type=text]", orderNo);
+            page.Enter();
+            page.WaitFor("txt_order_ref.GetText() === 'REF' && glsoLine.GetVisibleRowsOnPage() === 1");
+        }
+
         [Fact]
         public void LineAddedInTheGridsNewRowIsListedAndStored()
         {
             string orderNo = "B6" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            object id = PageClient.Scalar("INSERT INTO so (owner_code, whs_code, order_no, order_ref, trans_code, cust_code, address_no, address1, so_status) "
-                + "VALUES ('OWN1', 'WHS1', @p0, 'REF', 'SO', 'C001', 'A1', '1 Marina Way', '1'); SELECT LAST_INSERT_ID()", orderNo);
-            PageClient.Scalar("INSERT INTO so_line (so_id, line_no, prod_code, qty_ordered, status_code) VALUES (@p0, 1, 'P001', 5, '1')", id);
+            object id = NewOrder(orderNo, "1");
             using (var page = new BrowserPage())
             {
-                page.Type("#cbo_order_no > input[type=text]", orderNo);
-                page.Enter();
-                page.WaitFor("txt_order_ref.GetText() === 'REF' && glsoLine.GetVisibleRowsOnPage() === 1");
+                Load(page, orderNo);
                 page.Type(Product, "P003");
                 page.WaitFor("!!document.querySelector('.dx-dropdown') && document.querySelector('.dx-dropdown').textContent.indexOf('P003') >= 0");
                 page.Enter();
@@ -61,6 +74,53 @@ namespace SoEntry.Tests
                 Assert.Contains("Green tea 330ml", (string)page.Js("document.querySelector('#grd_so tr[data-visible-index=\"1\"]').textContent"));
                 Assert.Equal("P001:5,P003:7", Convert.ToString(PageClient.Scalar("SELECT GROUP_CONCAT(CONCAT(prod_code, ':', CAST(qty_ordered AS SIGNED)) ORDER BY line_no)"
                     + " FROM so_line WHERE so_id = @p0", id)));
+                Assert.Empty(page.ReadErrors());
+            }
+        }
+
+        [Fact]
+        public void OrderCommandChosenInTheMenuAsksThenRunsOnYes()
+        {
+            string orderNo = "B8" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            NewOrder(orderNo, "1");
+            using (var page = new BrowserPage())
+            {
+                Load(page, orderNo);
+                page.Click("#ASPxMenu1 > li");
+                page.Click("#ASPxMenu1 li[data-name=Release]");
+                Assert.Equal("Are you sure want to Release " + orderNo + "?", page.Js("pcConfirm.GetMainElement().style.display !== 'none' && lbl_error.GetText()"));
+                page.Click("#btn_yes");
+                page.WaitFor(Message + ".indexOf('message_num=999') >= 0");
+                Assert.Equal("2", PageClient.Scalar("SELECT so_status FROM so WHERE order_no = @p0", orderNo));
+                Assert.Empty(page.ReadErrors());
+            }
+        }
+
+        [Fact]
+        public void RowMenuAllocatesALineAndTheRowLinksEditAndDeleteIt()
+        {
+            string orderNo = "B7" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            object id = NewOrder(orderNo, "2");
+            const string Row = "#grd_so tr[data-visible-index='0']";
+            using (var page = new BrowserPage())
+            {
+                Load(page, orderNo);
+                page.RightClick(Row + " > td:nth-child(4)");
+                page.WaitFor("pmRowMenu.GetItemByName('Allocate').element.style.display !== 'none' && pmRowMenu.GetMainElement().style.display === 'block'");
+                page.Click("#pmRowMenu li[data-name=Allocate]");
+                page.WaitFor(Message + ".indexOf('message_num=') >= 0");
+                Assert.Equal(5m, PageClient.Scalar("SELECT qty_allocated FROM so_line WHERE so_id = @p0", id));
+
+                page.Click(Row + " a[data-command=StartEdit]");
+                page.WaitFor("glsoLine.GetEditor('i_prod_code') !== null && glsoLine.GetEditor('i_prod_code').GetText() === 'P001'");
+                page.Type("input[name='grd_so$EditCell10$DXEditor']", "8");
+                page.Enter();
+                page.WaitFor("document.querySelector(\"" + Row + "\").textContent.indexOf('8.000') >= 0");
+                Assert.Equal(8m, PageClient.Scalar("SELECT qty_ordered FROM so_line WHERE so_id = @p0", id));
+
+                page.ClickAndConfirm(Row + " a[data-command=DeleteRow]");
+                page.WaitFor("glsoLine.GetVisibleRowsOnPage() === 0");
+                Assert.Equal(0L, Convert.ToInt64(PageClient.Scalar("SELECT COUNT(*) FROM so_line WHERE so_id = @p0", id)));
                 Assert.Empty(page.ReadErrors());
             }
         }
