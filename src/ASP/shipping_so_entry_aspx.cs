@@ -1946,7 +1946,7 @@ namespace ASP {
         }
 
         function uom_selectedChanged(s, e) {
-            cb_prod.PerformCallback('uom|' + glsoLine.GetEditor('i_prod_code').GetText() + ""|"" + glsoLine.GetEditor('i_uom_code').GetText());
+            cb_prod.PerformCallback('uom|' + glsoLine.GetEditor('i_prod_code').GetText() + ""|"" + glsoLine.GetEditor('i_orig_uom_code').GetText());
         }
 
         //function ProdCode_SelectedChanged_So(s, e) {

@@ -7,11 +7,10 @@
 //   ASPxCheckBox               <input type="checkbox" name=UniqueID value="on"> (absent = unchecked)
 //   ASPxComboBox               <span id=ClientID data-columns=[column field names] data-filtering=
 //                              IncrementalFilteringMode data-callback-mode="true" (items come by the
-//                              F| callback) data-list-only="true" (DropDownList)> <input type="text"
-//                              name=UniqueID value=Text> <input type="hidden" name=UniqueID$VI
-//                              value=Value> <datalist> of the items (option value=text, data-value=
-//                              value, data-columns=[column texts]) </span>; posting only UniqueID
-//                              makes the text the value as well.
+//                              F| callback)> <input type="text" name=UniqueID value=Text> <input
+//                              type="hidden" name=UniqueID$VI value=Value> <datalist> of the items
+//                              (option value=text, data-value=value, data-columns=[column texts])
+//                              </span>; posting only UniqueID makes the text the value as well.
 //   ASPxLabel <span>, ASPxHyperLink <a>, ASPxImage <img>, ASPxButton <input type="button|submit">.
 // ASPxDateEdit reads and writes its text with EditFormatString (else the culture's short date),
 // which it renders as data-format; text that is no date gives no value.
@@ -499,10 +498,6 @@ namespace DevExpress.Web.ASPxEditors
             if (EnableCallbackMode || ItemsRequestedByFilterCondition != null)
             {
                 writer.AddAttribute("data-callback-mode", "true");
-            }
-            if (DropDownStyle == DropDownStyle.DropDownList)
-            {
-                writer.AddAttribute("data-list-only", "true");
             }
         }
 

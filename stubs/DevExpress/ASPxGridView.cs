@@ -33,7 +33,8 @@
 //   anything else        CustomCallback with the parameter as e.Parameters
 // then BeforeGetCallbackResult; the answer is {"html": <the grid rendered anew>, cp...}.
 //   #RowValues|<visible index>|<f1;f2;...> answers {"values": the row's values of those fields} (one
-//                        value when no ";" is given), and nothing else.
+//                        value when no ";" is given; null for no row, as the edit row's -1), and
+//                        nothing else.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -543,7 +544,8 @@ namespace DevExpress.Web.ASPxGridView
             {
                 case "#RowValues":
                     string[] request = parts[1].Split(new[] { '|' }, 2);
-                    object values = GetRowValues(int.Parse(request[0], CultureInfo.InvariantCulture), request[1].Split(';'));
+                    int visibleIndex = int.Parse(request[0], CultureInfo.InvariantCulture);
+                    object values = visibleIndex >= 0 && visibleIndex < Rows.Count ? GetRowValues(visibleIndex, request[1].Split(';')) : null;
                     rowValuesResult = Json.Serialize(new Dictionary<string, object> { { "values", values } });
                     break;
                 case "#Refresh":
