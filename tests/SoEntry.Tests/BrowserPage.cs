@@ -60,14 +60,22 @@ namespace SoEntry.Tests
             driver.Navigate().GoToUrl(PageClient.Site + url);
         }
 
+        /// <summary>Waits until the page has no callback in flight, as a person waits for it to settle.</summary>
+        void Settle()
+        {
+            WaitFor("!window.__pending");
+        }
+
         public void Click(string css)
         {
+            Settle();
             driver.FindElement(By.CssSelector(css)).Click();
         }
 
         /// <summary>Clicks into the element, selects what it holds and types over it.</summary>
         public void Type(string css, string text)
         {
+            Settle();
             var element = driver.FindElement(By.CssSelector(css));
             element.Click();
             element.SendKeys(Keys.Control + "a");
@@ -77,6 +85,7 @@ namespace SoEntry.Tests
         /// <summary>A right click in the middle of the element.</summary>
         public void RightClick(string css)
         {
+            Settle();
             new OpenQA.Selenium.Interactions.Actions(driver).ContextClick(driver.FindElement(By.CssSelector(css))).Perform();
         }
 
@@ -90,6 +99,7 @@ namespace SoEntry.Tests
         /// <summary>Enter on the element that has the focus.</summary>
         public void Enter()
         {
+            Settle();
             driver.SwitchTo().ActiveElement().SendKeys(Keys.Enter);
         }
 
