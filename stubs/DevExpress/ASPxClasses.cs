@@ -17,6 +17,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Web;
 using System.Web.Script.Serialization;
 using System.Web.UI;
@@ -101,10 +102,11 @@ namespace DevExpress.Web.ASPxClasses
             }
             writer.AddAttribute("data-dx", ClientKind);
             writer.AddAttribute("data-uid", UniqueID);
-            string events = ClientSideEventsBase.ToJson(GetType().GetProperty("ClientSideEvents"), this);
-            if (events != null)
+            System.Reflection.PropertyInfo eventsProperty = GetType().GetProperty("ClientSideEvents");
+            ClientSideEventsBase events = eventsProperty == null ? null : (ClientSideEventsBase)eventsProperty.GetValue(this, null);
+            if (events != null && events.Handlers().Any())
             {
-                writer.AddAttribute("data-events", events);
+                writer.AddAttribute("data-events", Json.Serialize(events.Handlers().ToDictionary(handler => handler.Key, handler => handler.Value)));
             }
             if (!ClientVisible)
             {
@@ -362,36 +364,29 @@ namespace DevExpress.Web.ASPxClasses
 
     public class ClientSideEventsBase
     {
-        // The events that are set, as {"Name": "handler"}; null when none is.
-        internal static string ToJson(System.Reflection.PropertyInfo property, object owner)
+        // The events that are set: event name and handler text.
+        internal IEnumerable<KeyValuePair<string, string>> Handlers()
         {
-            object events = property == null ? null : property.GetValue(owner, null);
-            Dictionary<string, object> set = new Dictionary<string, object>();
-            if (events != null)
+            foreach (System.Reflection.PropertyInfo handler in GetType().GetProperties())
             {
-                foreach (System.Reflection.PropertyInfo handler in events.GetType().GetProperties())
+                string text = handler.PropertyType == typeof(string) ? (string)handler.GetValue(this, null) : null;
+                if (!string.IsNullOrEmpty(text))
                 {
-                    string text = handler.PropertyType == typeof(string) ? (string)handler.GetValue(events, null) : null;
-                    if (!string.IsNullOrEmpty(text))
-                    {
-                        set[handler.Name] = text;
-                    }
+                    yield return new KeyValuePair<string, string>(handler.Name, text);
                 }
             }
-            return set.Count > 0 ? Json.Serialize(set) : null;
         }
 
         // Takes the handlers set on another holder of the same events (an editor made from a
         // column's properties gets the properties' handlers).
         internal void CopyFrom(ClientSideEventsBase source)
         {
-            foreach (System.Reflection.PropertyInfo handler in source.GetType().GetProperties())
+            foreach (KeyValuePair<string, string> handler in source.Handlers())
             {
-                object text = handler.PropertyType == typeof(string) ? handler.GetValue(source, null) : null;
-                System.Reflection.PropertyInfo target = GetType().GetProperty(handler.Name);
-                if (text != null && target != null && target.CanWrite)
+                System.Reflection.PropertyInfo target = GetType().GetProperty(handler.Key);
+                if (target != null && target.CanWrite)
                 {
-                    target.SetValue(this, text, null);
+                    target.SetValue(this, handler.Value, null);
                 }
             }
         }

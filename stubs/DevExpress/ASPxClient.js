@@ -443,19 +443,14 @@
         dropDownOwner = null;
     }
 
-    function ListEditItem(combo, index, source) {
+    function ListEditItem(combo, source) {
         this.combo = combo;
-        this.index = index;
         this.text = source.text == null ? '' : String(source.text);
-        this.value = source.value;
         this.columns = source.columns || [];
     }
 
     ListEditItem.prototype.GetText = function () {
         return this.text;
-    };
-    ListEditItem.prototype.GetValue = function () {
-        return this.value;
     };
     // The item's text in the column of that field name (or index); the item's text without columns.
     ListEditItem.prototype.GetColumnText = function (column) {
@@ -474,12 +469,8 @@
             this.shown = [];
             this.hot = -1;
             ASPxClientEdit.prototype.init.call(this, element);
-            this.selectedIndex = this.indexOfValue(this.valueInput().value);
-            if (this.selectedIndex < 0) {
-                this.selectedIndex = this.indexOfText(this.GetText());
-            }
-            this.committed = this.state();
-            this.committedIndex = this.selectedIndex;
+            this.reselect();
+            this.markCommitted();
         },
         attach: function (element) {
             var self = this;
@@ -510,6 +501,16 @@
         state: function () {
             return String(this.GetValue()) + '\n' + this.GetText();
         },
+        // What the control holds now is what the user is seen to have chosen: no event for it.
+        markCommitted: function () {
+            this.committed = this.state();
+            this.committedIndex = this.selectedIndex;
+        },
+        // The item that has the posted value, else the one that shows the text.
+        reselect: function () {
+            var index = this.indexOfValue(this.valueInput().value);
+            this.selectedIndex = index >= 0 ? index : this.indexOfText(this.GetText());
+        },
         indexOfValue: function (value) {
             if (value == null || value === '') {
                 return -1;
@@ -537,16 +538,15 @@
         },
         // The user's choice stands: the events are raised when it changed the value or the text.
         commit: function () {
-            var before = this.committedIndex;
-            var state = this.state();
-            if (state !== this.committed) {
-                this.committed = state;
-                if (before !== this.selectedIndex) {
+            var changed = this.state() !== this.committed;
+            var indexChanged = this.committedIndex !== this.selectedIndex;
+            this.markCommitted();
+            if (changed) {
+                if (indexChanged) {
                     this.RaiseEvent('SelectedIndexChanged', { processOnServer: false });
                 }
                 this.RaiseEvent('ValueChanged', { processOnServer: false });
             }
-            this.committedIndex = this.selectedIndex;
         },
         chooseTyped: function (takeHot) {
             if (takeHot && dropDownOwner === this && this.hot >= 0) {
@@ -587,20 +587,24 @@
         },
         // Items that match the typed text: by the F| callback in callback mode, else from the list.
         filter: function (text) {
-            var self = this;
             if (this.callbackMode) {
                 this.performCallback('F|' + text, null, function (answer) {
-                    self.setItems(answer.items || []);
-                    self.hot = self.items.length > 0 && text ? 0 : -1;
-                    if (document.activeElement === self.GetInputElement()) {
-                        self.ShowDropDown(true);
-                    }
+                    this.setItems(answer.items || []);
+                    this.showFiltered(text);
                 });
-                return;
+            } else {
+                this.showFiltered(text);
             }
-            this.showItems(text);
+        },
+        // Drops down the items that match the typed text (in callback mode the server matched them),
+        // the first one marked, while the user is still in the box.
+        showFiltered: function (text) {
+            this.showItems(this.callbackMode ? '' : text);
             this.hot = this.shown.length > 0 && text ? 0 : -1;
-            this.renderDropDown();
+            if (document.activeElement === this.GetInputElement()) {
+                dropDownOwner = this;
+                this.renderDropDown();
+            }
         },
         showItems: function (text) {
             var lower = (text || '').toLowerCase();
@@ -617,17 +621,10 @@
             this.items = items.map(function (item) {
                 return { text: item.text, value: item.value, columns: item.columns || [] };
             });
-            var index = this.indexOfValue(this.valueInput().value);
-            this.selectedIndex = index >= 0 ? index : this.indexOfText(this.GetText());
+            this.reselect();
         },
-        ShowDropDown: function (filtered) {
-            if (!filtered || !this.callbackMode) {
-                this.showItems(filtered ? this.GetText() : '');
-            } else {
-                this.shown = this.items.map(function (item, index) {
-                    return index;
-                });
-            }
+        ShowDropDown: function () {
+            this.showItems('');
             if (this.hot < 0 || this.hot >= this.shown.length) {
                 this.hot = this.shown.indexOf(this.selectedIndex);
             }
@@ -680,10 +677,9 @@
         },
         // Binds the items anew (the F| callback with no filter), then EndCallback.
         PerformCallback: function () {
-            var self = this;
             this.performCallback('F|', 'CUSTOMCALLBACK', function (answer) {
-                self.setItems(answer.items || []);
-                self.hot = -1;
+                this.setItems(answer.items || []);
+                this.hot = -1;
             });
         },
         GetText: function () {
@@ -695,8 +691,7 @@
             var index = this.indexOfText(text);
             this.selectedIndex = index;
             this.valueInput().value = index >= 0 && this.items[index].value != null ? this.items[index].value : '';
-            this.committed = this.state();
-            this.committedIndex = this.selectedIndex;
+            this.markCommitted();
         },
         GetValue: function () {
             if (this.selectedIndex >= 0) {
@@ -714,8 +709,7 @@
                 this.GetInputElement().value = value == null ? '' : String(value);
                 this.valueInput().value = value == null ? '' : String(value);
             }
-            this.committed = this.state();
-            this.committedIndex = this.selectedIndex;
+            this.markCommitted();
         },
         SetSelectedIndex: function (index) {
             this.select(index >= 0 && index < this.items.length ? index : -1);
@@ -723,14 +717,13 @@
                 this.GetInputElement().value = '';
                 this.valueInput().value = '';
             }
-            this.committed = this.state();
-            this.committedIndex = this.selectedIndex;
+            this.markCommitted();
         },
         GetSelectedItem: function () {
             return this.GetItem(this.selectedIndex);
         },
         GetItem: function (index) {
-            return index >= 0 && index < this.items.length ? new ListEditItem(this, index, this.items[index]) : null;
+            return index >= 0 && index < this.items.length ? new ListEditItem(this, this.items[index]) : null;
         },
         ClearItems: function () {
             this.items = [];
@@ -901,18 +894,15 @@
 
     // ---- menus -----------------------------------------------------------------------------
 
-    function MenuItem(menu, parent, element, index) {
-        this.menu = menu;
-        this.parent = parent;
+    function MenuItem(element) {
         this.element = element;
-        this.index = index;
         this.name = element.getAttribute('data-name');
-        this.items = menuItems(menu, this, element.querySelector(':scope > ul'));
+        this.items = menuItems(element.querySelector(':scope > ul'));
     }
 
-    function menuItems(menu, parent, list) {
-        return list ? Array.prototype.map.call(list.querySelectorAll(':scope > li'), function (element, index) {
-            return new MenuItem(menu, parent, element, index);
+    function menuItems(list) {
+        return list ? Array.prototype.map.call(list.querySelectorAll(':scope > li'), function (element) {
+            return new MenuItem(element);
         }) : [];
     }
 
@@ -961,7 +951,7 @@
     var ASPxClientMenu = inherit(ASPxClientControl, {
         attach: function (element) {
             var self = this;
-            this.items = menuItems(this, null, element);
+            this.items = menuItems(element);
             element.addEventListener('click', function (evt) {
                 var li = evt.target.closest('li');
                 var item = li && self.itemOf(li, self.items);
@@ -1116,7 +1106,7 @@
                 var holder = document.createElement('div');
                 holder.innerHTML = answer.html;
                 var fresh = holder.firstElementChild;
-                var old = document.getElementById(this.name) || this.mainElement;
+                var old = this.mainElement;
                 hideDropDown();
                 forget(old);
                 old.parentNode.replaceChild(fresh, old);

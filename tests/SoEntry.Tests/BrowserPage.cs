@@ -124,7 +124,7 @@ namespace SoEntry.Tests
         public List<string> ReadErrors()
         {
             if (!driver.Url.StartsWith("http")) return Errors;
-            WaitFor("!window.__pending");
+            Settle();
             Errors.AddRange(((IEnumerable<object>)Js("window.__errors || []")).Select(e => (string)e));
             Js("window.__errors = []");
             return Errors;

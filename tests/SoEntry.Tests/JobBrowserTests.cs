@@ -16,11 +16,8 @@ namespace SoEntry.Tests
             using (var page = new BrowserPage())
             {
                 page.Type("#txt_order_ref", "REF-B1");
-                page.Type(Product, "P001");
-                page.WaitFor("!!document.querySelector('.dx-dropdown') && document.querySelector('.dx-dropdown').style.display === 'block'"
-                    + " && document.querySelector('.dx-dropdown').textContent.indexOf('P001') >= 0");
-                page.Enter();
-                page.WaitFor("tbname1.GetValue() === 'Mineral water 500ml' && document.querySelector('" + Unit + "').value === 'EA'");
+                ChooseProduct(page, "P001", "Mineral water 500ml");
+                page.WaitFor("document.querySelector('" + Unit + "').value === 'EA'");
                 page.Type("#grd_so_EditCell10_DXEditor", "5");
                 page.Click("#btn_Save");
                 page.WaitFor(Message + ".indexOf('message_num=169') >= 0");
@@ -48,6 +45,16 @@ namespace SoEntry.Tests
             return id;
         }
 
+        /// <summary>The product typed into the edit row, chosen with Enter from the list that drops down; its name fills in.</summary>
+        static void ChooseProduct(BrowserPage page, string product, string name)
+        {
+            page.Type(Product, product);
+            page.WaitFor("!!document.querySelector('.dx-dropdown') && document.querySelector('.dx-dropdown').style.display === 'block'"
+                + " && document.querySelector('.dx-dropdown').textContent.indexOf('" + product + "') >= 0");
+            page.Enter();
+            page.WaitFor("tbname1.GetValue() === '" + name + "'");
+        }
+
         /// <summary>The order number typed into its combo with Enter loads the order.</summary>
         static void Load(BrowserPage page, string orderNo)
         {
@@ -64,10 +71,7 @@ namespace SoEntry.Tests
             using (var page = new BrowserPage())
             {
                 Load(page, orderNo);
-                page.Type(Product, "P003");
-                page.WaitFor("!!document.querySelector('.dx-dropdown') && document.querySelector('.dx-dropdown').textContent.indexOf('P003') >= 0");
-                page.Enter();
-                page.WaitFor("tbname1.GetValue() === 'Green tea 330ml'");
+                ChooseProduct(page, "P003", "Green tea 330ml");
                 page.Type("#grd_so_EditCell10_DXEditor", "7");
                 page.Enter();
                 page.WaitFor("glsoLine.GetVisibleRowsOnPage() === 2");
