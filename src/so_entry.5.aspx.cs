@@ -218,7 +218,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                     cb_prod.JSProperties["cp_to_whs_code"] = dr["to_whs_code"].ToString();
                     cb_prod.JSProperties["cp_grn_no"] = dr["grn_no"].ToString();
                     cb_prod.JSProperties["cp_tm_division_code"] = dr["tm_division_code"].ToString();
-                    cb_prod.JSProperties["cp_back_date"] = dr["back_date"].ToString();
+                    cb_prod.JSProperties["cp_back_date"] = dr["back_date"].ToString() != "" ? DateTime.Parse(dr["back_date"].ToString()).ToString(Session["date_format_desc"].ToString()) : "";
                     cb_prod.JSProperties["cp_showBackDate"] = dr["showBackDate"].ToString();
                     // The date is sent in a fixed US-style format rather than the session format,
                     // so the client always gets the same pattern. The "sss" part repeats seconds

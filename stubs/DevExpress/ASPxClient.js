@@ -573,6 +573,7 @@
                     this.ShowDropDown();
                 } else if (this.shown.length > 0) {
                     this.hot = Math.max(0, Math.min(this.shown.length - 1, this.hot + (key === 40 ? 1 : -1)));
+                    this.select(this.shown[this.hot]);
                     this.renderDropDown();
                 }
                 evt.preventDefault();

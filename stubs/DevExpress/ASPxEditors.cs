@@ -466,7 +466,9 @@ namespace DevExpress.Web.ASPxEditors
         protected override void LoadPostedValue(string posted, NameValueCollection postCollection)
         {
             string postedValue = postCollection[UniqueID + "$VI"];
-            ViewState["Text"] = posted;
+            // A chosen item's text is its value in multi-column mode (TextField is not in effect there),
+            // not the TextFormatString text its box shows.
+            ViewState["Text"] = string.IsNullOrEmpty(postedValue) || Columns.Count == 0 ? posted : postedValue;
             base.Value = ToValueType(string.IsNullOrEmpty(postedValue) ? (string.IsNullOrEmpty(posted) ? null : posted) : postedValue);
         }
 

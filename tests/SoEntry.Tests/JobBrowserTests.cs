@@ -32,6 +32,7 @@ namespace SoEntry.Tests
                 page.Click("#btn_Save");
                 page.WaitFor(Message + ".indexOf('message_num=171') >= 0");
                 Assert.Equal("REF-B2", PageClient.Scalar("SELECT order_ref FROM so WHERE order_no = @p0", orderNo));
+                Assert.Equal("A1", PageClient.Scalar("SELECT address_no FROM so WHERE order_no = @p0", orderNo));
                 Assert.Empty(page.ReadErrors());
             }
         }
