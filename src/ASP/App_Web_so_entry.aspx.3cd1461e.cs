@@ -91,7 +91,7 @@ namespace ASP {
                     "                    else if (e.item.GetText() == 'DO') {\r\n" +
                     "                        values = '../reports/delivery_order_rep_viewer.aspx?p_owner_code=' + encodeURIComponent(cbOwnerCode.GetText()) + '&p_fr_order_no=' + encodeURIComponent(glso.GetText()) +\r\n" +
                     "                       '&p_to_order_no=' + encodeURIComponent(glso.GetText()) + '&p_fr_order_ref=' + '&p_to_order_ref=' + '&fr_order_date=' + '&to_order_date=' +\r\n" +
-                    "                       '&fr_do_date=' + 'to_do_date=' + '&p_report_name=Delivery Order' + '&p_report_format=PDF';\r\n" +
+                    "                       '&fr_do_date=' + '&to_do_date=' + '&p_report_name=Delivery Order' + '&p_report_format=PDF';\r\n" +
                     "                        popup.SetHeaderText('Delivery Order Report');\r\n" +
                     "                    }\r\n" +
                     "                    popup.SetSize(850, 800);\r\n" +

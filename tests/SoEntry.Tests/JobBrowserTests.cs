@@ -102,6 +102,23 @@ namespace SoEntry.Tests
         }
 
         [Fact]
+        public void DeliveryOrderChosenInThePrintMenuOpensItsReportForTheOrder()
+        {
+            string orderNo = "B9" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            NewOrder(orderNo, "5");
+            using (var page = new BrowserPage())
+            {
+                Load(page, orderNo);
+                page.Click("#aspx_menu_print > li");
+                page.Click("#aspx_menu_print li[data-name=DO]");
+                page.WaitFor("popup.GetContentIFrame().src.indexOf('delivery_order_rep_viewer.aspx') >= 0");
+                var url = (string)page.Js("popup.GetContentIFrame().src");
+                Assert.Contains("p_fr_order_no=" + orderNo + "&p_to_order_no=" + orderNo + "&", url);
+                Assert.Contains("&fr_do_date=&to_do_date=&", url);
+            }
+        }
+
+        [Fact]
         public void RowMenuAllocatesALineAndTheRowLinksEditAndDeleteIt()
         {
             string orderNo = "B7" + Guid.NewGuid().ToString("N").Substring(0, 10);
