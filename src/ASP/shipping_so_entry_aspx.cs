@@ -904,9 +904,9 @@ namespace ASP {
                     cbo_i_opt_dec_field1.SetText(values_so[10] == ""0"" ? """" : values_so[10]);
                 }
             }
-            if (glsoLine.GetColumnByField(""i_opt_dec_field1"").visible) {
+            if (glsoLine.GetColumnByField(""i_opt_dec_field2"").visible) {
                 if (Boolean.parse(values_so[25]) != false) {
-                    cbo_i_opt_dec_field1.SetText(values_so[11] == ""0"" ? """" : values_so[11]);
+                    cbo_i_opt_dec_field2.SetText(values_so[11] == ""0"" ? """" : values_so[11]);
                 }
             }
             if (glsoLine.GetColumnByField(""i_opt_date_field1"").visible) {
