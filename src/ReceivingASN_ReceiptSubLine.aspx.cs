@@ -200,9 +200,16 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         {
             return;
         }
-        while (objReader.Read())
+        try
         {
-            sourceCbo.Items.Add(objReader.GetValue(0).ToString(), objReader.GetValue(0).ToString());
+            while (objReader.Read())
+            {
+                sourceCbo.Items.Add(objReader.GetValue(0).ToString(), objReader.GetValue(0).ToString());
+            }
+        }
+        finally
+        {
+            objReader.Close();
         }
     }
 
@@ -221,7 +228,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         string sStatement = "";
 
         sStatement = "select distinct top ";
-        sStatement += sourceCbo.CallbackPageSize;
+        sStatement += (e.EndIndex + 1);
         sStatement += " so_optional ";
         sStatement += "from so_optional_value ";
         if (e.Filter != "")
@@ -234,9 +241,21 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         {
             return;
         }
-        while (objReader.Read())
+        try
         {
-            sourceCbo.Items.Add(objReader.GetValue(0).ToString(), objReader.GetValue(0).ToString());
+            int iRow = 0;
+            while (objReader.Read())
+            {
+                if (iRow++ < e.BeginIndex)
+                {
+                    continue;
+                }
+                sourceCbo.Items.Add(objReader.GetValue(0).ToString(), objReader.GetValue(0).ToString());
+            }
+        }
+        finally
+        {
+            objReader.Close();
         }
     }
     #endregion
