@@ -30,7 +30,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
         try
         {
             // The hidden field must hold the load time in exactly this pattern, or ParseExact
-            // throws and the outer catch ends the save with no message. The parsed value is passed
+            // throws and the outer catch passes the error on, ending the save. The parsed value is passed
             // to So_Save along with the header.
             DateTime ldt = DateTime.ParseExact(hf_so_entry.Get("load_date").ToString(), "MM/dd/yyyy hh:mm:ss.sss tt", System.Globalization.CultureInfo.InvariantCulture);
             so = new so();
@@ -205,9 +205,9 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
         }
         catch (Exception ex)
         {
-            // Any exception here is swallowed. The page gets no error message and no callback
-            // status.
+            // Any exception here is passed on to the caller.
             string msg = ex.Message;
+            throw;
         }
     }
 
