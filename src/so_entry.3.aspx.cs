@@ -197,6 +197,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         catch (Exception ex)
         {
             string error = ex.Message;
+            throw;
         }
     }
 
@@ -300,11 +301,11 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             // exact checks below.
             string x = Convert.ToDouble(value).ToString();
             
-            if (status_code.Equals("C"))
+            if ("C".Equals(status_code))
             {
                 return "~/Images/Cancel.png";
             }
-            else if (onhold.Equals("unhold_line"))
+            else if ("unhold_line".Equals(onhold))
             {
                 return "~/Images/on_hold.jpg";
             }
