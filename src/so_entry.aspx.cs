@@ -38,6 +38,11 @@ public partial class Receiving_so_entry : System.Web.UI.Page
     {
         CheckSessionValue();
 
+        if (Session["infolog_session"] == null)
+        {
+            return;
+        }
+
         if (!IsPostBack && !IsCallback)
         {
             hf_so_entry.Set("load_date", DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss.sss tt"));

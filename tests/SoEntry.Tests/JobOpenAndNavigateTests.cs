@@ -72,6 +72,14 @@ namespace SoEntry.Tests
         }
 
         [Fact]
+        public void OpeningThePageSignedOutSendsTheVisitorToSignIn()
+        {
+            var html = new PageClient("nobody", "").Get(PageClient.Page);
+
+            Assert.Contains("<script>window.parent.location = '../admin/login.aspx'</script>", html);
+        }
+
+        [Fact]
         public void OpeningWithAnOrderInTheQueryLoadsThatOrder()
         {
             var orderNo = Order("Q", "C002", "Beta Retail");
