@@ -183,8 +183,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         {
             return;
         }
-        ASPxComboBox sourceCbo = new ASPxComboBox();
-        sourceCbo = (ASPxComboBox)source;
+        ASPxComboBox sourceCbo = (ASPxComboBox)source;
 
 
         string sErrMsg = string.Empty;
@@ -220,8 +219,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         {
             return;
         }
-        ASPxComboBox sourceCbo = new ASPxComboBox();
-        sourceCbo = (ASPxComboBox)source;
+        ASPxComboBox sourceCbo = (ASPxComboBox)source;
 
         string sErrMsg = string.Empty;
         IDataReader objReader = null;

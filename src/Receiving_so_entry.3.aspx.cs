@@ -32,7 +32,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
             // The hidden field must hold the load time in exactly this pattern, or ParseExact
             // throws and the outer catch passes the error on, ending the save. The parsed value is passed
             // to So_Save along with the header.
-            DateTime ldt = DateTime.ParseExact(hf_so_entry.Get("load_date").ToString(), "MM/dd/yyyy hh:mm:ss.sss tt", System.Globalization.CultureInfo.InvariantCulture);
+            DateTime load_date = DateTime.ParseExact(hf_so_entry.Get("load_date").ToString(), "MM/dd/yyyy hh:mm:ss.sss tt", System.Globalization.CultureInfo.InvariantCulture);
             so = new so();
             so_data = new so_data();
 
@@ -161,7 +161,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
             hf_menu_status.Set("pack_before_ship", chk_pack_before_ship.Checked);
 
             //save header details
-            ret_message = so_data.So_Save(so, ldt, tm_order_id, ref status, ref add_info);
+            ret_message = so_data.So_Save(so, load_date, tm_order_id, ref status, ref add_info);
 
             // The header is saved first because its returned order number is what the line copy
             // attaches to. If the copy then fails, the header stays saved and only the line error
@@ -203,10 +203,9 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
             //Force call back
             callback_panel.JSProperties["cpCallBack_status"] = "Save";
         }
-        catch (Exception ex)
+        catch (Exception)
         {
             // Any exception here is passed on to the caller.
-            string msg = ex.Message;
             throw;
         }
     }
@@ -281,8 +280,8 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
         {
             string task_return = "", task_add_info = "";
             bool status = false;
-            DataTable tb_cancel_task = Create_Table(), tb_WM_task = new DataTable();
-            putaway_DA tmp = new putaway_DA();
+            DataTable tb_cancel_task = Create_Table(), tb_WM_task;
+            putaway_DA putaway_da = new putaway_DA();
             putaway putaway_param = new putaway();
             DataRow dr;
 
@@ -310,7 +309,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
                 putaway_param.group_id = Session["group_id"].ToString();
                 putaway_param.sys_language = Session["language"].ToString();
 
-                tmp.save_cancel_task(putaway_param, tb_cancel_task, out status, out task_add_info, out task_return);
+                putaway_da.save_cancel_task(putaway_param, tb_cancel_task, out status, out task_add_info, out task_return);
                 if (status == true)
                 {
                     Show_Error(grd_so, "2996", "~/images/ok-icon.png", "Order No [" + cbo_order_no.Text + "]");

@@ -15,7 +15,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry
 
 	#region "Page create Sub Control"
 
-    private ASPxComboBox createComboBox()
+    private ASPxComboBox createDeliveryZoneComboBox()
     {
         ASPxComboBox combo = new ASPxComboBox();
         // The combo is stored in the page field before any setup, so every later assignment below

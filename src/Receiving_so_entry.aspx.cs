@@ -182,15 +182,11 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                 hf_menu_status.Set("VisInv_ctrl_by_so_status", is_so_status);
             }
 
-            string[] parameters;
-
-            string parameterString = e.Parameters;
-            
-            parameters = parameterString.Split('|');
+            string[] parameters = e.Parameters.Split('|');
 
             // rebind reloads the grid and opens a fresh new row, with the New and Delete buttons
             // following the order status.
-            if (parameters[0].ToString().Equals("rebind"))
+            if (parameters[0].Equals("rebind"))
             {
                 grd_so.DataBind();
                 (sender as ASPxGridView).AddNewRow();
@@ -200,7 +196,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
 
                 return;
             }
-            else if (parameters[0].ToString().Equals("rebind_command"))
+            else if (parameters[0].Equals("rebind_command"))
             {
                 grd_so.DataBind();
                 grd_so.Columns[0].Visible = (bool)hf_menu_status.Get("VisInv_ctrl_by_so_status");

@@ -240,9 +240,8 @@ public partial class Receiving_so_entry  {
     // Not a control: the list of special-box adders that GetAoptInfo indexes.
     protected object[] arrCtrlAdder;
 
-    public void SetDyanmicLabelName()
+    public void SetDynamicLabelName()
     {
-        string strError = "";
         DataTable dtNum = new DataTable();
         dtNum.Columns.Add("lblNum", typeof(int));
 
@@ -423,9 +422,8 @@ public partial class Receiving_so_entry  {
 
         try
         {
-            DataSet dsLabel = new DataSet();
             sys = new SystemInfo();
-            dsLabel = sys.Select_GetLabelByNum(dtNum, dtTab);            
+            DataSet dsLabel = sys.Select_GetLabelByNum(dtNum, dtTab);            
             Session["so_customize_table"] = dsLabel.Tables[0];
             ASPxPageControl_Line.TabPages[2].Text = SystemInfo.GetLabelByNum(4757, dsLabel);
             ASPxPageControl_Line.TabPages[1].Text = SystemInfo.GetLabelByTabCol("notable.additional_service", dsLabel);
@@ -489,9 +487,9 @@ public partial class Receiving_so_entry  {
             cbo_aopt_dec_field2.MaxLength = SystemInfo.GetMaxByTabCol("so.aopt_dec_field_2", dsLabel);
 
 
-            ((TextBoxProperties)((GridViewDataTextColumn)grd_so.Columns["i_act_wt_ordered"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("so_line.act_wt_ordered", dsLabel);
-            ((TextBoxProperties)((GridViewDataTextColumn)grd_so.Columns["act_wt_outstanding"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("so_line.act_wt_outstanding", dsLabel);
-            ((TextBoxProperties)((GridViewDataTextColumn)grd_so.Columns["act_wt_allocated"]).PropertiesTextEdit).MaxLength = SystemInfo.GetMaxByTabCol("inv_loc_prod.act_wt_allocated", dsLabel);
+            ((GridViewDataTextColumn)grd_so.Columns["i_act_wt_ordered"]).PropertiesTextEdit.MaxLength = SystemInfo.GetMaxByTabCol("so_line.act_wt_ordered", dsLabel);
+            ((GridViewDataTextColumn)grd_so.Columns["act_wt_outstanding"]).PropertiesTextEdit.MaxLength = SystemInfo.GetMaxByTabCol("so_line.act_wt_outstanding", dsLabel);
+            ((GridViewDataTextColumn)grd_so.Columns["act_wt_allocated"]).PropertiesTextEdit.MaxLength = SystemInfo.GetMaxByTabCol("inv_loc_prod.act_wt_allocated", dsLabel);
             lbl_allocate_qty.Text = SystemInfo.GetLabelByTabCol("so.allocate_qty", dsLabel);
             lbl_Remark_1.Text = SystemInfo.GetLabelByTabCol("so.remarks1", dsLabel);
             lbl_grn_no.Text = SystemInfo.GetLabelByTabCol("grn.grn_no", dsLabel );
@@ -699,8 +697,7 @@ public partial class Receiving_so_entry  {
         }
         catch (Exception ex)
         {
-            strError = ex.ToString();
-            Response.Write(strError);
+            Response.Write(ex.ToString());
         }
     }
 }

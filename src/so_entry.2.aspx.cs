@@ -31,7 +31,6 @@ public partial class Receiving_so_entry : System.Web.UI.Page
     {
         callback_panel.JSProperties["cpSoList"] = true;
         so_data = new so_data();
-        Cancel_Order = "";
         Cancel_Order = GetCancelSettingByTransCode(cbo_tran_code.Text);
 
         // An empty setting counts as false. Any other value must parse as a Boolean or this
@@ -194,7 +193,6 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         grd_so.JSProperties["cpSoList"] = true;
 
         so_data = new so_data();
-        Cancel_Order = "";
         Cancel_Order = GetCancelSettingByTransCode(cbo_tran_code.Text);
 
         Boolean is_cancel_order = (Cancel_Order == "") ? false : Boolean.Parse(Cancel_Order);

@@ -15,7 +15,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
     private void save_soheader()
     {
         CheckSessionValue();
-        bool birthdate = false;
+        bool saved = false;
         ret_message = "";
         add_info = "";
         try
@@ -157,11 +157,11 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             hf_menu_status.Set("pack_before_ship", chk_pack_before_ship.Checked);
 
 
-            // ret_message holds two kinds of value. When birthdate is true it is the order number;
+            // ret_message holds two kinds of value. When saved is true it is the order number;
             // when it is false it is the message number shown to the user, with add_info as the
             // detail.
-            ret_message = so_data.So_Save(so, load_date, tm_order_id, ref birthdate, ref add_info);
-            if (birthdate == true)
+            ret_message = so_data.So_Save(so, load_date, tm_order_id, ref saved, ref add_info);
+            if (saved == true)
             {
                 ViewState["save_function"] = "save";
                 // If the combo was empty, this was a new order, so the number from the save is
@@ -194,9 +194,8 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             // that the callback was a save.
             callback_panel.JSProperties["cpCallBack_status"] = "Save";
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            string error = ex.Message;
             throw;
         }
     }
@@ -299,7 +298,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         {
             // The value is turned into text through double, so 0.0 becomes "0" and matches the
             // exact checks below.
-            string x = Convert.ToDouble(value).ToString();
+            string value_text = Convert.ToDouble(value).ToString();
             
             if ("C".Equals(status_code))
             {
@@ -309,15 +308,15 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             {
                 return "~/Images/on_hold.jpg";
             }
-            else if (x.Equals("0"))
+            else if (value_text.Equals("0"))
             {
                 return "~/Images/full.png";
             }
-            else if (x.Equals("1"))
+            else if (value_text.Equals("1"))
             {
                 return "~/Images/empty.png";
             }
-            else if (decimal.Parse(x) >= 0 && decimal.Parse(x) < 1)
+            else if (decimal.Parse(value_text) >= 0 && decimal.Parse(value_text) < 1)
             {
                 return "~/Images/partial.png";
             }
@@ -381,7 +380,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         so.i_file_data = bytes;
         so.i_owner_code = cbo_owner_code.Text;
         so.i_order_no = cbo_order_no.Text;
-        so.i_desc = txt_desc.Text.ToString();
+        so.i_desc = txt_desc.Text;
         // The client's original file name is stored, not the resolved path on the server.
         so.i_file_name = uploadedFile.FileName;
         so.i_user = Session["username"].ToString();

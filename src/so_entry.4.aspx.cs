@@ -18,28 +18,28 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
         SystemInfo si = new SystemInfo();
         int page_size = 0;
         //Get Row Per Page
-        String owner = cbo_owner_code.Text.ToString();
-        String warehouse = cbo_whs_code.Text.ToString();
+        String owner = cbo_owner_code.Text;
+        String warehouse = cbo_whs_code.Text;
         page_size = si.GetRowPerPage(owner, warehouse);
         // Page size comes from the owner and warehouse settings and is applied before any DataBind
         // below, so a rebind in this callback already uses it.
         grd_so.SettingsPager.PageSize = page_size;
 
-        string vs = e.Parameter;
+        string parameter = e.Parameter;
 
-        char[] SplitRow = { '|' };
+        char[] separator = { '|' };
         // The callback parameter is pipe-delimited; the first segment is the command and later
         // segments are its arguments. A command is expected to arrive with every segment its
         // branch reads.
-        string[] result = vs.Split(SplitRow);
+        string[] result = parameter.Split(separator);
 
         // Reset on every callback so the result handling below never sees an action left over from
         // an earlier request.
         check_value = "";
-        if (result[0].ToString().Equals("owner"))
+        if (result[0].Equals("owner"))
         {
             //Get option Field Properties
-            config_opt_field(result[1].ToString());
+            config_opt_field(result[1]);
             config_aopt_field();
 
             if (result.Length > 3)
@@ -84,23 +84,23 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
             hf_menu_status.Set("so_Status", "");
             // A stored control value of "0" hides copying of inbound lines on the client; any
             // other value allows it.
-            callback_panel.JSProperties["cpcopyasnline"] = (SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text.ToString(), cbo_whs_code.Text.ToString(), "so_copy_asn_line").ToString()) == "0" ? false : true;
+            callback_panel.JSProperties["cpcopyasnline"] = (SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_copy_asn_line").ToString()) == "0" ? false : true;
         }
 
-        else if (result[0].ToString().Equals("Delete"))
+        else if (result[0].Equals("Delete"))
         {
             Del_so();
         }
 
-        else if (result[0].ToString().Equals("Save"))
+        else if (result[0].Equals("Save"))
         {
             save_soheader();
         }
-        else if (result[0].ToString().Equals("CopyAsnLine"))
+        else if (result[0].Equals("CopyAsnLine"))
         {
-            copy_asn_line(result[1].ToString());
+            copy_asn_line(result[1]);
         }
-        else if (result[0].ToString().Equals("CancelPickTask"))
+        else if (result[0].Equals("CancelPickTask"))
         {
             if (auth_cancel_task())
                 cancel_pick_task();
@@ -108,7 +108,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
                 Show_Error(grd_so, "2706", "~/images/exclimation.jpg", "");
         }
 
-        else if (result[0].ToString().Equals("Yes"))
+        else if (result[0].Equals("Yes"))
         {
             // "Yes" is the user's confirmation of an action chosen earlier. The action name is
             // read from the hidden field rather than from the callback parameter.
@@ -180,7 +180,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
                                     // The text must match the session date format exactly. It is
                                     // parsed with the invariant culture, so a mismatched entry
                                     // throws instead of being guessed.
-                                    this.so.i_back_date = System.DateTime.ParseExact(dtp_back_date_popup.Text.ToString(), date_format_value, System.Globalization.CultureInfo.InvariantCulture);
+                                    this.so.i_back_date = System.DateTime.ParseExact(dtp_back_date_popup.Text, date_format_value, System.Globalization.CultureInfo.InvariantCulture);
                                 }
                                 else
                                 {
@@ -210,8 +210,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
                             // code itself is shown as the message.
                             if (getsyscontrol_stockout(owner, warehouse) && ret_message == "2525")
                             {
-                                string error = SystemInfo.getMsg(int.Parse(ret_message), SystemInfo.sysLanguage, null, add_info);
-                                lbl_errMsg.Text = error.ToString();
+                                lbl_errMsg.Text = SystemInfo.getMsg(int.Parse(ret_message), SystemInfo.sysLanguage, null, add_info);
                                 session_id["infolog_session"] = Session["infolog_session"].ToString();
                                 StockOutPopUp.ShowOnPageLoad = true;
                             }
@@ -222,22 +221,22 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
                         {
                             // For Generate Pick Task the returned value is the new task number, so
                             // it is shown as that; the other actions show the order number.
-                            Show_Error(grd_so, error_num, "~/images/ok-icon.png", check_value.ToString().Trim(' ').Equals("Generate Pick Task") ? "Pick Task No [" + ret_message + "]" : "Order No [ " + cbo_order_no.Text + " ]");
+                            Show_Error(grd_so, error_num, "~/images/ok-icon.png", check_value.Trim(' ').Equals("Generate Pick Task") ? "Pick Task No [" + ret_message + "]" : "Order No [ " + cbo_order_no.Text + " ]");
                         }
 
                         // Closing an order clears the form and tells the client to reset. Release
                         // rebinds the grid so the updated lines appear.
-                        if (check_value.ToString().Equals("Close Order"))
+                        if (check_value.Equals("Close Order"))
                         {
                             Clear();
                             callback_panel.JSProperties["cpCallBack_status"] = "CloseOrder";
                         }
 
-                        else if (check_value.ToString().Equals("Release"))
+                        else if (check_value.Equals("Release"))
                         {
                             grd_so.DataBind();
                         }
-                        else if (check_value.ToString().Equals("SetBackDate"))
+                        else if (check_value.Equals("SetBackDate"))
                         {
                             callback_panel.JSProperties["cpCallBack_status"] = "RebindBackDate";
                         }
@@ -251,19 +250,19 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
                 }
             }
         }
-        else if (result[0].ToString().Equals("Cancel_Order"))
+        else if (result[0].Equals("Cancel_Order"))
         {
             // The second segment must parse as a boolean; segments three to five are passed
             // straight through as message code, image path and extra text.
-            if (Boolean.Parse(result[1].ToString()))
+            if (Boolean.Parse(result[1]))
             {
                 Clear();
             }
             callback_panel.JSProperties["cpCallBack_status"] = "CancelOrder";
             Load_Command_Col_CallBack();
-            Show_Error(grd_so, result[2].ToString(), result[3].ToString(), result[4].ToString());
+            Show_Error(grd_so, result[2], result[3], result[4]);
         }
-        else if (result[0].ToString().Equals("Shipment"))
+        else if (result[0].Equals("Shipment"))
         {
             if (Session["so_conf_status"] != null && Session["so_conf_status"].ToString().Equals("true"))
             {
@@ -282,7 +281,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
         hf_so_entry.Set("load_date", load_date);
         grd_so.JSProperties["cpLoadDate"] = load_date;
 
-        if (!result[0].ToString().Equals("whs") && !result[0].ToString().Equals("owner") && !result[0].ToString().Equals("Delete"))
+        if (!result[0].Equals("whs") && !result[0].Equals("owner") && !result[0].Equals("Delete"))
             so_header_visible_Invisible(cbo_owner_code.Text, cbo_whs_code.Text, "so");
     }
 }

@@ -20,16 +20,16 @@ public partial class Receiving_so_entry : System.Web.UI.Page
         // The session check runs first because later branches read group_id, date_format_desc and
         // config values from the session.
         CheckSessionValue();
-        // The parameter has the form "command|code". A parameter without a '|' has no ac[1], and
+        // The parameter has the form "command|code". A parameter without a '|' has no parameters[1], and
         // the next assignment throws before any command runs.
-        string[] ac = e.Parameter.Split('|');
+        string[] parameters = e.Parameter.Split('|');
         e.Result = "";
         // cp_command echoes the command back so the client can tell which reply it got. The "so"
         // branch overwrites it with "so_empty" when no order row is found.
-        cb_prod.JSProperties["cp_command"] = ac[0].ToString();
-        string lv_code = ac[1].ToString();
+        cb_prod.JSProperties["cp_command"] = parameters[0];
+        string lv_code = parameters[1];
 
-        if (ac[0].ToString().Equals("rebind"))
+        if (parameters[0].Equals("rebind"))
         {
             sql_prod_config.SelectParameters["prod_code"].DefaultValue = lv_code;
             sql_prod_config.SelectParameters["owner_code"].DefaultValue = cbo_owner_code.Text;
@@ -93,7 +93,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                 cb_prod.JSProperties["cp_prod_data"] = "null";
             }
         }
-        else if (ac[0].ToString().Equals("cust"))
+        else if (parameters[0].Equals("cust"))
         {
             this.so_data = new so_data();
             // Customer defaults also depend on the session group_id, which must be set or ToString
@@ -115,14 +115,14 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                 cb_prod.JSProperties["cp_delivery_zone"] = dt.Rows[0]["delivery_zone"];
             }
         }
-        else if (ac[0].ToString().Equals("so"))
+        else if (parameters[0].Equals("so"))
         {
             this.so_data = new so_data();
             DataTable config_dt = null;
             string cancelOrder = "";
-            // ac[1] is passed through to get_So_data together with the order number and the owner
+            // parameters[1] is passed through to get_So_data together with the order number and the owner
             // and warehouse codes shown in the header.
-            dt = this.so_data.get_So_data(cbo_order_no.Text, cbo_owner_code.Text, cbo_whs_code.Text, ac[1].ToString());
+            dt = this.so_data.get_So_data(cbo_order_no.Text, cbo_owner_code.Text, cbo_whs_code.Text, parameters[1]);
             if (dt.Rows.Count > 0)
             {
                 if (Session["dt_aopt_config_so"] != null)
@@ -155,12 +155,12 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                     // Copying is allowed ("1") only when the so_copy_asn_line control is not "0"
                     // and the order's so_status, compared case-insensitively, is not "X". Either
                     // condition failing yields "0".
-                    string bAllowCopyAllocated = SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_copy_asn_line").ToString() == "0" ? "0" : dr["so_status"].ToString().ToUpper() != "X" ? "1" : "0";
+                    string allow_copy_asn_line = SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_copy_asn_line").ToString() == "0" ? "0" : dr["so_status"].ToString().ToUpper() != "X" ? "1" : "0";
                     // Cancelling allocated pick tasks needs all three conditions: the
                     // so_cancel_pick_task control is not "0", auth_cancel_task() passes, and
                     // so_status is exactly "4". The ternary chain stops at the first failing
                     // condition, so auth_cancel_task() is not called when the control is "0".
-                    string cancelAllocated = SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_cancel_pick_task").ToString() == "0" ? "0" : !auth_cancel_task() ? "0" : dr["so_status"].ToString() == "4" ? "1" : "0";
+                    string allow_cancel_pick_task = SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_cancel_pick_task").ToString() == "0" ? "0" : !auth_cancel_task() ? "0" : dr["so_status"].ToString() == "4" ? "1" : "0";
                     cb_prod.JSProperties["cp_whs_code"] = dr["whs_code"].ToString();
                     cb_prod.JSProperties["cp_owner_code"] = dr["owner_code"].ToString();
                     cb_prod.JSProperties["cp_cust_name"] = dr["cust_name"].ToString();
@@ -206,11 +206,11 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                     cb_prod.JSProperties["cp_qty_outstanding"] = dr["qty_outstanding"].ToString();
                     cb_prod.JSProperties["cp_qty_allocated"] = dr["qty_allocated"].ToString();
 
-                    cb_prod.JSProperties["cp_so_cancel_pick_task"] = cancelAllocated;
+                    cb_prod.JSProperties["cp_so_cancel_pick_task"] = allow_cancel_pick_task;
                     cb_prod.JSProperties["cp_ship_cfm_so_entry"] = dr["ship_cfm_so_entry"].ToString();
                     cb_prod.JSProperties["cp_so_close"] = dr["so_close"].ToString();
 
-                    cb_prod.JSProperties["cp_so_copy_asn_line"] = bAllowCopyAllocated;
+                    cb_prod.JSProperties["cp_so_copy_asn_line"] = allow_copy_asn_line;
 
                     cb_prod.JSProperties["cp_cancel_order"] = cancelOrder;
                     cb_prod.JSProperties["cp_IsChangedOwnerCode"] = dr["IsChangedOwnerCode"].ToString();
@@ -274,7 +274,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
                 cb_prod.JSProperties["cp_command"] = "so_empty";
             }
         }
-        else if (ac[0].ToString().Equals("checkCancelLine"))
+        else if (parameters[0].Equals("checkCancelLine"))
         {
             this.so_data = new so_data();
             string cancelResult = "";
@@ -288,7 +288,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             cb_prod.JSProperties["cp_cancel_result"] = cancelResult == "" || cancelResult == null ? "true" : cancelResult;
             cb_prod.JSProperties["cp_cancel_reason"] = bShowCancelReasonPopup.ToString();
         }
-        else if (ac[0].ToString().Equals("checkCancelOrder"))
+        else if (parameters[0].Equals("checkCancelOrder"))
         {
             this.so_data = new so_data();
             // status, msgNum and add_info are page fields filled by ref. Only add_info and status

@@ -45,8 +45,8 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
                 string order_date;
                 string qty_outstanding;
                 string qty_allocated;
-                string db_time_format;
-                string sPackingFormation;
+                string load_date;
+                string allow_copy_asn_line;
 
                 // An empty date falls back to today's date, so the form never shows a blank
                 // delivery or requested delivery date, while the optional and order dates stay
@@ -61,7 +61,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
                 // The seconds are written twice here, since "ss.sss" is not a fraction pattern; a
                 // time of 2:05:09 PM becomes "…02:05:09.09 PM", which ParseExact accepts with the
                 // same pattern on insert.
-                db_time_format = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss.sss tt");
+                load_date = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss.sss tt");
                 // A null quantity becomes "0" so Convert.ToDecimal on the Allocate and UnAllocate
                 // checks does not fail.
                 qty_outstanding = row["qty_outstanding"] == DBNull.Value ? "0" : row["qty_outstanding"].ToString();
@@ -75,10 +75,10 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
                 // The copy-ASN-line flag is "1" only when the warehouse setting is on and the
                 // order status is not "X"; it is read from the combo boxes, so those must already
                 // hold the right owner and warehouse before this call.
-                sPackingFormation = (SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_copy_asn_line").ToString() == "0" || row["so_status"].ToString().ToUpper() == "X") ? "0" : "1";
+                allow_copy_asn_line = (SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_copy_asn_line").ToString() == "0" || row["so_status"].ToString().ToUpper() == "X") ? "0" : "1";
                 // Cancel-pick-task is offered only when the setting is on, the user passes
                 // auth_cancel_task and the status is "4"; any other combination yields "0".
-                var iCancelPickTask = (SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_cancel_pick_task").ToString() == "0" || !auth_cancel_task()) ? "0" : row["so_status"].ToString() == "4" ? "1" : "0";
+                var allow_cancel_pick_task = (SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_cancel_pick_task").ToString() == "0" || !auth_cancel_task()) ? "0" : row["so_status"].ToString() == "4" ? "1" : "0";
 
                 // Fields are joined with '|' and read back by position, so a '|' inside any value,
                 // such as a remark or address, shifts every later index in Refill_Default_SO.
@@ -156,7 +156,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
                                     + "|" + row["def_whs_country_code"].ToString()
                                     + "|" + row["grn_no"].ToString()
                                     + "|" + row["tm_division_code"]
-                                    + "|" + db_time_format
+                                    + "|" + load_date
                                     + "|" + row["back_date"].ToString()
                                     + "|" + row["showBackDate"].ToString()
                                     + "|" + row["showBackDatePopup"].ToString()
@@ -165,10 +165,10 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
                                     + "|" + row["actwt_ordered"]
                                     + "|" + row["actwt_allocated"]
                                     + "|" + row["actwt_outstanding"]
-                                    + "|" + sPackingFormation
-                                    + "|" + iCancelPickTask;
+                                    + "|" + allow_copy_asn_line
+                                    + "|" + allow_cancel_pick_task;
             }
-            ((Dictionary<string, object>)callback_panel.JSProperties)["cpCallBack_status"] = "so";
+            callback_panel.JSProperties["cpCallBack_status"] = "so";
             // The order number is set here too, before the caller sets it again from index 47.
             cbo_order_no.Text = row["order_no"].ToString();
         }
@@ -182,7 +182,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
         // string from a missing order splits to one element, so any index read fails.
         string[] row = get_so.Split('|');
 
-        // Index 73 is db_time_format, the server time when the order was read; the line insert
+        // Index 73 is load_date, the server time when the order was read; the line insert
         // parses it back with the same "MM/dd/yyyy hh:mm:ss.sss tt" pattern, so the two format
         // strings must stay identical.
         hf_so_entry.Set("load_date", row[73]);
@@ -303,7 +303,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
             ASPxMenu1.Items.FindByName("CloseSo").Visible = false;
             ASPxMenu1.Items.FindByName("CopySo").Visible = true;
             ASPxMenu1.Items.FindByName("BatchUpdate").Visible = true;
-            ASPxMenu1.Items.FindByName("SetBackDate").Visible = Convert.ToBoolean((row)[76] == "1" ? "true" : "false");
+            ASPxMenu1.Items.FindByName("SetBackDate").Visible = row[76] == "1";
         }
         else
         {
@@ -464,7 +464,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
         // The back date is parsed with the current culture and shown in the session date format;
         // an empty value leaves the box blank.
         dtp_back_date.Text = row[74] == "" ? "" : DateTime.Parse(row[74]).ToString(Session["date_format_desc"].ToString());
-        bool bVisBackDate = Convert.ToBoolean(row[75] == "1" ? "true" : "false");
+        bool bVisBackDate = row[75] == "1";
         lbl_back_date.ClientVisible = dtp_back_date.ClientVisible = bVisBackDate;
 
         lbl_grn_no.Visible = Convert.ToBoolean(hf_menu_status.Get("VisInv_grn_no"));
@@ -496,8 +496,8 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
     {
         // ParseExact uses the invariant culture so the stored load time reads back the same on any
         // server locale; a missing or reformatted value throws before the insert runs.
-        DateTime qtdateTime = DateTime.ParseExact(hf_so_entry.Get("load_date").ToString(), "MM/dd/yyyy hh:mm:ss.sss tt", CultureInfo.InvariantCulture);
-        e.Command.Parameters["@i_load_date"].Value = qtdateTime;
+        DateTime load_date = DateTime.ParseExact(hf_so_entry.Get("load_date").ToString(), "MM/dd/yyyy hh:mm:ss.sss tt", CultureInfo.InvariantCulture);
+        e.Command.Parameters["@i_load_date"].Value = load_date;
         e.Command.Parameters["@i_h_aopt_field1"].Value = saveAoptMultiLine("aopt_field1", cbo_aopt_field1.Text, memo_aopt_field1.Text);
         e.Command.Parameters["@i_h_aopt_field2"].Value = saveAoptMultiLine("aopt_field2", cbo_aopt_field2.Text, memo_aopt_field2.Text);
         e.Command.Parameters["@i_h_aopt_field3"].Value = saveAoptMultiLine("aopt_field3", cbo_aopt_field3.Text, memo_aopt_field3.Text);

@@ -135,7 +135,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
 
             #endregion
 
-            SetDyanmicLabelName();
+            SetDynamicLabelName();
 
             hid_aopt.Clear();
             config_opt_field(owner_code);

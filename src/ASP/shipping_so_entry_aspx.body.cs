@@ -1464,7 +1464,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.__BuildControllbl_delivery_date());
             @__parser.AddParsedSubObject(this.__BuildControl__control118());
             this.AddOrderHeaderControls(@__ctrl.Controls);
-            @__parser.AddParsedSubObject(this.createComboBox());
+            @__parser.AddParsedSubObject(this.createDeliveryZoneComboBox());
             // allocation type, address 3, delivery route
             @__parser.AddParsedSubObject(this.__BuildControl__control119());
             @__parser.AddParsedSubObject(this.createAllocationTypeLabel());
