@@ -566,14 +566,14 @@ namespace ASP {
         }
         
         public void __DataBinding__control1628(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxLabel Container;
-            Container = ((DevExpress.Web.ASPxEditors.ASPxLabel)(sender));
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
+            DevExpress.Web.ASPxEditors.ASPxLabel dataBindingExpressionBuilderTarget;
+            dataBindingExpressionBuilderTarget = ((DevExpress.Web.ASPxEditors.ASPxLabel)(sender));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
 
             #line 550 "/Receiving/so_entry.aspx"
             // The binding container is the grid's edit-item template container for the row being
             // edited.
-            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(Container)).BindingContainer));
+            Container = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((DevExpress.Web.ASPxClasses.ASPxWebControl)(dataBindingExpressionBuilderTarget)).BindingContainer));
             
             #line default
             #line hidden
@@ -587,7 +587,7 @@ namespace ASP {
             #line hidden
                 
             #line 550 "/Receiving/so_entry.aspx"
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[description]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(dataBindingExpressionBuilderTarget)).Value = this.Eval("[description]");
                 
             #line default
             #line hidden

@@ -175,18 +175,18 @@ namespace ASP {
         /// This runs when the text box is data-bound inside the grid's edit row.
         /// </summary>
         public void __DataBinding__control388(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container;
-            Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
+            DevExpress.Web.ASPxEditors.ASPxTextBox dataBindingExpressionBuilderTarget;
+            dataBindingExpressionBuilderTarget = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
             // The cast throws InvalidCastException if the text box is ever placed outside a
             // GridViewEditItemTemplateContainer. A null BindingContainer would pass the cast.
-            BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            Container = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             // When a new row is being added there is no data item, so the box keeps its empty
             // value instead of failing in Eval.
             if ((this.Page.GetDataItem() != null)) {
                 // Eval returns the raw field value, which may be DBNull for a row with no ASN
                 // number.
-                Container.Value = this.Eval("[i_asn_no]");
+                dataBindingExpressionBuilderTarget.Value = this.Eval("[i_asn_no]");
             }
         }
         

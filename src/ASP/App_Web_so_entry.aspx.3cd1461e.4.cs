@@ -11,7 +11,7 @@ namespace ASP {
     /// </remarks>
     public partial class shipping_so_entry_aspx : Receiving_so_entry, System.Web.IHttpHandler {
         
-        #region Control Literal Builder
+        #region grd_so columns: unit weight to inventory status
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control412() {
@@ -131,15 +131,15 @@ namespace ASP {
         }
 
         public void __DataBinding__control426(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxEditors.ASPxTextBox dataBindingExpressionBuilderTarget = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
             // This cast throws if the textbox is ever hosted outside a grid edit-item template.
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             // The value is copied in only when a data item is present. Otherwise the textbox keeps
             // whatever value it already had.
             if ((this.Page.GetDataItem() != null)) {
                 // The bracketed expression must name the same field as the key written in
                 // __ExtractValues__control424.
-                Container.Value = this.Eval("[i_pack_id]");
+                dataBindingExpressionBuilderTarget.Value = this.Eval("[i_pack_id]");
             }
         }
 
@@ -320,13 +320,13 @@ namespace ASP {
         }
 
         public void __DataBinding__control438(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxEditors.ASPxTextBox dataBindingExpressionBuilderTarget = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
             // The cast throws if this textbox is placed outside a grid edit-item template.
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             // Same rule as the pack ID box: the cell is filled only when there is a current data
             // item.
             if ((this.Page.GetDataItem() != null)) {
-                Container.Value = this.Eval("[i_loc_code]");
+                dataBindingExpressionBuilderTarget.Value = this.Eval("[i_loc_code]");
             }
         }
 

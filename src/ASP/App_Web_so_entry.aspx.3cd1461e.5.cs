@@ -23,7 +23,7 @@ namespace ASP {
     
     public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System.Web.IHttpHandler {
 
-        #region Control Tree
+        #region grd_so optional-field columns
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control735(System.Web.UI.Control __ctrl) {
@@ -244,15 +244,15 @@ namespace ASP {
         }
         
         public void __DataBinding__control750(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxComboBox Container = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
-            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            DevExpress.Web.ASPxEditors.ASPxComboBox dataBindingExpressionBuilderTarget = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             // A value is only pushed in when there is a current data item. With no data item, the
             // combo box keeps whatever value it already had.
             if ((this.Page.GetDataItem() != null)) {
                 // Eval reads the row's stored code, which is a lov_key, because ValueField is
                 // lov_key. The text is then resolved through ItemRequestedByValue, not from this
                 // value.
-                Container.Value = this.Eval("[i_aopt_field1]");
+                dataBindingExpressionBuilderTarget.Value = this.Eval("[i_aopt_field1]");
             }
         }
         
@@ -429,14 +429,14 @@ namespace ASP {
         }
         
         public void __DataBinding__control763(object sender, System.EventArgs e) {
-            // BindingContainer is read but not used. The value comes from Eval on the page's
+            // Container is read but not used. The value comes from Eval on the page's
             // current data item.
-            DevExpress.Web.ASPxEditors.ASPxComboBox Container = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
-            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            DevExpress.Web.ASPxEditors.ASPxComboBox dataBindingExpressionBuilderTarget = ((DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             // The same rule applies as for the first combo box: the bound value is a lov_key, and
             // it is only set when a data item exists.
             if ((this.Page.GetDataItem() != null)) {
-                Container.Value = this.Eval("[i_aopt_field2]");
+                dataBindingExpressionBuilderTarget.Value = this.Eval("[i_aopt_field2]");
             }
         }
         

@@ -137,19 +137,19 @@ namespace ASP {
         }
 
         public void __DataBinding__control1177(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container;
+            DevExpress.Web.ASPxEditors.ASPxTextBox dataBindingExpressionBuilderTarget;
 
-            Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer DataItemContainer;
+            dataBindingExpressionBuilderTarget = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
 
-            DataItemContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            Container = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
 
             // The value is copied from the row only while a data item is being bound. With no
             // current data item, such as a new row whose editor binds outside a row context, the
             // box keeps whatever it already holds.
             if ((this.Page.GetDataItem() != null)) {
 
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[i_opt_field3]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(dataBindingExpressionBuilderTarget)).Value = this.Eval("[i_opt_field3]");
             }
         }
 
@@ -434,18 +434,18 @@ namespace ASP {
         }
 
         public void __DataBinding__control1190(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container;
+            DevExpress.Web.ASPxEditors.ASPxTextBox dataBindingExpressionBuilderTarget;
 
-            Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer DataItemContainer;
+            dataBindingExpressionBuilderTarget = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
 
-            DataItemContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            Container = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
 
             // The row value is copied only while a data item is being bound. With no current data
             // item, the box keeps whatever it already holds.
             if ((this.Page.GetDataItem() != null)) {
 
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[i_opt_field4]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(dataBindingExpressionBuilderTarget)).Value = this.Eval("[i_opt_field4]");
             }
         }
 
@@ -726,18 +726,18 @@ namespace ASP {
         }
 
         public void __DataBinding__control1203(object sender, System.EventArgs e) {
-            DevExpress.Web.ASPxEditors.ASPxTextBox Container;
+            DevExpress.Web.ASPxEditors.ASPxTextBox dataBindingExpressionBuilderTarget;
 
-            Container = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
-            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer DataItemContainer;
+            dataBindingExpressionBuilderTarget = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(sender));
+            DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
 
-            DataItemContainer = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            Container = ((DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
 
             // The row value is copied only while a data item is being bound. With no current data
             // item, the box keeps whatever it already holds.
             if ((this.Page.GetDataItem() != null)) {
 
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(Container)).Value = this.Eval("[i_opt_int_field1]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)(dataBindingExpressionBuilderTarget)).Value = this.Eval("[i_opt_int_field1]");
             }
         }
 

@@ -76,7 +76,7 @@ namespace ASP{
             // If the template holds no control with this ID, the dictionary stays empty and
             // nothing is written for this field. Keep the ID string identical to the one set on
             // the text box.
-            if (( ( System.Object )( txt_i_opt_int_field1 ) != null ))
+            if ((txt_i_opt_int_field1 != null))
             {
                 // The key is the bracketed field name, matching the Eval expression that fills the
                 // box. Renaming one side without the other breaks the round trip.
@@ -272,7 +272,7 @@ namespace ASP{
             txt_i_opt_int_field2 = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(__container.FindControl("txt_i_opt_int_field2")));
             __dictionary = new System.Collections.Specialized.OrderedDictionary();
             // A missing text box leaves this field out of the saved values.
-            if (( ( System.Object )( txt_i_opt_int_field2 ) != null ))
+            if ((txt_i_opt_int_field2 != null))
             {
                 __dictionary[ "[i_opt_int_field2]" ] = txt_i_opt_int_field2.Value;
             }
@@ -444,7 +444,7 @@ namespace ASP{
             DevExpress.Web.ASPxEditors.ASPxTextBox txt_i_opt_dec_field1;
             txt_i_opt_dec_field1 = ((DevExpress.Web.ASPxEditors.ASPxTextBox)(__container.FindControl("txt_i_opt_dec_field1")));
             __dictionary = new System.Collections.Specialized.OrderedDictionary();
-            if (( ( System.Object )( txt_i_opt_dec_field1 ) != null ))
+            if ((txt_i_opt_dec_field1 != null))
             {
                 // The key "[i_opt_dec_field1]" must match the Eval expression in the decimal box's
                 // data-binding handler.

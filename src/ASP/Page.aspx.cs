@@ -16,7 +16,6 @@ namespace ASP
         /// to ProcessKeyDown_kitting, so that function must be defined on the page.
         /// </summary>
         private const string KittingKeyDownScript = "function(s, e) { ProcessKeyDown_kitting(e.htmlEvent); }";
-        private const string PackingBackColorNote = "Highlighted editable cells use a pale yellow background.";
 
         /// <summary>
         /// Builds the Unit Volume column. The editor, filter settings and header styling are

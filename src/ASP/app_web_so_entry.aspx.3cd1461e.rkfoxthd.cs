@@ -171,16 +171,16 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control311(System.Web.UI.Control container) {
             System.Collections.Specialized.OrderedDictionary dictionary;
-            DevExpress.Web.ASPxEditors.ASPxLabel lHolder;
+            DevExpress.Web.ASPxEditors.ASPxLabel lbl_act_wt_allocated;
             // The label is located by its server ID. If the ID set when building the label
             // changes, the lookup returns null and the dictionary comes back empty.
-            lHolder = ((DevExpress.Web.ASPxEditors.ASPxLabel)(container.FindControl("lbl_act_wt_allocated")));
+            lbl_act_wt_allocated = ((DevExpress.Web.ASPxEditors.ASPxLabel)(container.FindControl("lbl_act_wt_allocated")));
             dictionary = new System.Collections.Specialized.OrderedDictionary();
-            if ((lHolder != null)) {
+            if ((lbl_act_wt_allocated != null)) {
                 // The key keeps the square brackets so it matches the bracketed Eval expression
                 // used when binding. The value is whatever the label holds, and is null if binding
                 // never ran.
-                dictionary["[act_wt_allocated]"] = ((DevExpress.Web.ASPxEditors.ASPxEditBase)(lHolder)).Value;
+                dictionary["[act_wt_allocated]"] = ((DevExpress.Web.ASPxEditors.ASPxEditBase)(lbl_act_wt_allocated)).Value;
             }
             return dictionary;
         }
@@ -519,15 +519,15 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control322(System.Web.UI.Control container) {
             System.Collections.Specialized.OrderedDictionary dictionary;
-            DevExpress.Web.ASPxEditors.ASPxLabel lHolder;
+            DevExpress.Web.ASPxEditors.ASPxLabel lbl_act_wt_outstanding;
             // The lookup depends on the ID lbl_act_wt_outstanding. If no control matches, an empty
             // dictionary is returned rather than an error.
-            lHolder = ((DevExpress.Web.ASPxEditors.ASPxLabel)(container.FindControl("lbl_act_wt_outstanding")));
+            lbl_act_wt_outstanding = ((DevExpress.Web.ASPxEditors.ASPxLabel)(container.FindControl("lbl_act_wt_outstanding")));
             dictionary = new System.Collections.Specialized.OrderedDictionary();
-            if ((lHolder != null)) {
+            if ((lbl_act_wt_outstanding != null)) {
                 // The bracketed key mirrors the Eval("[act_wt_outstanding]") used to fill the
                 // label.
-                dictionary["[act_wt_outstanding]"] = ((DevExpress.Web.ASPxEditors.ASPxEditBase)(lHolder)).Value;
+                dictionary["[act_wt_outstanding]"] = ((DevExpress.Web.ASPxEditors.ASPxEditBase)(lbl_act_wt_outstanding)).Value;
             }
             return dictionary;
         }

@@ -56,15 +56,15 @@ namespace ASP {
         }
         
         public void __DataBinding__control548(object sender, System.EventArgs e) {
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox Container;
-            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
-            Container = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
-            BindingContainer = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((System.Web.UI.Control)(Container)).BindingContainer));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox dataBindingExpressionBuilderTarget;
+            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
+            dataBindingExpressionBuilderTarget = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            Container = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((System.Web.UI.Control)(dataBindingExpressionBuilderTarget)).BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)Container).Value = this.Eval("[i_opt_field4]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)dataBindingExpressionBuilderTarget).Value = this.Eval("[i_opt_field4]");
             }
             if ((this.Page.GetDataItem() != null)) {
-                ((DevExpress.Web.ASPxEditors.ASPxTextEdit)Container).Text = System.Convert.ToString(this.Eval("[i_opt_field4]"), System.Globalization.CultureInfo.CurrentCulture);
+                ((DevExpress.Web.ASPxEditors.ASPxTextEdit)dataBindingExpressionBuilderTarget).Text = System.Convert.ToString(this.Eval("[i_opt_field4]"), System.Globalization.CultureInfo.CurrentCulture);
             }
         }
         
@@ -312,15 +312,15 @@ namespace ASP {
         }
         
         public void __DataBinding__control564(object sender, System.EventArgs e) {
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox Container;
-            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
-            Container = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
-            BindingContainer = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((System.Web.UI.Control)(Container)).BindingContainer));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox dataBindingExpressionBuilderTarget;
+            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
+            dataBindingExpressionBuilderTarget = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            Container = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(((System.Web.UI.Control)(dataBindingExpressionBuilderTarget)).BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
-                ((DevExpress.Web.ASPxEditors.ASPxEditBase)Container).Value = this.Eval("[i_opt_field5]");
+                ((DevExpress.Web.ASPxEditors.ASPxEditBase)dataBindingExpressionBuilderTarget).Value = this.Eval("[i_opt_field5]");
             }
             if ((this.Page.GetDataItem() != null)) {
-                ((DevExpress.Web.ASPxEditors.ASPxTextEdit)Container).Text = System.Convert.ToString(this.Eval("[i_opt_field5]"), System.Globalization.CultureInfo.CurrentCulture);
+                ((DevExpress.Web.ASPxEditors.ASPxTextEdit)dataBindingExpressionBuilderTarget).Text = System.Convert.ToString(this.Eval("[i_opt_field5]"), System.Globalization.CultureInfo.CurrentCulture);
             }
         }
         

@@ -126,57 +126,57 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control864() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
             
             #line 904
             // Binding the build method and the extract method together makes the edit template
             // two-way. Whatever the extract method returns is what the grid receives for this
             // column on update.
-            ctrl_data.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control865), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control865));
+            column.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control865), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control865));
             
             #line 900
-            ctrl_data.Caption = "AOpt Dec Field 4";
+            column.Caption = "AOpt Dec Field 4";
             
             #line 899
-            ctrl_data.FieldName = "i_aopt_dec_field4";
+            column.FieldName = "i_aopt_dec_field4";
             
             #line 898
-            ctrl_data.Name = "i_aopt_dec_field4";
+            column.Name = "i_aopt_dec_field4";
             
             #line 898
-            ctrl_data.ShowInCustomizationForm = true;
+            column.ShowInCustomizationForm = true;
             
             #line 898
             // The column starts hidden. ShowInCustomizationForm lets a user bring it back through
             // the grid's customization form.
-            ctrl_data.Visible = false;
+            column.Visible = false;
             
             #line 897
             // VisibleIndex values run without gaps from 52 to 61 across these columns. Inserting a
             // column means shifting the indexes that follow it.
-            ctrl_data.VisibleIndex = 52;
+            column.VisibleIndex = 52;
             
             #line 896
-            ctrl_data.Width = System.Web.UI.WebControls.Unit.Pixel(120);
+            column.Width = System.Web.UI.WebControls.Unit.Pixel(120);
 
             #line default
             #line hidden
             
             #line 877
-            this.__BuildControl__control873(ctrl_data.PropertiesTextEdit);
+            this.__BuildControl__control873(column.PropertiesTextEdit);
             
             #line default
             #line hidden
             
             #line 888
-            this.__BuildControl__control875(ctrl_data.Settings);
+            this.__BuildControl__control875(column.Settings);
             
             #line default
             #line hidden
             
             #line 891
-            this.__BuildControl__control876(ctrl_data.HeaderStyle);
-            return ctrl_data;
+            this.__BuildControl__control876(column.HeaderStyle);
+            return column;
         }
         
         #pragma warning restore 169
@@ -255,46 +255,46 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn __BuildControl__control877() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn();
             
             #line 947
-            ctrl_data.Caption = "AOpt Date Field 1";
+            column.Caption = "AOpt Date Field 1";
             
             #line 946
-            ctrl_data.FieldName = "i_aopt_date_field1";
+            column.FieldName = "i_aopt_date_field1";
             
             #line 953
-            ctrl_data.Width = System.Web.UI.WebControls.Unit.Pixel(120);
+            column.Width = System.Web.UI.WebControls.Unit.Pixel(120);
             
             #line 952
             // These header alignments are later set again by the helper called with HeaderStyle
             // below. Both sets of values are the same, so the final result is a centred header
             // either way.
-            ctrl_data.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            column.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             
             #line 952
-            ctrl_data.HeaderStyle.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+            column.HeaderStyle.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
             
             #line 945
-            ctrl_data.Name = "i_aopt_date_field1";
+            column.Name = "i_aopt_date_field1";
             
             #line 950
-            ctrl_data.Visible = false;
+            column.Visible = false;
             
             #line 947
-            ctrl_data.VisibleIndex = 53;
+            column.VisibleIndex = 53;
 
             #line default
             #line hidden
             
             #line 928
-            this.__BuildControl__control878(ctrl_data.PropertiesDateEdit);
+            this.__BuildControl__control878(column.PropertiesDateEdit);
             
             #line default
             #line hidden
             
             #line 939
-            this.__BuildControl__control880(ctrl_data.Settings);
+            this.__BuildControl__control880(column.Settings);
             
             #line default
             #line hidden
@@ -302,8 +302,8 @@ namespace ASP {
             #line 942
             // This runs last, so any differing value in the helper would override the alignments
             // set above.
-            this.__BuildControl__control881(ctrl_data.HeaderStyle);
-            return ctrl_data;
+            this.__BuildControl__control881(column.HeaderStyle);
+            return column;
         }
         
         #pragma warning restore 169
@@ -382,52 +382,52 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn __BuildControl__control882() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataDateColumn();
             
             #line 998
-            ctrl_data.FieldName = "i_aopt_date_field2";
+            column.FieldName = "i_aopt_date_field2";
             
             #line 997
-            ctrl_data.Name = "i_aopt_date_field2";
+            column.Name = "i_aopt_date_field2";
             
             #line 1001
-            ctrl_data.Visible = false;
+            column.Visible = false;
             
             #line 998
-            ctrl_data.VisibleIndex = 54;
+            column.VisibleIndex = 54;
             
             #line 999
-            ctrl_data.Caption = "AOpt Date Field 2";
+            column.Caption = "AOpt Date Field 2";
             
             #line 1004
-            ctrl_data.Width = System.Web.UI.WebControls.Unit.Pixel(120);
+            column.Width = System.Web.UI.WebControls.Unit.Pixel(120);
             
             #line 1003
             // The helper called further down sets these alignments again to the same centred
             // values.
-            ctrl_data.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            column.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             
             #line 1003
-            ctrl_data.HeaderStyle.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+            column.HeaderStyle.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
 
             #line default
             #line hidden
             
             #line 979
-            this.__BuildControl__control883(ctrl_data.PropertiesDateEdit);
+            this.__BuildControl__control883(column.PropertiesDateEdit);
             
             #line default
             #line hidden
             
             #line 990
-            this.__BuildControl__control885(ctrl_data.Settings);
+            this.__BuildControl__control885(column.Settings);
             
             #line default
             #line hidden
             
             #line 993
-            this.__BuildControl__control886(ctrl_data.HeaderStyle);
-            return ctrl_data;
+            this.__BuildControl__control886(column.HeaderStyle);
+            return column;
         }
         
         #pragma warning restore 169
@@ -506,52 +506,52 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control887() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
             
             #line 1049
-            ctrl_data.FieldName = "i_line_remarks";
+            column.FieldName = "i_line_remarks";
             
             #line 1048
-            ctrl_data.Name = "i_line_remarks";
+            column.Name = "i_line_remarks";
             
             #line 1052
             // Setting Visible to true is what makes this column show while its neighbours stay
             // hidden.
-            ctrl_data.Visible = true;
+            column.Visible = true;
             
             #line 1049
-            ctrl_data.VisibleIndex = 55;
+            column.VisibleIndex = 55;
             
             #line 1050
-            ctrl_data.Caption = "Remarks";
+            column.Caption = "Remarks";
             
             #line 1051
-            ctrl_data.Width = System.Web.UI.WebControls.Unit.Pixel(150);
+            column.Width = System.Web.UI.WebControls.Unit.Pixel(150);
             
             #line 1055
-            ctrl_data.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            column.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             
             #line 1055
-            ctrl_data.HeaderStyle.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+            column.HeaderStyle.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
 
             #line default
             #line hidden
             
             #line 1031
-            this.__BuildControl__control888(ctrl_data.PropertiesTextEdit);
+            this.__BuildControl__control888(column.PropertiesTextEdit);
             
             #line default
             #line hidden
             
             #line 1041
-            this.__BuildControl__control890(ctrl_data.Settings);
+            this.__BuildControl__control890(column.Settings);
             
             #line default
             #line hidden
             
             #line 1044
-            this.__BuildControl__control891(ctrl_data.HeaderStyle);
-            return ctrl_data;
+            this.__BuildControl__control891(column.HeaderStyle);
+            return column;
         }
         
         #pragma warning restore 169
@@ -560,23 +560,23 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control892() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
             
             #line 1070
-            ctrl_data.Caption = "menu_allocate";
+            column.Caption = "menu_allocate";
             
             #line 1069
-            ctrl_data.FieldName = "menu_allocate";
+            column.FieldName = "menu_allocate";
             
             #line 1068
-            ctrl_data.Name = "menu_allocate";
+            column.Name = "menu_allocate";
             
             #line 1070
-            ctrl_data.VisibleIndex = 56;
+            column.VisibleIndex = 56;
             
             #line 1071
-            ctrl_data.Visible = false;
-            return ctrl_data;
+            column.Visible = false;
+            return column;
         }
         
         #pragma warning restore 169
@@ -585,23 +585,23 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control893() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
             
             #line 1075
-            ctrl_data.Caption = "menu_onhold";
+            column.Caption = "menu_onhold";
             
             #line 1074
-            ctrl_data.FieldName = "menu_onhold";
+            column.FieldName = "menu_onhold";
             
             #line 1073
-            ctrl_data.Name = "menu_onhold";
+            column.Name = "menu_onhold";
             
             #line 1075
-            ctrl_data.VisibleIndex = 57;
+            column.VisibleIndex = 57;
             
             #line 1076
-            ctrl_data.Visible = false;
-            return ctrl_data;
+            column.Visible = false;
+            return column;
         }
         
         #pragma warning restore 169
@@ -610,23 +610,23 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control894() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
             
             #line 1080
-            ctrl_data.Caption = "status_code";
+            column.Caption = "status_code";
             
             #line 1079
-            ctrl_data.FieldName = "status_code";
+            column.FieldName = "status_code";
             
             #line 1078
-            ctrl_data.Name = "status_code";
+            column.Name = "status_code";
             
             #line 1080
-            ctrl_data.VisibleIndex = 58;
+            column.VisibleIndex = 58;
             
             #line 1081
-            ctrl_data.Visible = false;
-            return ctrl_data;
+            column.Visible = false;
+            return column;
         }
         
         #pragma warning restore 169
@@ -635,23 +635,23 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control895() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
             
             #line 1085
-            ctrl_data.Caption = "qty_allocated";
+            column.Caption = "qty_allocated";
             
             #line 1084
-            ctrl_data.FieldName = "qty_allocated";
+            column.FieldName = "qty_allocated";
             
             #line 1083
-            ctrl_data.Name = "qty_allocated";
+            column.Name = "qty_allocated";
             
             #line 1085
-            ctrl_data.VisibleIndex = 59;
+            column.VisibleIndex = 59;
             
             #line 1086
-            ctrl_data.Visible = false;
-            return ctrl_data;
+            column.Visible = false;
+            return column;
         }
         
         #pragma warning restore 169
@@ -660,23 +660,23 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control896() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
             
             #line 1090
-            ctrl_data.Caption = "loose_uom";
+            column.Caption = "loose_uom";
             
             #line 1089
-            ctrl_data.FieldName = "loose_uom";
+            column.FieldName = "loose_uom";
             
             #line 1088
-            ctrl_data.Name = "loose_uom";
+            column.Name = "loose_uom";
             
             #line 1090
-            ctrl_data.VisibleIndex = 60;
+            column.VisibleIndex = 60;
             
             #line 1091
-            ctrl_data.Visible = false;
-            return ctrl_data;
+            column.Visible = false;
+            return column;
         }
         
         #pragma warning restore 169
@@ -685,23 +685,23 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn __BuildControl__control897() {
-            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn ctrl_data = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
+            global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn column = new global::DevExpress.Web.ASPxGridView.GridViewDataTextColumn();
             
             #line 1095
-            ctrl_data.Caption = "allow_cancel_order";
+            column.Caption = "allow_cancel_order";
             
             #line 1094
-            ctrl_data.FieldName = "allow_cancel_order";
+            column.FieldName = "allow_cancel_order";
             
             #line 1093
-            ctrl_data.Name = "allow_cancel_order";
+            column.Name = "allow_cancel_order";
             
             #line 1095
-            ctrl_data.VisibleIndex = 61;
+            column.VisibleIndex = 61;
             
             #line 1096
-            ctrl_data.Visible = false;
-            return ctrl_data;
+            column.Visible = false;
+            return column;
         }
         
         #pragma warning restore 169

@@ -304,15 +304,15 @@ namespace ASP {
         public void __DataBinding__control909(object sender, System.EventArgs e) {
             // The sender is the HtmlImage built with the ID "img", so the cast holds only while
             // this handler stays attached to that image alone.
-            System.Web.UI.HtmlControls.HtmlImage _default = ((System.Web.UI.HtmlControls.HtmlImage)(sender));
+            System.Web.UI.HtmlControls.HtmlImage dataBindingExpressionBuilderTarget = ((System.Web.UI.HtmlControls.HtmlImage)(sender));
             // Container is cast from the binding container but not read afterwards; the cast still
             // throws InvalidCastException if this image is ever placed in a template other than a
             // grid data item template.
-            DevExpress.Web.ASPxGridView.GridViewDataItemTemplateContainer Container = ((DevExpress.Web.ASPxGridView.GridViewDataItemTemplateContainer)(_default.BindingContainer));
+            DevExpress.Web.ASPxGridView.GridViewDataItemTemplateContainer Container = ((DevExpress.Web.ASPxGridView.GridViewDataItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             // Each null field is turned into an empty string before GetImageName is called, so it
             // never receives null for outstanding_index or menu_onhold; status_code is passed
             // through as Eval returns it, so a null status still reaches GetImageName unchanged.
-            _default.Src = System.Convert.ToString(
+            dataBindingExpressionBuilderTarget.Src = System.Convert.ToString(
                     GetImageName(
                             this.Eval("outstanding_index") == null ? "" : this.Eval("outstanding_index"), 
                             this.Eval("menu_onhold") == null ? "" : this.Eval("menu_onhold"), 

@@ -717,7 +717,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control515() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl();
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.Text = "\r\n                                                                                            <table class=\"table_fix\">\r\n                                                                                                <tr>\r\n                                                                                                    <td>\r\n                                                                                                        ";
             return @__ctrl;
         }

@@ -10,9 +10,8 @@ using DevExpress.Web.ASPxGridView;
 namespace ASP
 {
     /// <summary>
-    /// The members the hand-built column builders call but that were never written: the serial number
-    /// column of grd_so, optional integer field 4 of grd_so, and the location code and optional date
-    /// field 2 columns of grd_so_kitting, each in the style of its siblings.
+    /// Column builders for grd_so's serial number and optional integer field 4 columns, and
+    /// grd_so_kitting's location code and optional date field 2 columns.
     /// </summary>
     public partial class shipping_so_entry_aspx : global::Receiving_so_entry
     {

@@ -64,12 +64,12 @@ namespace ASP {
         /// Control __DataBinding__control776.
         /// </summary>
         public void __DataBinding__control776(object sender, System.EventArgs e) {
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox Container;
-            Container = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
-            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
-            BindingContainer = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox dataBindingExpressionBuilderTarget;
+            dataBindingExpressionBuilderTarget = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
+            Container = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
-                Container.Value = this.Eval("[i_aopt_field3]");
+                dataBindingExpressionBuilderTarget.Value = this.Eval("[i_aopt_field3]");
             }
         }
         
@@ -278,12 +278,12 @@ namespace ASP {
         /// Control __DataBinding__control789.
         /// </summary>
         public void __DataBinding__control789(object sender, System.EventArgs e) {
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox Container;
-            Container = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
-            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
-            BindingContainer = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox dataBindingExpressionBuilderTarget;
+            dataBindingExpressionBuilderTarget = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
+            Container = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
-                Container.Value = this.Eval("[i_aopt_field4]");
+                dataBindingExpressionBuilderTarget.Value = this.Eval("[i_aopt_field4]");
             }
         }
         
@@ -493,15 +493,15 @@ namespace ASP {
         /// Control __DataBinding__control802.
         /// </summary>
         public void __DataBinding__control802(object sender, System.EventArgs e) {
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox Container;
-            Container = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
-            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer BindingContainer;
-            BindingContainer = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(Container.BindingContainer));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox dataBindingExpressionBuilderTarget;
+            dataBindingExpressionBuilderTarget = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(sender));
+            global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer Container;
+            Container = ((global::DevExpress.Web.ASPxGridView.GridViewEditItemTemplateContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
-                Container.Value = this.Eval("[i_aopt_int_field1]");
+                dataBindingExpressionBuilderTarget.Value = this.Eval("[i_aopt_int_field1]");
             }
             if ((this.Page.GetDataItem() != null)) {
-                Container.Text = System.Convert.ToString(this.Eval("[i_aopt_int_field1]"), System.Globalization.CultureInfo.CurrentCulture);
+                dataBindingExpressionBuilderTarget.Text = System.Convert.ToString(this.Eval("[i_aopt_int_field1]"), System.Globalization.CultureInfo.CurrentCulture);
             }
         }
         
