@@ -2,7 +2,7 @@ namespace ASP {
 
     /// <summary>
     /// Page class for shipping sales-order entry, inheriting Receiving_so_entry. The members shown
-    /// build four order-line grid columns, in visible order: description (5), product code (6),
+    /// build the kitting grid's columns, in visible order: description (5), product code (6),
     /// original quantity (7) and UOM (8). A hidden product-weight column has no visible index.
     /// </summary>
     public partial class
@@ -82,17 +82,17 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control927(System.Web.UI.Control __container) {
             System.Collections.Specialized.IOrderedDictionary __dataValues;
-            global::DevExpress.Web.ASPxEditors.ASPxLabel name1;
+            global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_name1;
             // Looks the label up by the ID set when the template is built. The two strings must
             // stay equal, or nothing is extracted.
-            name1 = ((global::DevExpress.Web.ASPxEditors.ASPxLabel)(__container.FindControl("lbl_name1")));
+            lbl_name1 = ((global::DevExpress.Web.ASPxEditors.ASPxLabel)(__container.FindControl("lbl_name1")));
             __dataValues = new System.Collections.Specialized.OrderedDictionary();
             // If the label is missing, the method returns an empty dictionary instead of failing.
-            if ((name1 != null)) {
+            if ((lbl_name1 != null)) {
                 // The key uses the same bracketed form as the Eval expression in the data-binding
                 // handler. The value is whatever the label shows, and it is never user-edited
                 // because the label is read-only text.
-                __dataValues["[name1]"] = name1.Value;
+                __dataValues["[name1]"] = lbl_name1.Value;
             }
             return __dataValues;
         }

@@ -27,13 +27,13 @@ namespace ASP
         #region Option Column
         #region Integer Column
 
-        private void BuildOptIntField1Settings(GridViewDataColumnSettings settings)
+        private void BuildAoptIntField1Settings(GridViewDataColumnSettings settings)
         {
             settings.AllowDragDrop = DefaultBoolean.True;
             settings.AutoFilterCondition = AutoFilterCondition.Contains;
         }
 
-        private void BuildOptIntField1HeaderStyle(GridViewHeaderStyle style)
+        private void BuildAoptIntField1HeaderStyle(GridViewHeaderStyle style)
         {
             style.HorizontalAlign = HorizontalAlign.Center;
             style.VerticalAlign = VerticalAlign.Middle;
@@ -43,7 +43,7 @@ namespace ASP
         /// Builds the hidden integer option column 1. It is hidden by default, and VisibleIndex 47
         /// puts it right before the other option columns (48, 49) when a user shows it.
         /// </summary>
-        private GridViewDataTextColumn BuildOptIntField1Column()
+        private GridViewDataTextColumn BuildAoptIntField1Column()
         {
             GridViewDataTextColumn column = new GridViewDataTextColumn();
             // The template builder pairs a build method with an extract method. The extract
@@ -63,17 +63,17 @@ namespace ASP
             // Header alignment is set on the column above and set again by the header style
             // builder. Both assign the same values, so the order does not change the result.
             __BuildControl__control808(column.PropertiesTextEdit);
-            BuildOptIntField1Settings(column.Settings);
-            BuildOptIntField1HeaderStyle(column.HeaderStyle);
+            BuildAoptIntField1Settings(column.Settings);
+            BuildAoptIntField1HeaderStyle(column.HeaderStyle);
             return column;
         }
 
-        private LiteralControl BuildOptIntField2TemplateOpening()
+        private LiteralControl BuildAoptIntField2TemplateOpening()
         {
             return new LiteralControl(TemplateOpeningHtml);
         }
 
-        private ListBoxColumn BuildOptIntField2KeyColumn()
+        private ListBoxColumn BuildAoptIntField2KeyColumn()
         {
             ListBoxColumn column = new ListBoxColumn();
             column.Caption = "Value";
@@ -83,7 +83,7 @@ namespace ASP
             return column;
         }
 
-        private ListBoxColumn BuildOptIntField2ValueColumn()
+        private ListBoxColumn BuildAoptIntField2ValueColumn()
         {
             ListBoxColumn column = new ListBoxColumn();
             column.Caption = "Description";
@@ -93,10 +93,10 @@ namespace ASP
             return column;
         }
 
-        private void BuildOptIntField2ComboColumns(ListBoxColumnCollection columns)
+        private void BuildAoptIntField2ComboColumns(ListBoxColumnCollection columns)
         {
-            columns.Add(BuildOptIntField2KeyColumn());
-            columns.Add(BuildOptIntField2ValueColumn());
+            columns.Add(BuildAoptIntField2KeyColumn());
+            columns.Add(BuildAoptIntField2ValueColumn());
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace ASP
 
         /// <summary>
         /// Builds the drop-down editor for integer field 2. The ID is also the lookup key in
-        /// ExtractOptIntField2Values, so the two must stay identical.
+        /// ExtractAoptIntField2Values, so the two must stay identical.
         /// </summary>
         private ASPxComboBox BuildAoptIntField2Combo()
         {
@@ -144,11 +144,11 @@ namespace ASP
             // column names must exist in the list source bound by the shared handlers.
             combo.ValueField = "lov_key";
             combo.Width = Unit.Pixel(95);
-            BuildOptIntField2ComboColumns(combo.Columns);
+            BuildAoptIntField2ComboColumns(combo.Columns);
             BuildOptIntField2ComboClientEvents(combo.ClientSideEvents);
             // The request and init handlers are shared by all option combos; only the DataBinding
             // handler is specific to a field.
-            combo.DataBinding += cboOptIntField1_DataBinding;
+            combo.DataBinding += cboAoptIntField2_DataBinding;
             combo.ItemRequestedByValue += cbo_optional_ItemRequestedByValue;
             combo.Init += cbo_optional_Init;
             combo.ItemsRequestedByFilterCondition += cbo_optional_ItemsRequestedByFilterCondition;
@@ -159,7 +159,7 @@ namespace ASP
         /// Seeds the combo from the row being edited. When no data item is present (for example a
         /// new row), the combo keeps its default empty state.
         /// </summary>
-        public void cboOptIntField1_DataBinding(object sender, EventArgs e)
+        public void cboAoptIntField2_DataBinding(object sender, EventArgs e)
         {
             ASPxComboBox combo = (ASPxComboBox)sender;
             GridViewEditItemTemplateContainer container = (GridViewEditItemTemplateContainer)combo.BindingContainer;
@@ -175,7 +175,7 @@ namespace ASP
             }
         }
 
-        private LiteralControl BuildOptIntField2TemplateClosing()
+        private LiteralControl BuildAoptIntField2TemplateClosing()
         {
             return new LiteralControl(TemplateClosingHtml);
         }
@@ -184,12 +184,12 @@ namespace ASP
         /// Order matters: the opening markup, then the combo, then the closing markup. This
         /// produces the table cell around the editor.
         /// </summary>
-        private void BuildOptIntField2Template(Control container)
+        private void BuildAoptIntField2Template(Control container)
         {
             IParserAccessor parser = container;
-            parser.AddParsedSubObject(BuildOptIntField2TemplateOpening());
+            parser.AddParsedSubObject(BuildAoptIntField2TemplateOpening());
             parser.AddParsedSubObject(BuildAoptIntField2Combo());
-            parser.AddParsedSubObject(BuildOptIntField2TemplateClosing());
+            parser.AddParsedSubObject(BuildAoptIntField2TemplateClosing());
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace ASP
         /// used when binding. If the combo is not found, an empty dictionary is returned and
         /// nothing is written for this field.
         /// </summary>
-        public IOrderedDictionary ExtractOptIntField2Values(Control container)
+        public IOrderedDictionary ExtractAoptIntField2Values(Control container)
         {
             ASPxComboBox combo = (ASPxComboBox)container.FindControl("cbo_i_aopt_int_field2");
             OrderedDictionary values = new OrderedDictionary();
@@ -216,7 +216,7 @@ namespace ASP
         /// Client events for the column's plain text editor. Typing is checked by checkInt, and key
         /// presses go through the grid keyboard handler.
         /// </summary>
-        private void BuildOptIntField2TextClientEvents(TextBoxClientSideEvents events)
+        private void BuildAoptIntField2TextClientEvents(TextBoxClientSideEvents events)
         {
             events.KeyDown = GridKeyDownScript;
             events.KeyUp = "checkInt";
@@ -224,10 +224,10 @@ namespace ASP
 
         private void BuildOptIntField2TextProperties(TextBoxProperties properties)
         {
-            BuildOptIntField2TextClientEvents(properties.ClientSideEvents);
+            BuildAoptIntField2TextClientEvents(properties.ClientSideEvents);
         }
 
-        private void BuildOptIntField2Settings(GridViewDataColumnSettings settings)
+        private void BuildAoptIntField2Settings(GridViewDataColumnSettings settings)
         {
             settings.AllowDragDrop = DefaultBoolean.True;
             settings.AutoFilterCondition = AutoFilterCondition.Contains;
@@ -242,7 +242,7 @@ namespace ASP
         private GridViewDataTextColumn BuildAoptIntField2Column()
         {
             GridViewDataTextColumn column = new GridViewDataTextColumn();
-            column.EditItemTemplate = new CompiledBindableTemplateBuilder(BuildOptIntField2Template, ExtractOptIntField2Values);
+            column.EditItemTemplate = new CompiledBindableTemplateBuilder(BuildAoptIntField2Template, ExtractAoptIntField2Values);
             column.FieldName = "i_aopt_int_field2";
             column.Name = "i_aopt_int_field2";
             column.Visible = false;
@@ -252,7 +252,7 @@ namespace ASP
             column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
             column.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
             BuildOptIntField2TextProperties(column.PropertiesTextEdit);
-            BuildOptIntField2Settings(column.Settings);
+            BuildAoptIntField2Settings(column.Settings);
             BuildOptIntField2HeaderStyle(column.HeaderStyle);
             return column;
         }
@@ -265,12 +265,12 @@ namespace ASP
         /// The decimal column mirrors the integer column. It differs only in using checkDec for
         /// validation, a wider combo (115 px) and a wider column (120 px).
         /// </summary>
-        private LiteralControl BuildOptDecField1TemplateOpening()
+        private LiteralControl BuildAoptDecField1TemplateOpening()
         {
             return new LiteralControl(TemplateOpeningHtml);
         }
 
-        private ListBoxColumn BuildOptDecField1KeyColumn()
+        private ListBoxColumn BuildAoptDecField1KeyColumn()
         {
             ListBoxColumn column = new ListBoxColumn();
             column.Caption = "Value";
@@ -280,7 +280,7 @@ namespace ASP
             return column;
         }
 
-        private ListBoxColumn BuildOptDecField1ValueColumn()
+        private ListBoxColumn BuildAoptDecField1ValueColumn()
         {
             ListBoxColumn column = new ListBoxColumn();
             column.Caption = "Description";
@@ -290,16 +290,16 @@ namespace ASP
             return column;
         }
 
-        private void BuildOptDecField1ComboColumns(ListBoxColumnCollection columns)
+        private void BuildAoptDecField1ComboColumns(ListBoxColumnCollection columns)
         {
-            columns.Add(BuildOptDecField1KeyColumn());
-            columns.Add(BuildOptDecField1ValueColumn());
+            columns.Add(BuildAoptDecField1KeyColumn());
+            columns.Add(BuildAoptDecField1ValueColumn());
         }
 
         /// <summary>
         /// KeyUp uses checkDec instead of checkInt, so decimal input is accepted while typing.
         /// </summary>
-        private void BuildOptDecField1ComboClientEvents(ComboBoxClientSideEvents events)
+        private void BuildAoptDecField1ComboClientEvents(ComboBoxClientSideEvents events)
         {
             events.KeyUp = "checkDec";
             events.KeyDown = "CboGVKeyDown";
@@ -311,9 +311,9 @@ namespace ASP
 
         /// <summary>
         /// Builds the combo for decimal field 1. Its ID must match the FindControl lookup in
-        /// ExtractOptDecField1Values.
+        /// ExtractAoptDecField1Values.
         /// </summary>
-        private ASPxComboBox BuildOptDecField1Combo()
+        private ASPxComboBox BuildAoptDecField1Combo()
         {
             ASPxComboBox combo = new ASPxComboBox();
             combo.ID = "cbo_i_aopt_dec_field1";
@@ -330,9 +330,9 @@ namespace ASP
             combo.Theme = "Aqua";
             combo.ValueField = "lov_key";
             combo.Width = Unit.Pixel(115);
-            BuildOptDecField1ComboColumns(combo.Columns);
-            BuildOptDecField1ComboClientEvents(combo.ClientSideEvents);
-            combo.DataBinding += cboOptDecField1_DataBinding;
+            BuildAoptDecField1ComboColumns(combo.Columns);
+            BuildAoptDecField1ComboClientEvents(combo.ClientSideEvents);
+            combo.DataBinding += cboAoptDecField1_DataBinding;
             combo.ItemRequestedByValue += cbo_optional_ItemRequestedByValue;
             combo.Init += cbo_optional_Init;
             combo.ItemsRequestedByFilterCondition += cbo_optional_ItemsRequestedByFilterCondition;
@@ -342,7 +342,7 @@ namespace ASP
         /// <summary>
         /// Seeds the decimal combo from the current row; it is skipped when there is no data item.
         /// </summary>
-        public void cboOptDecField1_DataBinding(object sender, EventArgs e)
+        public void cboAoptDecField1_DataBinding(object sender, EventArgs e)
         {
             ASPxComboBox combo = (ASPxComboBox)sender;
             GridViewEditItemTemplateContainer container = (GridViewEditItemTemplateContainer)combo.BindingContainer;
@@ -354,24 +354,24 @@ namespace ASP
             }
         }
 
-        private LiteralControl BuildOptDecField1TemplateClosing()
+        private LiteralControl BuildAoptDecField1TemplateClosing()
         {
             return new LiteralControl(TemplateClosingHtml);
         }
 
-        private void BuildOptDecField1Template(Control container)
+        private void BuildAoptDecField1Template(Control container)
         {
             IParserAccessor parser = container;
-            parser.AddParsedSubObject(BuildOptDecField1TemplateOpening());
-            parser.AddParsedSubObject(BuildOptDecField1Combo());
-            parser.AddParsedSubObject(BuildOptDecField1TemplateClosing());
+            parser.AddParsedSubObject(BuildAoptDecField1TemplateOpening());
+            parser.AddParsedSubObject(BuildAoptDecField1Combo());
+            parser.AddParsedSubObject(BuildAoptDecField1TemplateClosing());
         }
 
         /// <summary>
         /// Returns the edited decimal under the same bracketed key used by Eval. When the combo is
         /// missing, the result is empty.
         /// </summary>
-        public IOrderedDictionary ExtractOptDecField1Values(Control container)
+        public IOrderedDictionary ExtractAoptDecField1Values(Control container)
         {
             ASPxComboBox combo = (ASPxComboBox)container.FindControl("cbo_i_aopt_dec_field1");
             OrderedDictionary values = new OrderedDictionary();
@@ -386,33 +386,33 @@ namespace ASP
             return values;
         }
 
-        private void BuildOptDecField1TextClientEvents(TextBoxClientSideEvents events)
+        private void BuildAoptDecField1TextClientEvents(TextBoxClientSideEvents events)
         {
             events.KeyDown = GridKeyDownScript;
             events.KeyUp = "checkDec";
         }
 
-        private void BuildOptDecField1TextProperties(TextBoxProperties properties)
+        private void BuildAoptDecField1TextProperties(TextBoxProperties properties)
         {
-            BuildOptDecField1TextClientEvents(properties.ClientSideEvents);
+            BuildAoptDecField1TextClientEvents(properties.ClientSideEvents);
         }
 
-        private void BuildOptDecField1Settings(GridViewDataColumnSettings settings)
+        private void BuildAoptDecField1Settings(GridViewDataColumnSettings settings)
         {
             settings.AllowDragDrop = DefaultBoolean.True;
             settings.AutoFilterCondition = AutoFilterCondition.Contains;
         }
 
-        private void BuildOptDecField1HeaderStyle(GridViewHeaderStyle style)
+        private void BuildAoptDecField1HeaderStyle(GridViewHeaderStyle style)
         {
             style.HorizontalAlign = HorizontalAlign.Center;
             style.VerticalAlign = VerticalAlign.Middle;
         }
 
-        private GridViewDataTextColumn BuildOptDecField1Column()
+        private GridViewDataTextColumn BuildAoptDecField1Column()
         {
             GridViewDataTextColumn column = new GridViewDataTextColumn();
-            column.EditItemTemplate = new CompiledBindableTemplateBuilder(BuildOptDecField1Template, ExtractOptDecField1Values);
+            column.EditItemTemplate = new CompiledBindableTemplateBuilder(BuildAoptDecField1Template, ExtractAoptDecField1Values);
             column.FieldName = "i_aopt_dec_field1";
             column.Name = "i_aopt_dec_field1";
             column.Visible = false;
@@ -421,9 +421,9 @@ namespace ASP
             column.Width = Unit.Pixel(120);
             column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
             column.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
-            BuildOptDecField1TextProperties(column.PropertiesTextEdit);
-            BuildOptDecField1Settings(column.Settings);
-            BuildOptDecField1HeaderStyle(column.HeaderStyle);
+            BuildAoptDecField1TextProperties(column.PropertiesTextEdit);
+            BuildAoptDecField1Settings(column.Settings);
+            BuildAoptDecField1HeaderStyle(column.HeaderStyle);
             return column;
         }
 

@@ -151,14 +151,14 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control546(System.Web.UI.Control __container) {
             System.Collections.Specialized.IOrderedDictionary @__dataValues;
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_optional4;
-            cbo_optional4 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_opt_field4")));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_i_opt_field4;
+            cbo_i_opt_field4 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_opt_field4")));
             @__dataValues = new System.Collections.Specialized.OrderedDictionary();
-            if ((cbo_optional4 != null)) {
-                @__dataValues["[i_opt_field4]"] = cbo_optional4.Value;
+            if ((cbo_i_opt_field4 != null)) {
+                @__dataValues["[i_opt_field4]"] = cbo_i_opt_field4.Value;
             }
-            if ((cbo_optional4 != null)) {
-                @__dataValues["[i_opt_field4]"] = cbo_optional4.Text;
+            if ((cbo_i_opt_field4 != null)) {
+                @__dataValues["[i_opt_field4]"] = cbo_i_opt_field4.Text;
             }
             return @__dataValues;
         }
@@ -407,14 +407,14 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control562(System.Web.UI.Control __container) {
             System.Collections.Specialized.IOrderedDictionary @__dataValues;
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_optional5;
-            cbo_optional5 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_opt_field5")));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_i_opt_field5;
+            cbo_i_opt_field5 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_opt_field5")));
             @__dataValues = new System.Collections.Specialized.OrderedDictionary();
-            if ((cbo_optional5 != null)) {
-                @__dataValues["[i_opt_field5]"] = cbo_optional5.Value;
+            if ((cbo_i_opt_field5 != null)) {
+                @__dataValues["[i_opt_field5]"] = cbo_i_opt_field5.Value;
             }
-            if ((cbo_optional5 != null)) {
-                @__dataValues["[i_opt_field5]"] = cbo_optional5.Text;
+            if ((cbo_i_opt_field5 != null)) {
+                @__dataValues["[i_opt_field5]"] = cbo_i_opt_field5.Text;
             }
             return @__dataValues;
         }

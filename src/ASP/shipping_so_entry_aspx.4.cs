@@ -166,13 +166,13 @@ namespace ASP {
             @__ctrl53 = this.__BuildControl__control786();
             __ctrl.Add(@__ctrl53);
             DevExpress.Web.ASPxGridView.GridViewDataTextColumn @__ctrl54;
-            @__ctrl54 = this.BuildOptIntField1Column();
+            @__ctrl54 = this.BuildAoptIntField1Column();
             __ctrl.Add(@__ctrl54);
             DevExpress.Web.ASPxGridView.GridViewDataTextColumn @__ctrl55;
             @__ctrl55 = this.BuildAoptIntField2Column();
             __ctrl.Add(@__ctrl55);
             DevExpress.Web.ASPxGridView.GridViewDataTextColumn @__ctrl56;
-            @__ctrl56 = this.BuildOptDecField1Column();
+            @__ctrl56 = this.BuildAoptDecField1Column();
             __ctrl.Add(@__ctrl56);
             DevExpress.Web.ASPxGridView.GridViewDataTextColumn @__ctrl57;
             @__ctrl57 = this.__BuildControl__control838();

@@ -111,11 +111,11 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control774(System.Web.UI.Control __container) {
             System.Collections.Specialized.IOrderedDictionary ExtractedValues;
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_optional10;
-            cbo_optional10 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_aopt_field3")));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_i_aopt_field3;
+            cbo_i_aopt_field3 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_aopt_field3")));
             ExtractedValues = new System.Collections.Specialized.OrderedDictionary();
-            if ((cbo_optional10 != null)) {
-                ExtractedValues["[i_aopt_field3]"] = cbo_optional10.Value;
+            if ((cbo_i_aopt_field3 != null)) {
+                ExtractedValues["[i_aopt_field3]"] = cbo_i_aopt_field3.Value;
             }
             return ExtractedValues;
         }
@@ -325,11 +325,11 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control787(System.Web.UI.Control __container) {
             System.Collections.Specialized.IOrderedDictionary ExtractedValues;
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_optional20;
-            cbo_optional20 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_aopt_field4")));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_i_aopt_field4;
+            cbo_i_aopt_field4 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_aopt_field4")));
             ExtractedValues = new System.Collections.Specialized.OrderedDictionary();
-            if ((cbo_optional20 != null)) {
-                ExtractedValues["[i_aopt_field4]"] = cbo_optional20.Value;
+            if ((cbo_i_aopt_field4 != null)) {
+                ExtractedValues["[i_aopt_field4]"] = cbo_i_aopt_field4.Value;
             }
             return ExtractedValues;
         }
@@ -543,14 +543,14 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control800(System.Web.UI.Control __container) {
             System.Collections.Specialized.IOrderedDictionary ExtractedValues;
-            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_optional30;
-            cbo_optional30 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_aopt_int_field1")));
+            global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_i_aopt_int_field1;
+            cbo_i_aopt_int_field1 = ((global::DevExpress.Web.ASPxEditors.ASPxComboBox)(__container.FindControl("cbo_i_aopt_int_field1")));
             ExtractedValues = new System.Collections.Specialized.OrderedDictionary();
-            if ((cbo_optional30 != null)) {
-                ExtractedValues["[i_aopt_int_field1]"] = cbo_optional30.Value;
+            if ((cbo_i_aopt_int_field1 != null)) {
+                ExtractedValues["[i_aopt_int_field1]"] = cbo_i_aopt_int_field1.Value;
             }
-            if ((cbo_optional30 != null)) {
-                ExtractedValues["[i_aopt_int_field1]"] = cbo_optional30.Text;
+            if ((cbo_i_aopt_int_field1 != null)) {
+                ExtractedValues["[i_aopt_int_field1]"] = cbo_i_aopt_int_field1.Text;
             }
             return ExtractedValues;
         }

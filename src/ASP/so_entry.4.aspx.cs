@@ -42,20 +42,20 @@ namespace ASP
         /// </summary>
         private ASPxHyperLink BuildSearchLink()
         {
-            ASPxHyperLink btnStockSearch = new ASPxHyperLink();
-            btnStockSearch.ID = "btn_so_line_no";
-            btnStockSearch.EnableTheming = false;
-            btnStockSearch.CssClass = "padding_image";
-            btnStockSearch.EnableDefaultAppearance = false;
-            btnStockSearch.Width = 3;
-            btnStockSearch.Height = 3;
-            btnStockSearch.ImageUrl = "~/images/search.png";
-            btnStockSearch.Attributes.Add("AutoPostBack", "False");
-            btnStockSearch.EnableViewState = false;
+            ASPxHyperLink searchLink = new ASPxHyperLink();
+            searchLink.ID = "btn_so_line_no";
+            searchLink.EnableTheming = false;
+            searchLink.CssClass = "padding_image";
+            searchLink.EnableDefaultAppearance = false;
+            searchLink.Width = 3;
+            searchLink.Height = 3;
+            searchLink.ImageUrl = "~/images/search.png";
+            searchLink.Attributes.Add("AutoPostBack", "False");
+            searchLink.EnableViewState = false;
             // The init handler is attached before the control joins the page, so it runs when the
             // container adds the control to its tree.
-            btnStockSearch.Init += new EventHandler(btn_so_line_no_Init);
-            return btnStockSearch;
+            searchLink.Init += new EventHandler(btn_so_line_no_Init);
+            return searchLink;
         }
 
         /// <summary>
@@ -93,8 +93,8 @@ namespace ASP
         /// </summary>
         private void BuildProductionDateTemplate(Control container)
         {
-            // BuildProductionDateTableStart is used here, while the opt-field templates use the
-            // TemplateTableStart literal. Both must open the table that ProductionDateTableEnd
+            // BuildProductionDateTableStart gives the TemplateTableStart literal that the opt-field
+            // templates use. It must open the table that ProductionDateTableEnd
             // closes.
             container.Controls.Add(BuildProductionDateTableStart());
             container.Controls.Add(BuildProductionDateEdit());
@@ -119,34 +119,34 @@ namespace ASP
 
         private GridViewDataDateColumn BuildProductionDateColumn()
         {
-            GridViewDataDateColumn col9 = new GridViewDataDateColumn();
+            GridViewDataDateColumn column = new GridViewDataDateColumn();
             // One template does both jobs: the build method makes the edit controls, and the
             // extract method reads them back when the row is updated.
-            col9.EditItemTemplate = new CompiledBindableTemplateBuilder(new BuildTemplateMethod(BuildProductionDateTemplate), new ExtractTemplateValuesMethod(ExtractProductionDateValues));
-            col9.FieldName = "i_production_date";
-            col9.Name = "i_production_date";
-            // The three columns in this file sit at visible indexes 25, 26 and 27 in a row (not
-            // shown). Changing one of these numbers moves that column relative to the grid's other
-            // columns.
-            col9.VisibleIndex = 25;
-            col9.Caption = "Production Date";
-            col9.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
-            col9.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
-            col9.Settings.ShowFilterRowMenu = DefaultBoolean.True;
-            col9.Width = Unit.Pixel(130);
+            column.EditItemTemplate = new CompiledBindableTemplateBuilder(new BuildTemplateMethod(BuildProductionDateTemplate), new ExtractTemplateValuesMethod(ExtractProductionDateValues));
+            column.FieldName = "i_production_date";
+            column.Name = "i_production_date";
+            // The two columns in this file sit at visible indexes 25 and 26, next to the kitting
+            // grid's opt field 2 at 27. Changing one of these numbers moves that column relative to
+            // the grid's other columns.
+            column.VisibleIndex = 25;
+            column.Caption = "Production Date";
+            column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
+            column.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
+            column.Settings.ShowFilterRowMenu = DefaultBoolean.True;
+            column.Width = Unit.Pixel(130);
 
-            col9.PropertiesDateEdit.EnableDefaultAppearance = true;
+            column.PropertiesDateEdit.EnableDefaultAppearance = true;
             // Typing into the cell editor is turned off, so the date can only be picked. AllowNull
             // lets the date be cleared.
-            col9.PropertiesDateEdit.AllowUserInput = false;
-            col9.PropertiesDateEdit.EditFormat = EditFormat.Custom;
-            col9.PropertiesDateEdit.AllowNull = true;
-            col9.PropertiesDateEdit.ClientSideEvents.KeyPress = KittingKeyScript;
-            col9.Settings.AllowDragDrop = DefaultBoolean.True;
-            col9.Settings.AutoFilterCondition = AutoFilterCondition.Contains;
-            col9.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
-            col9.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
-            return col9;
+            column.PropertiesDateEdit.AllowUserInput = false;
+            column.PropertiesDateEdit.EditFormat = EditFormat.Custom;
+            column.PropertiesDateEdit.AllowNull = true;
+            column.PropertiesDateEdit.ClientSideEvents.KeyPress = KittingKeyScript;
+            column.Settings.AllowDragDrop = DefaultBoolean.True;
+            column.Settings.AutoFilterCondition = AutoFilterCondition.Contains;
+            column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
+            column.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
+            return column;
         }
 
         /// <summary>
@@ -208,24 +208,24 @@ namespace ASP
 
         private GridViewDataTextColumn BuildOptField1Column()
         {
-            GridViewDataTextColumn col10 = new GridViewDataTextColumn();
-            col10.EditItemTemplate = new CompiledBindableTemplateBuilder(new BuildTemplateMethod(BuildOptField1Template), new ExtractTemplateValuesMethod(ExtractOptField1Values));
-            col10.FieldName = "i_opt_field1";
-            col10.Name = "i_opt_field1";
-            col10.Caption = "Opt Field 1";
-            col10.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
-            col10.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
-            col10.VisibleIndex = 26;
-            col10.Width = Unit.Pixel(130);
-            col10.PropertiesTextEdit.ClientSideEvents.KeyDown = KittingKeyScript;
+            GridViewDataTextColumn column = new GridViewDataTextColumn();
+            column.EditItemTemplate = new CompiledBindableTemplateBuilder(new BuildTemplateMethod(BuildOptField1Template), new ExtractTemplateValuesMethod(ExtractOptField1Values));
+            column.FieldName = "i_opt_field1";
+            column.Name = "i_opt_field1";
+            column.Caption = "Opt Field 1";
+            column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
+            column.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
+            column.VisibleIndex = 26;
+            column.Width = Unit.Pixel(130);
+            column.PropertiesTextEdit.ClientSideEvents.KeyDown = KittingKeyScript;
             // The filter condition is set twice to the same value, so the second assignment
             // changes nothing.
-            col10.Settings.AutoFilterCondition = AutoFilterCondition.Contains;
-            col10.Settings.AllowDragDrop = DefaultBoolean.True;
-            col10.Settings.AutoFilterCondition = AutoFilterCondition.Contains;
-            col10.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
-            col10.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
-            return col10;
+            column.Settings.AutoFilterCondition = AutoFilterCondition.Contains;
+            column.Settings.AllowDragDrop = DefaultBoolean.True;
+            column.Settings.AutoFilterCondition = AutoFilterCondition.Contains;
+            column.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
+            column.HeaderStyle.VerticalAlign = VerticalAlign.Middle;
+            return column;
         }
 
         /// <summary>

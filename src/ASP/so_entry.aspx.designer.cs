@@ -534,11 +534,11 @@ this.__BuildControl__control367(@__ctrl.ClientSideEvents);
         [System.Diagnostics.DebuggerNonUserCode()]
         public global::System.Collections.Specialized.IOrderedDictionary __ExtractValues__control364(global::System.Web.UI.Control __container) {
             global::System.Collections.Specialized.OrderedDictionary __bindings;
-            DevExpress.Web.ASPxEditors.ASPxDateEdit txt_exp;
-            txt_exp = ((DevExpress.Web.ASPxEditors.ASPxDateEdit)(__container.FindControl("txt_i_expiry_date")));
+            DevExpress.Web.ASPxEditors.ASPxDateEdit txt_i_expiry_date;
+            txt_i_expiry_date = ((DevExpress.Web.ASPxEditors.ASPxDateEdit)(__container.FindControl("txt_i_expiry_date")));
             __bindings = new System.Collections.Specialized.OrderedDictionary();
-            if ((txt_exp != null)) {
-                __bindings["[i_expiry_date]"] = txt_exp.Value;
+            if ((txt_i_expiry_date != null)) {
+                __bindings["[i_expiry_date]"] = txt_i_expiry_date.Value;
             }
             return __bindings;
         }
