@@ -186,7 +186,7 @@ namespace SoEntry.Tests
             var html = new PageClient().Get(PageClient.Page);
             // Left out: data sources and the script manager write no markup; the owner's settings leave out
             // header optional fields (aopt); chk_xhld* serve only the receipt page's code in
-            // ReceivingASN_ReceiptSubLine.aspx.cs, which this page never calls.
+            // Receiving_so_entry.optional_value_lists.cs, which this page never calls.
             var missing = typeof(Receiving_so_entry).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                 .Where(f => f.IsFamily && typeof(Control).IsAssignableFrom(f.FieldType))
                 .Where(f => !typeof(DataSourceControl).IsAssignableFrom(f.FieldType) && f.FieldType != typeof(ScriptManager))
