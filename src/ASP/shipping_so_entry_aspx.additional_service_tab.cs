@@ -128,18 +128,14 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         // order changes.
         __ctrl.CustomCallback += new DevExpress.Web.ASPxGridView.ASPxGridViewCustomCallbackEventHandler(this.grdAdditionalService_CustomCallback);
         __ctrl.BeforeGetCallbackResult += new System.EventHandler(this.grdAdditionalService_BeforeGetCallbackResult);
-        object[] __dataTrackerCookie2 = 
-        new object[5] {__ctrl, null, 664079, 28750, false};
-        this.__PageInspector_SetTraceData(__dataTrackerCookie2);
+        this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 664079, 28750, false });
         return __ctrl;
     }
     
     private System.Web.UI.LiteralControl __BuildControl__control1722() {
         System.Web.UI.LiteralControl __ctrl;
         __ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                                                                            ");
-        object[] __dataTrackerCookie1 = 
-        new object[5] {__ctrl, null, 692829, 80, true};
-        this.__PageInspector_SetTraceData(__dataTrackerCookie1);
+        this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 692829, 80, true });
         return __ctrl;
     }
     
@@ -697,18 +693,14 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         // values of the save procedure to hold anything beyond o_succeed, o_msg_num and
         // o_add_info.
         __ctrl.Deleted += new System.Web.UI.WebControls.SqlDataSourceStatusEventHandler(this.sqlSOAdditionalService_Inserted);
-        object[] __dataTrackerCookie2 = 
-        new object[5] {__ctrl, null, 692909, 9110, false};
-        this.__PageInspector_SetTraceData(__dataTrackerCookie2);
+        this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 692909, 9110, false });
         return __ctrl;
     }
     
     private System.Web.UI.LiteralControl __BuildControl__control1762() {
         System.Web.UI.LiteralControl __ctrl;
         __ctrl = new System.Web.UI.LiteralControl("\r\n\r\n\r\n                                                                        </div>\r\n\r\n                                                                    ");
-        object[] __dataTrackerCookie1 = 
-        new object[5] {__ctrl, null, 702019, 156, true};
-        this.__PageInspector_SetTraceData(__dataTrackerCookie1);
+        this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 702019, 156, true });
         return __ctrl;
     }
 
@@ -742,9 +734,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         System.Web.UI.LiteralControl __ctrl1762;
         __ctrl1762 = this.__BuildControl__control1762();
         __parser.AddParsedSubObject(__ctrl1762);
-        object[] __dataTrackerCookie2 = 
-        new object[5] {__ctrl, null, 662849, 39346, false};
-        this.__PageInspector_SetTraceData(__dataTrackerCookie2);
+        this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 662849, 39346, false });
         return __ctrl;
     }
     

@@ -17,9 +17,7 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         @__ctrl.ID = "lbl_back_date_popup";
         ((DevExpress.Web.ASPxEditors.ASPxEditBase)(@__ctrl)).ClientInstanceName = "lbl_back_date_popup";
         @__ctrl.Text = "Back Date";
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 760985, 181, false});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 760985, 181, false });
         return @__ctrl;
     }
     
@@ -64,9 +62,7 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         System.Web.UI.LiteralControl __ctrl9;
         __ctrl9 = this.__BuildControl__control1996();
         @__parser.AddParsedSubObject(__ctrl9);
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 760652, 3143, false});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 760652, 3143, false });
         return @__ctrl;
     }
     
@@ -91,9 +87,7 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         @__ctrl.AutoPostBack = false;
         ((DevExpress.Web.ASPxClasses.ASPxWebControl)(@__ctrl)).Theme = "Aqua";
         @__ctrl.ID = "dtp_back_date_popup";
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 761329, 150, false});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 761329, 150, false });
         return @__ctrl;
     }
     
@@ -125,9 +119,7 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         @__ctrl.AutoPostBack = false;
         // Wires the client Click handler that validates the date and starts the callback.
         this.__BuildControl__control1993(@__ctrl.ClientSideEvents);
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 761982, 894, false});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 761982, 894, false });
         return @__ctrl;
     }
     
@@ -153,9 +145,7 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         @__ctrl.UseSubmitBehavior = false;
         @__ctrl.AutoPostBack = false;
         this.__BuildControl__control1995(@__ctrl.ClientSideEvents);
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 763095, 350, false});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 763095, 350, false });
         return @__ctrl;
     }
     
@@ -191,9 +181,7 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         // Fills the popup's content collection with the single content control holding the table
         // layout.
         this.__BuildControl__control1989(((DevExpress.Web.ASPxPopupControl.ASPxPopupControlBase)(@__ctrl)).ContentCollection);
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 760193, 3708, false});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 760193, 3708, false });
         return @__ctrl;
     }
     
@@ -203,18 +191,14 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         // the second cell for the date picker.
         @__ctrl = new System.Web.UI.LiteralControl("\r\n                        <table width=\"100%\">\r\n                            <tr>\r\n                        " +
                 "        <td>\r\n                                ");
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 760844, 141, true});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 760844, 141, true });
         return @__ctrl;
     }
     
     private System.Web.UI.LiteralControl __BuildControl__control1991() {
         System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td>\r\n                                                    ");
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 761166, 163, true});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 761166, 163, true });
         return @__ctrl;
     }
     
@@ -224,18 +208,14 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         // the top and 50px from the left, holding the two buttons side by side in inline-block
         // divs.
         @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr>\r\n                                                <td colspan=\"2\" style=\"padding-top: 20px; padding-left: 50px\">\r\n                                                    <div>\r\n                                                        <div style=\"display: inline-block; padding-right: 10px\">\r\n                                                            ");
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 761479, 503, true});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 761479, 503, true });
         return @__ctrl;
     }
     
     private System.Web.UI.LiteralControl __BuildControl__control1994() {
         System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        </div>\r\n                                                        <div style=\"display: inline-block\">\r\n                                                            ");
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 762876, 219, true});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 762876, 219, true });
         return @__ctrl;
     }
     
@@ -244,9 +224,7 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         // Closes every tag opened by the earlier literals; it must stay paired with them or the
         // surrounding page layout is affected.
         @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        </div>\r\n                                                    </div>\r\n                                                </td>\r\n                                            </tr>\r\n                                        </table>\r\n                                    ");
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 763445, 318, true});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 763445, 318, true });
         return @__ctrl;
     }
     
@@ -255,9 +233,7 @@ public partial class shipping_so_entry_aspx: global::Receiving_so_entry,System.W
         // Whitespace-only literal; it carries no markup of its own.
         @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
         @__ctrl.TemplateControl = this;
-        object[] __abc=null;
-        __PageInspector_SetTraceData(__abc = new object[] {@__ctrl,
-                                         null, 763901, 26, true});
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 763901, 26, true });
         return @__ctrl;
     }
 }

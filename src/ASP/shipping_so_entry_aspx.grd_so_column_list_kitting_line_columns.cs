@@ -221,13 +221,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             // Trace data for Page Inspector: the control, no parent, then two numbers and a flag,
             // handed to __PageInspector_SetTraceData.
-            object[] pageInspectorTraceData = new object[] {
-                    @__ctrl,
-                    null,
-                    464716,
-                    90,
-                    true};
-            this.__PageInspector_SetTraceData(pageInspectorTraceData);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 464716, 90, true });
             return @__ctrl;
         }
         
@@ -270,13 +264,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                                                                        ");
             @__ctrl.TemplateControl = this;
-            object[] pageInspectorTraceData = new object[] {
-                    @__ctrl,
-                    null,
-                    467475,
-                    106,
-                    true};
-            this.__PageInspector_SetTraceData(pageInspectorTraceData);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 467475, 106, true });
             return @__ctrl;
         }
         
@@ -287,13 +275,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "img";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control909);
-            object[] pageInspectorTraceData = new object[] {
-                    @__ctrl,
-                    null,
-                    467581,
-                    188,
-                    false};
-            this.__PageInspector_SetTraceData(pageInspectorTraceData);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 467581, 188, false });
             return @__ctrl;
         }
         
@@ -325,13 +307,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                                                                    ");
             @__ctrl.TemplateControl = this;
-            object[] pageInspectorTraceData = new object[] {
-                    @__ctrl,
-                    null,
-                    467769,
-                    102,
-                    true};
-            this.__PageInspector_SetTraceData(pageInspectorTraceData);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 467769, 102, true });
             return @__ctrl;
         }
         
@@ -508,13 +484,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                                                                        ");
             @__ctrl.TemplateControl = this;
-            object[] pageInspectorTraceData = new object[] {
-                    @__ctrl,
-                    null,
-                    471924,
-                    106,
-                    true};
-            this.__PageInspector_SetTraceData(pageInspectorTraceData);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 471924, 106, true });
             return @__ctrl;
         }
     }

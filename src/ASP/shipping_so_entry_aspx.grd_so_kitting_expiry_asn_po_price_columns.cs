@@ -23,16 +23,11 @@ namespace ASP {
             __ctrl.TemplateControl=this;
             // The trace data array has five slots; slot 1 is left null. Slots 2 and 3 are passed
             // as they are, and slot 4 marks the control as a literal.
-            object[] data = new object[5];
-            data[0] = __ctrl;
-            data[2] = 504515;
-            data[3] = 106;
-            data[4] = true;
             #line default
             #line hidden
             // Hands the control and its position data to Page Inspector tracing. The control is
             // returned whether or not tracing is active.
-            this.__PageInspector_SetTraceData(data);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 504515, 106, true });
             #line default
             return __ctrl;
         }
@@ -98,14 +93,9 @@ namespace ASP {
             #line default
             #line hidden
             // Slot 4 is false here because this entry is a server editor rather than literal text.
-            object[] data = new object[5];
-            data[0] = __ctrl;
-            data[2] = 504621;
-            data[3] = 709;
-            data[4] = false;
             #line default
             #line hidden
-            this.__PageInspector_SetTraceData(data);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 504621, 709, false });
             #line default
             return __ctrl;
         }
@@ -137,14 +127,9 @@ namespace ASP {
                     "                    ");
             #line default
             __ctrl.TemplateControl=this;
-            object[] data = new object[5];
-            data[0] = __ctrl;
-            data[2] = 505330;
-            data[3] = 102;
-            data[4] = true;
             #line default
             #line hidden
-            this.__PageInspector_SetTraceData(data);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 505330, 102, true });
             #line default
             return __ctrl;
         }
@@ -325,14 +310,9 @@ namespace ASP {
                     "                                    ");
             #line default
             __ctrl.TemplateControl=this;
-            object[] data = new object[5];
-            data[0] = __ctrl;
-            data[2] = 507213;
-            data[3] = 481;
-            data[4] = true;
             #line default
             #line hidden
-            this.__PageInspector_SetTraceData(data);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 507213, 481, true });
             #line default
             return __ctrl;
         }
@@ -394,14 +374,9 @@ namespace ASP {
             ((global::System.Web.UI.Control)(__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control1045);
             #line default
             #line hidden
-            object[] data = new object[5];
-            data[0] = __ctrl;
-            data[2] = 507694;
-            data[3] = 610;
-            data[4] = false;
             #line default
             #line hidden
-            this.__PageInspector_SetTraceData(data);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 507694, 610, false });
             #line default
             return __ctrl;
         }
@@ -439,14 +414,9 @@ namespace ASP {
                     "                                    ");
             #line default
             __ctrl.TemplateControl=this;
-            object[] data = new object[5];
-            data[0] = __ctrl;
-            data[2] = 508304;
-            data[3] = 355;
-            data[4] = true;
             #line default
             #line hidden
-            this.__PageInspector_SetTraceData(data);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 508304, 355, true });
             #line default
             return __ctrl;
         }
@@ -512,14 +482,9 @@ namespace ASP {
             ((global::System.Web.UI.Control)(__ctrl)).Init += new System.EventHandler(this.btn_asn_no_Init);
             #line default
             #line hidden
-            object[] data = new object[5];
-            data[0] = __ctrl;
-            data[2] = 508659;
-            data[3] = 512;
-            data[4] = false;
             #line default
             #line hidden
-            this.__PageInspector_SetTraceData(data);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 508659, 512, false });
             #line default
             return __ctrl;
         }
@@ -541,14 +506,9 @@ namespace ASP {
                     "                    ");
             #line default
             __ctrl.TemplateControl=this;
-            object[] data = new object[5];
-            data[0] = __ctrl;
-            data[2] = 509171;
-            data[3] = 450;
-            data[4] = true;
             #line default
             #line hidden
-            this.__PageInspector_SetTraceData(data);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 509171, 450, true });
             #line default
             return __ctrl;
         }

@@ -61,12 +61,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         @__ctrl.SetStaticString(0, "\r\n                                                                                                        <a onclick=\"Call_Fun_Qty_Avail_kitting(\'");
         @__ctrl.SetStaticString(1, "\',\'Data\');\">\r\n                                                                                                            ");
         @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control1006);
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(493670));
-        __ctrlWriteParameters[3] = ((System.Int32)(175));
-        __ctrlWriteParameters[4] = ((System.Boolean)(false));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 493670, 175, false });
         return @__ctrl;
     }
     /// <summary>
@@ -95,12 +90,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         // within the row's container.
         @__ctrl.ID = "lbl_qty_avil";
         @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control1007);
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(493967));
-        __ctrlWriteParameters[3] = ((System.Int32)(345));
-        __ctrlWriteParameters[4] = ((System.Boolean)(false));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 493967, 345, false });
         return @__ctrl;
     }
     public void @__DataBinding__control1007(object sender, System.EventArgs e) {
@@ -118,12 +108,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         @__ctrl = new System.Web.UI.LiteralControl();
         @__ctrl.TemplateControl = this;
         @__ctrl.Text = "\r\n                                                                                                        </a>\r\n                                                                                                    ";
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(494312));
-        __ctrlWriteParameters[3] = ((System.Int32)(212));
-        __ctrlWriteParameters[4] = ((System.Boolean)(true));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 494312, 212, true });
         return @__ctrl;
     }
     
@@ -189,12 +174,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         @__ctrl.SetStaticString(0, "\r\n                                                                                                        <a onclick=\"Call_Fun_Qty_On_Hand_kitting(\'");
         @__ctrl.SetStaticString(1, "\',\'Data\');\">\r\n                                                                                                            ");
         @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control1014);
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(498005));
-        __ctrlWriteParameters[3] = ((System.Int32)(177));
-        __ctrlWriteParameters[4] = ((System.Boolean)(false));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 498005, 177, false });
         return @__ctrl;
     }
     /// <summary>
@@ -218,12 +198,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         @__ctrl.Font.Underline = true;
         @__ctrl.ID = "lbl_i_qty_on_hand";
         @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control1015);
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(498304));
-        __ctrlWriteParameters[3] = ((System.Int32)(350));
-        __ctrlWriteParameters[4] = ((System.Boolean)(false));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 498304, 350, false });
         return @__ctrl;
     }
     public void @__DataBinding__control1015(object sender, System.EventArgs e) {
@@ -241,12 +216,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         @__ctrl = new System.Web.UI.LiteralControl();
         @__ctrl.TemplateControl = this;
         @__ctrl.Text = "\r\n                                                                                                        </a>\r\n                                                                                                    ";
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(498654));
-        __ctrlWriteParameters[3] = ((System.Int32)(212));
-        __ctrlWriteParameters[4] = ((System.Boolean)(true));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 498654, 212, true });
         return @__ctrl;
     }
     
@@ -308,12 +278,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         @__ctrl.TemplateControl = this;
         // Opens the table wrapping the editor and lookup button. It is closed by control1027.
         @__ctrl.Text = "\r\n                                                                                                        <table class=\"table_fix\">\r\n                                                                                                            <tr>\r\n                                                                                                                <td>\r\n                                                                                                                    ";
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(499980));
-        __ctrlWriteParameters[3] = ((System.Int32)(481));
-        __ctrlWriteParameters[4] = ((System.Boolean)(true));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 499980, 481, true });
         return @__ctrl;
     }
     
@@ -346,12 +311,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         // Further setup is done in txt_expiry_date_Init, which runs after the properties above are
         // assigned.
         @__ctrl.Init += new System.EventHandler(this.txt_expiry_date_Init);
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(500461));
-        __ctrlWriteParameters[3] = ((System.Int32)(856));
-        __ctrlWriteParameters[4] = ((System.Boolean)(false));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 500461, 856, false });
         return @__ctrl;
     }
     /// <summary>
@@ -374,12 +334,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         @__ctrl = new System.Web.UI.LiteralControl();
         @__ctrl.TemplateControl = this;
         @__ctrl.Text = "\r\n                                                                                                                </td>\r\n                                                                                                                <td>\r\n                                                                                                                    ";
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(501317));
-        __ctrlWriteParameters[3] = ((System.Int32)(355));
-        __ctrlWriteParameters[4] = ((System.Boolean)(true));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 501317, 355, true });
         return @__ctrl;
     }
     
@@ -403,12 +358,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         // View state is off, so settings made in Init must be reapplied on every request.
         @__ctrl.EnableViewState = false;
         @__ctrl.Init += new System.EventHandler(this.btn_so_line_no_Init);
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(501672));
-        __ctrlWriteParameters[3] = ((System.Int32)(641));
-        __ctrlWriteParameters[4] = ((System.Boolean)(false));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 501672, 641, false });
         return @__ctrl;
     }
     
@@ -418,12 +368,7 @@ public partial class shipping_so_entry_aspx : global::Receiving_so_entry, System
         @__ctrl = new System.Web.UI.LiteralControl();
         @__ctrl.TemplateControl = this;
         @__ctrl.Text = "\r\n                                                                                                                </td>\r\n                                                                                                            </tr>\r\n                                                                                                        </table>\r\n                                                                                                    ";
-        System.Object[] __ctrlWriteParameters = new System.Object[5];
-        __ctrlWriteParameters[0] = @__ctrl;
-        __ctrlWriteParameters[2] = ((System.Int32)(502313));
-        __ctrlWriteParameters[3] = ((System.Int32)(450));
-        __ctrlWriteParameters[4] = ((System.Boolean)(true));
-        this.@__PageInspector_SetTraceData(__ctrlWriteParameters);
+        this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 502313, 450, true });
         return @__ctrl;
     }
     

@@ -106,12 +106,7 @@ this.__BuildControl__control350(@__ctrl.CellStyle);
 
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control353);
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 287283;
-            __stateArray[3] = 157;
-            __stateArray[4] = false;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 287283, 157, false });
             return @__ctrl;
         }
 
@@ -140,12 +135,7 @@ this.__BuildControl__control350(@__ctrl.CellStyle);
 
 @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control354);
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 287550;
-            __stateArray[3] = 326;
-            __stateArray[4] = false;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 287550, 326, false });
             return @__ctrl;
         }
 
@@ -165,12 +155,7 @@ this.__BuildControl__control350(@__ctrl.CellStyle);
 
 @__ctrl.TemplateControl = this;
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 287876;
-            __stateArray[3] = 188;
-            __stateArray[4] = true;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 287876, 188, true });
             return @__ctrl;
         }
 
@@ -208,12 +193,7 @@ System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl
 
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control357);
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 288191;
-            __stateArray[3] = 159;
-            __stateArray[4] = false;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 288191, 159, false });
             return @__ctrl;
         }
 
@@ -244,12 +224,7 @@ System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl
 
 @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control358);
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 288460;
-            __stateArray[3] = 356;
-            __stateArray[4] = false;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 288460, 356, false });
             return @__ctrl;
         }
 
@@ -269,12 +244,7 @@ System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl
 
 @__ctrl.TemplateControl = this;
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 288816;
-            __stateArray[3] = 192;
-            __stateArray[4] = true;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 288816, 192, true });
             return @__ctrl;
         }
 
@@ -370,12 +340,7 @@ this.__BuildControl__control362(@__ctrl.CellStyle);
 
 @__ctrl.TemplateControl = this;
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 290038;
-            __stateArray[3] = 433;
-            __stateArray[4] = true;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 290038, 433, true });
             return @__ctrl;
         }
 
@@ -413,12 +378,7 @@ this.__BuildControl__control367(@__ctrl.ClientSideEvents);
 
 @__ctrl.Init += new System.EventHandler(this.txt_expiry_date_Init);
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 290471;
-            __stateArray[3] = 800;
-            __stateArray[4] = false;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 290471, 800, false });
             return @__ctrl;
         }
 
@@ -441,12 +401,7 @@ this.__BuildControl__control367(@__ctrl.ClientSideEvents);
 
 @__ctrl.TemplateControl = this;
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 291271;
-            __stateArray[3] = 319;
-            __stateArray[4] = true;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 291271, 319, true });
             return @__ctrl;
         }
 
@@ -483,12 +438,7 @@ this.__BuildControl__control367(@__ctrl.ClientSideEvents);
 
 @__ctrl.Init += new System.EventHandler(this.btn_so_line_no_Init);
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 291590;
-            __stateArray[3] = 644;
-            __stateArray[4] = false;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 291590, 644, false });
             return @__ctrl;
         }
 
@@ -500,12 +450,7 @@ this.__BuildControl__control367(@__ctrl.ClientSideEvents);
 
 @__ctrl.TemplateControl = this;
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 292234;
-            __stateArray[3] = 402;
-            __stateArray[4] = true;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 292234, 402, true });
             return @__ctrl;
         }
 
@@ -623,12 +568,7 @@ this.__BuildControl__control374(@__ctrl.HeaderStyle);
 
 @__ctrl.TemplateControl = this;
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 294260;
-            __stateArray[3] = 94;
-            __stateArray[4] = true;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 294260, 94, true });
             return @__ctrl;
         }
 
@@ -664,12 +604,7 @@ this.__BuildControl__control379(@__ctrl.ClientSideEvents);
 
 @__ctrl.Init += new System.EventHandler(this.txt_exclude_expiry_date_Init);
 
-            object[] __stateArray = new object[5];
-            __stateArray[0] = @__ctrl;
-            __stateArray[2] = 294354;
-            __stateArray[3] = 665;
-            __stateArray[4] = false;
-            __PageInspector_SetTraceData(__stateArray);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 294354, 665, false });
             return @__ctrl;
         }
 

@@ -86,14 +86,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            // Slot 1 of the five-element trace array is left null. Only slots 0, 2, 3 and 4 are
-            // filled before it is handed to the page inspector.
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 275765;
-            __dataSource[3] = 302;
-            __dataSource[4] = false;
-            this.__PageInspector_SetTraceData(__dataSource);
+            // Slot 1 of the five-element trace array handed to the page inspector is null; slots
+            // 0, 2, 3 and 4 hold the control, two numbers and a flag.
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 275765, 302, false });
             return @__ctrl;
         }
         
@@ -142,13 +137,8 @@ namespace ASP {
             
             #line default
             #line hidden
-            // The trace array follows the same layout, with slot 1 unset.
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 276067;
-            __dataSource[3] = 90;
-            __dataSource[4] = true;
-            this.__PageInspector_SetTraceData(__dataSource);
+            // The trace array follows the same layout, with slot 1 null.
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 276067, 90, true });
             return @__ctrl;
         }
         
@@ -364,12 +354,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 277910;
-            __dataSource[3] = 94;
-            __dataSource[4] = true;
-            this.__PageInspector_SetTraceData(__dataSource);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 277910, 94, true });
             return @__ctrl;
         }
         
@@ -438,12 +423,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 278004;
-            __dataSource[3] = 308;
-            __dataSource[4] = false;
-            this.__PageInspector_SetTraceData(__dataSource);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 278004, 308, false });
             return @__ctrl;
         }
         
@@ -492,12 +472,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 278312;
-            __dataSource[3] = 90;
-            __dataSource[4] = true;
-            this.__PageInspector_SetTraceData(__dataSource);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 278312, 90, true });
             return @__ctrl;
         }
         
@@ -929,12 +904,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 282354;
-            __dataSource[3] = 155;
-            __dataSource[4] = false;
-            this.__PageInspector_SetTraceData(__dataSource);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 282354, 155, false });
             return @__ctrl;
         }
         
@@ -998,12 +968,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 282619;
-            __dataSource[3] = 321;
-            __dataSource[4] = false;
-            this.__PageInspector_SetTraceData(__dataSource);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 282619, 321, false });
             return @__ctrl;
         }
         
@@ -1043,12 +1008,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 282940;
-            __dataSource[3] = 188;
-            __dataSource[4] = true;
-            this.__PageInspector_SetTraceData(__dataSource);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 282940, 188, true });
             return @__ctrl;
         }
         
@@ -1101,12 +1061,7 @@ namespace ASP {
             #line default
             #line hidden
             // The trace array follows the same layout, with slot 1 left null.
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 283255;
-            __dataSource[3] = 157;
-            __dataSource[4] = false;
-            this.__PageInspector_SetTraceData(__dataSource);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 283255, 157, false });
             return @__ctrl;
         }
         
@@ -1174,12 +1129,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 283522;
-            __dataSource[3] = 351;
-            __dataSource[4] = false;
-            this.__PageInspector_SetTraceData(__dataSource);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 283522, 351, false });
             return @__ctrl;
         }
         
@@ -1219,12 +1169,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            object[] __dataSource = new object[5];
-            __dataSource[0] = @__ctrl;
-            __dataSource[2] = 283873;
-            __dataSource[3] = 192;
-            __dataSource[4] = true;
-            this.__PageInspector_SetTraceData(__dataSource);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 283873, 192, true });
             return @__ctrl;
         }
     }
