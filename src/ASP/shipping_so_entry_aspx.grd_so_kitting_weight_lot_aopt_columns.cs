@@ -10,7 +10,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control968() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 104) + "<table class=\"table_fix\">\r\n" + new string(' ', 108) + "<tr>\r\n" + new string(' ', 112) + "<td>\r\n" + new string(' ', 116));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateTableStart);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -51,7 +51,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control971() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 112) + "</td>\r\n" + new string(' ', 112) + "<td>\r\n" + new string(' ', 116));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateCellBreak);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -78,7 +78,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control974() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 112) + "</td>\r\n" + new string(' ', 108) + "</tr>\r\n" + new string(' ', 104) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 100));
+            @__ctrl = new System.Web.UI.LiteralControl(OptFieldTableEnd);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -438,7 +438,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1112() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 104) + "<table class=\"table_fix\">\r\n" + new string(' ', 108) + "<tr>\r\n" + new string(' ', 112) + "<td>\r\n" + new string(' ', 116));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateTableStart);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -477,7 +477,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1115() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 112) + "</td>\r\n" + new string(' ', 112) + "<td>\r\n" + new string(' ', 116));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateCellBreak);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -505,7 +505,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1117() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 112) + "</td>\r\n" + new string(' ', 108) + "</tr>\r\n" + new string(' ', 104) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 100));
+            @__ctrl = new System.Web.UI.LiteralControl(OptFieldTableEnd);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -581,7 +581,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1125() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 104) + "<table class=\"table_fix\">\r\n" + new string(' ', 108) + "<tr>\r\n" + new string(' ', 112) + "<td>\r\n" + new string(' ', 116));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateTableStart);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -620,7 +620,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1128() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 112) + "</td>\r\n" + new string(' ', 112) + "<td>\r\n" + new string(' ', 116));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateCellBreak);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -648,7 +648,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1130() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 112) + "</td>\r\n" + new string(' ', 108) + "</tr>\r\n" + new string(' ', 104) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 100));
+            @__ctrl = new System.Web.UI.LiteralControl(OptFieldTableEnd);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }

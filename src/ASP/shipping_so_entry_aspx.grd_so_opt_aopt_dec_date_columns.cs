@@ -10,7 +10,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control691() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table class=\"table_fix\">\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TableOpenHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -98,7 +98,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control697() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(CellSeparatorHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -126,7 +126,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control699() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 88));
+            @__ctrl = new System.Web.UI.LiteralControl(TableCloseHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -205,7 +205,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control707() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table class=\"table_fix\">\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TableOpenHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -293,7 +293,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control713() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(CellSeparatorHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -321,7 +321,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control715() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 88));
+            @__ctrl = new System.Web.UI.LiteralControl(TableCloseHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -404,7 +404,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control723() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table class=\"table_fix\">\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TableOpenHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -444,7 +444,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control726() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(CellSeparatorHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -472,7 +472,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control728() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 88));
+            @__ctrl = new System.Web.UI.LiteralControl(TableCloseHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -547,7 +547,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control736() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table class=\"table_fix\">\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TableOpenHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -587,7 +587,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control739() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(CellSeparatorHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -615,7 +615,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control741() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 88));
+            @__ctrl = new System.Web.UI.LiteralControl(TableCloseHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -627,7 +627,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control840() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table>\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateOpeningHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -715,7 +715,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control846() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n" + new string(' ', 88));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateClosingHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -786,7 +786,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control853() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table>\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateOpeningHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -874,7 +874,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control859() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n" + new string(' ', 88));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateClosingHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -945,7 +945,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control866() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table>\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateOpeningHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -1033,7 +1033,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control872() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n" + new string(' ', 88));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateClosingHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }

@@ -92,7 +92,7 @@ if ((this.Page.GetDataItem() != null)) {
             // The literal markup closes the cell that holds the combo box and opens the cell for
             // the lookup button. The table it sits in is opened by the literal added before the
             // combo box.
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new global::System.Web.UI.LiteralControl(CellSeparatorHtml);
 @__ctrl.TemplateControl = this;
 __PageInspector_SetTraceData(new object[] { @__ctrl, null, 376084, 319, true });
 
@@ -131,7 +131,7 @@ __PageInspector_SetTraceData(new object[] { @__ctrl, null, 376403, 605, false })
             global::System.Web.UI.LiteralControl @__ctrl;
             // This closes the table that wraps the combo box and button. It must stay after the
             // button in the child order, or the rendered HTML will be malformed.
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 88));
+            @__ctrl = new global::System.Web.UI.LiteralControl(TableCloseHtml);
 @__ctrl.TemplateControl = this;
 __PageInspector_SetTraceData(new object[] { @__ctrl, null, 377008, 408, true });
 
@@ -257,7 +257,7 @@ this.@__BuildControl__control624(@__ctrl.HeaderStyle);
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control627() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table class=\"table_fix\">\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new global::System.Web.UI.LiteralControl(TableOpenHtml);
 @__ctrl.TemplateControl = this;
 __PageInspector_SetTraceData(new object[] { @__ctrl, null, 379070, 433, true });
 
@@ -374,7 +374,7 @@ if ((this.Page.GetDataItem() != null)) {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control633() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new global::System.Web.UI.LiteralControl(CellSeparatorHtml);
 @__ctrl.TemplateControl = this;
 __PageInspector_SetTraceData(new object[] { @__ctrl, null, 381394, 319, true });
 
@@ -407,7 +407,7 @@ __PageInspector_SetTraceData(new object[] { @__ctrl, null, 381713, 605, false })
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control635() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 88));
+            @__ctrl = new global::System.Web.UI.LiteralControl(TableCloseHtml);
 @__ctrl.TemplateControl = this;
 __PageInspector_SetTraceData(new object[] { @__ctrl, null, 382318, 408, true });
 
@@ -528,7 +528,7 @@ this.@__BuildControl__control640(@__ctrl.HeaderStyle);
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control643() {
             global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table class=\"table_fix\">\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new global::System.Web.UI.LiteralControl(TableOpenHtml);
 @__ctrl.TemplateControl = this;
 __PageInspector_SetTraceData(new object[] { @__ctrl, null, 383814, 433, true });
 

@@ -366,7 +366,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control303() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table class=\"table_fix\">\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TableOpenHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -407,7 +407,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control306() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(CellSeparatorHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -434,7 +434,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control309() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n" + new string(' ', 88));
+            @__ctrl = new System.Web.UI.LiteralControl(TemplateClosingHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -518,7 +518,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control455() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table class=\"table_fix\">\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TableOpenHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -605,7 +605,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control461() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(CellSeparatorHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -634,7 +634,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control463() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 100) + "</td>\r\n" + new string(' ', 96) + "</tr>\r\n" + new string(' ', 92) + "</table>\r\n\r\n\r\n\r\n" + new string(' ', 88));
+            @__ctrl = new System.Web.UI.LiteralControl(TableCloseHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
@@ -753,7 +753,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control611() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n" + new string(' ', 92) + "<table class=\"table_fix\">\r\n" + new string(' ', 96) + "<tr>\r\n" + new string(' ', 100) + "<td>\r\n" + new string(' ', 104));
+            @__ctrl = new System.Web.UI.LiteralControl(TableOpenHtml);
             @__ctrl.TemplateControl = this;
             return @__ctrl;
         }
