@@ -24,7 +24,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using DevExpress.Utils;
 
-[assembly: WebResource("DevExpress.Web.ASPxClient.js", "text/javascript")]
+[assembly: WebResource(DevExpress.Web.ASPxClasses.ASPxWebControl.ClientScriptResource, "text/javascript")]
 
 namespace DevExpress.Web.ASPxClasses
 {

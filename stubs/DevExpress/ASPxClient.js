@@ -577,12 +577,12 @@
                     this.renderDropDown();
                 }
                 evt.preventDefault();
-            } else if (key === 13 || key === 9) {
+            } else if (key === ASPxKey.Enter || key === ASPxKey.Tab) {
                 clearTimeout(this.filterTimer);
                 this.chooseTyped(true);
                 this.HideDropDown();
                 this.commit();
-            } else if (key === 27) {
+            } else if (key === ASPxKey.Esc) {
                 this.HideDropDown();
             }
         },
