@@ -23,7 +23,7 @@ if [ "$n" != 0 ]; then
 fi
 export SO_DATA="$data"
 ngx="$data/nginx"
-fcgi_pid="$data/fastcgi.pid"
+fcgi_pid_file="$data/fastcgi.pid"
 
 stop_pid() {
   if [ -f "$1" ]; then
@@ -36,7 +36,7 @@ stop_pid() {
 
 stop_host() {
   stop_pid "$ngx/nginx.pid"
-  stop_pid "$fcgi_pid"
+  stop_pid "$fcgi_pid_file"
 }
 
 if [ "${1:-}" = stop ]; then
@@ -62,7 +62,7 @@ done
 
 MONO_IOMAP=all setsid fastcgi-mono-server4 "/applications=/:$site" /socket=tcp:127.0.0.1:$fcgi \
   >"$data/fastcgi.log" 2>&1 </dev/null &
-echo $! >"$fcgi_pid"
+echo $! >"$fcgi_pid_file"
 
 cat >"$ngx/nginx.conf" <<EOF
 pid $ngx/nginx.pid;

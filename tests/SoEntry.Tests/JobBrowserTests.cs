@@ -6,9 +6,9 @@ namespace SoEntry.Tests
     /// <summary>The page's jobs in Chromium, as a person does them: the page's own script and the client objects at work.</summary>
     public class JobBrowserTests
     {
-        const string Product = "#grd_so_EditCell9_DXEditor > input[type=text]";
-        const string Unit = "#grd_so_EditCell11_DXEditor > input[type=text]";
-        const string Message = "msg_popup.GetContentIFrame().src";
+        const string ProductInput = "#grd_so_EditCell9_DXEditor > input[type=text]";
+        const string UnitInput = "#grd_so_EditCell11_DXEditor > input[type=text]";
+        const string MessageUrl = "msg_popup.GetContentIFrame().src";
 
         [Fact]
         public void SaveInTheBrowserCreatesThenUpdatesTheOrder()
@@ -17,20 +17,20 @@ namespace SoEntry.Tests
             {
                 page.Type("#txt_order_ref", "REF-B1");
                 ChooseProduct(page, "P001", "Mineral water 500ml");
-                page.WaitFor("document.querySelector('" + Unit + "').value === 'EA'");
+                page.WaitFor("document.querySelector('" + UnitInput + "').value === 'EA'");
                 page.Type("#grd_so_EditCell10_DXEditor", "5");
                 page.Click("#btn_Save");
-                page.WaitFor(Message + ".indexOf('message_num=169') >= 0");
+                page.WaitFor(MessageUrl + ".indexOf('message_num=169') >= 0");
                 var orderNo = (string)page.Js("glso.GetText()");
                 Assert.Matches("^SO\\d+$", orderNo);
-                Assert.Contains("Order%20No%20%5B" + orderNo + "%5D", (string)page.Js(Message));
+                Assert.Contains("Order%20No%20%5B" + orderNo + "%5D", (string)page.Js(MessageUrl));
                 Assert.Equal("REF-B1", PageClient.Scalar("SELECT order_ref FROM so WHERE order_no = @p0", orderNo));
                 Assert.Equal("P001:5", Convert.ToString(PageClient.Scalar("SELECT GROUP_CONCAT(CONCAT(l.prod_code, ':', CAST(l.qty_ordered AS SIGNED)))"
                     + " FROM so_line l JOIN so s ON s.id = l.so_id WHERE s.order_no = @p0", orderNo)));
 
                 page.Type("#txt_order_ref", "REF-B2");
                 page.Click("#btn_Save");
-                page.WaitFor(Message + ".indexOf('message_num=171') >= 0");
+                page.WaitFor(MessageUrl + ".indexOf('message_num=171') >= 0");
                 Assert.Equal("REF-B2", PageClient.Scalar("SELECT order_ref FROM so WHERE order_no = @p0", orderNo));
                 Assert.Equal("A1", PageClient.Scalar("SELECT address_no FROM so WHERE order_no = @p0", orderNo));
                 Assert.Empty(page.ReadErrors());
@@ -49,7 +49,7 @@ namespace SoEntry.Tests
         /// <summary>The product typed into the edit row, chosen with Enter from the list that drops down; its name fills in.</summary>
         static void ChooseProduct(BrowserPage page, string product, string name)
         {
-            page.Type(Product, product);
+            page.Type(ProductInput, product);
             page.WaitFor("!!document.querySelector('.dx-dropdown') && document.querySelector('.dx-dropdown').style.display === 'block'"
                 + " && document.querySelector('.dx-dropdown').textContent.indexOf('" + product + "') >= 0");
             page.Enter();
@@ -95,7 +95,7 @@ namespace SoEntry.Tests
                 page.Click("#ASPxMenu1 li[data-name=Release]");
                 Assert.Equal("Are you sure want to Release " + orderNo + "?", page.Js("pcConfirm.GetMainElement().style.display !== 'none' && lbl_error.GetText()"));
                 page.Click("#btn_yes");
-                page.WaitFor(Message + ".indexOf('message_num=999') >= 0");
+                page.WaitFor(MessageUrl + ".indexOf('message_num=999') >= 0");
                 Assert.Equal("2", PageClient.Scalar("SELECT so_status FROM so WHERE order_no = @p0", orderNo));
                 Assert.Empty(page.ReadErrors());
             }
@@ -130,7 +130,7 @@ namespace SoEntry.Tests
                 page.RightClick(Row + " > td:nth-child(4)");
                 page.WaitFor("pmRowMenu.GetItemByName('Allocate').element.style.display !== 'none' && pmRowMenu.GetMainElement().style.display === 'block'");
                 page.Click("#pmRowMenu li[data-name=Allocate]");
-                page.WaitFor(Message + ".indexOf('message_num=') >= 0");
+                page.WaitFor(MessageUrl + ".indexOf('message_num=') >= 0");
                 Assert.Equal(5m, PageClient.Scalar("SELECT qty_allocated FROM so_line WHERE so_id = @p0", id));
 
                 page.Click(Row + " a[data-command=StartEdit]");

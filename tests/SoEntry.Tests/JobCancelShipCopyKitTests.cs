@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SoEntry.Tests
 {
-    /// <summary>Jobs 9 (cancel order, confirm shipment), 10 (copy ASN lines) and 13 (kit component lines) through the host.</summary>
+    /// <summary>Cancel order, confirm shipment, copy ASN lines and kit component lines through the host.</summary>
     public class JobCancelShipCopyKitTests
     {
         /// <summary>An order of OWN1/WHS1 in the given so_status with lines given as (product, qty ordered, qty allocated) triples.</summary>
@@ -30,7 +30,7 @@ namespace SoEntry.Tests
             return page;
         }
 
-        static Dictionary<string, string> Order(string no)
+        static Dictionary<string, string> OrderNoField(string no)
         {
             return new Dictionary<string, string> { ["cbo_order_no"] = no };
         }
@@ -57,11 +57,11 @@ namespace SoEntry.Tests
         {
             string no = NewOrder("2", "P001", 5m, 0m);
             var page = Open();
-            var check = page.CallbackJson("cb_prod", "checkCancelOrder|", Order(no));
+            var check = page.CallbackJson("cb_prod", "checkCancelOrder|", OrderNoField(no));
             Assert.Equal("True", check["cp_status_cancel"]);
             Assert.Equal("", check["cp_add_info"]);
 
-            var panel = page.CallbackJson("callback_panel", "Cancel_Order|true|1985|~/images/ok-icon.png|Order No [" + no + "]", Order(no));
+            var panel = page.CallbackJson("callback_panel", "Cancel_Order|true|1985|~/images/ok-icon.png|Order No [" + no + "]", OrderNoField(no));
             Assert.Equal("CancelOrder", panel["cpCallBack_status"]);
             Assert.Equal("", OrderNoShown(panel));
             Assert.Equal(false, panel["cpCancel"]);
@@ -74,17 +74,17 @@ namespace SoEntry.Tests
         public void CancelOrderCheckRefusesCancelledOrPickingOrdersAndAsksWhenStockIsAllocated()
         {
             var page = Open();
-            var cancelled = page.CallbackJson("cb_prod", "checkCancelOrder|", Order(NewOrder("X", "P001", 5m, 0m)));
+            var cancelled = page.CallbackJson("cb_prod", "checkCancelOrder|", OrderNoField(NewOrder("X", "P001", 5m, 0m)));
             Assert.Equal("False", cancelled["cp_status_cancel"]);
             Assert.Equal("1985", cancelled["cp_add_info"]);
-            Assert.Equal("1986", page.CallbackJson("cb_prod", "checkCancelOrder|", Order(NewOrder("4", "P001", 5m, 5m)))["cp_add_info"]);
-            var allocated = page.CallbackJson("cb_prod", "checkCancelOrder|", Order(NewOrder("3", "P001", 5m, 2m)));
+            Assert.Equal("1986", page.CallbackJson("cb_prod", "checkCancelOrder|", OrderNoField(NewOrder("4", "P001", 5m, 5m)))["cp_add_info"]);
+            var allocated = page.CallbackJson("cb_prod", "checkCancelOrder|", OrderNoField(NewOrder("3", "P001", 5m, 2m)));
             Assert.Equal("False", allocated["cp_status_cancel"]);
             Assert.Contains("Continue?", (string)allocated["cp_add_info"]);
 
             // a cancel the popup reports as failed keeps the order on screen with its message
             string no = NewOrder("4", "P001", 5m, 5m);
-            var panel = page.CallbackJson("callback_panel", "Cancel_Order|false|1986|~/images/error_button.png|", Order(no));
+            var panel = page.CallbackJson("callback_panel", "Cancel_Order|false|1986|~/images/error_button.png|", OrderNoField(no));
             Assert.Equal(no, OrderNoShown(panel));
             Assert.Equal("1986", GridProperties(panel)["cpErrorvalue"]);
         }
@@ -93,7 +93,7 @@ namespace SoEntry.Tests
         public void ShipmentWithoutConfirmationKeepsTheOrderAndReloadsItsCommands()
         {
             string no = NewOrder("3", "P001", 5m, 5m);
-            var panel = Open().CallbackJson("callback_panel", "Shipment", Order(no));
+            var panel = Open().CallbackJson("callback_panel", "Shipment", OrderNoField(no));
             Assert.Equal("Shipment", panel["cpCallBack_status"]);
             Assert.Equal(no, OrderNoShown(panel));
             Assert.Equal(true, panel["cpconfirm"]);
@@ -120,16 +120,16 @@ namespace SoEntry.Tests
         {
             var page = Open();
             string no = NewOrder("1", "P002", 1m, 0m);
-            Assert.Equal("171", GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|ASN0001", Order(no)))["cpErrorvalue"]);
+            Assert.Equal("171", GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|ASN0001", OrderNoField(no)))["cpErrorvalue"]);
             Assert.Equal("3", PageClient.Scalar("SELECT GROUP_CONCAT(l.line_no ORDER BY l.line_no) FROM so_line l JOIN so s ON s.id = l.so_id WHERE s.order_no = @p0 AND l.prod_code = 'P003'", no));
 
-            var unknown = GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|NOSUCHASN", Order(no)));
+            var unknown = GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|NOSUCHASN", OrderNoField(no)));
             Assert.Equal("3010", unknown["cpErrorvalue"]);
             Assert.Equal("~/images/error_button.png", unknown["cpImageUrl"]);
             Assert.Equal(1, Lines(no, "P003"));
 
             string shipped = NewOrder("5", "P002", 1m, 0m);
-            Assert.Equal("3002", GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|ASN0001", Order(shipped)))["cpErrorvalue"]);
+            Assert.Equal("3002", GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|ASN0001", OrderNoField(shipped)))["cpErrorvalue"]);
             Assert.Equal(0, Lines(shipped, "P003"));
         }
 
@@ -138,7 +138,7 @@ namespace SoEntry.Tests
         {
             string no = NewOrder("1", "P003", 4m, 0m, "KIT1", 3m, 0m);
             var page = Open();
-            string html = (string)page.CallbackJson("grd_so", "#ShowDetail|2", Order(no))["html"];
+            string html = (string)page.CallbackJson("grd_so", "#ShowDetail|2", OrderNoField(no))["html"];
             string detail = Regex.Match(html, "<tr data-detail-row=\"2\">.*", RegexOptions.Singleline).Value;
             Assert.Contains("data-client-name=\"grd_so_kitting\"", detail);
             var rows = Regex.Matches(detail, "<tr data-visible-index=\"\\d+\" data-key=\"\\d+\">(.*?)</tr>", RegexOptions.Singleline)
@@ -153,11 +153,11 @@ namespace SoEntry.Tests
         {
             string no = NewOrder("1", "P003", 4m, 0m, "KIT1", 3m, 0m);
             var page = Open();
-            string html = (string)page.CallbackJson("grd_so", "rebind", Order(no))["html"];
+            string html = (string)page.CallbackJson("grd_so", "rebind", OrderNoField(no))["html"];
             Assert.Equal(1, Regex.Matches(html, "data-command=\"ShowDetail\"").Count);
             Assert.Matches("data-key=\"2\">(?:(?!</tr>).)*data-command=\"ShowDetail\"", Regex.Replace(html, "\\s+", " "));
 
-            page.CallbackJson("grd_so", "#ShowDetail|2", Order(no));
+            page.CallbackJson("grd_so", "#ShowDetail|2", OrderNoField(no));
             var open = new Dictionary<string, string> { ["cbo_order_no"] = no, ["grd_so$Detail"] = "2" };
             html = (string)page.CallbackJson("grd_so", "#HideDetail|2", open)["html"];
             Assert.DoesNotContain("data-detail-row", html);

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SoEntry.Tests
 {
-    /// <summary>Jobs 7 and 8: the row menu's line commands on grd_so, and the order commands confirmed with "Yes".</summary>
+    /// <summary>The row menu's line commands on grd_so, and the order commands confirmed with "Yes".</summary>
     public class JobCommandsTests
     {
         static readonly string Run = DateTime.Now.ToString("MMddHHmmssfff");
@@ -43,7 +43,7 @@ namespace SoEntry.Tests
             return orderNo;
         }
 
-        static int Line(string orderNo, int lineNo)
+        static int LineId(string orderNo, int lineNo)
         {
             return Convert.ToInt32(PageClient.Scalar("SELECT l.id FROM so_line l JOIN so s ON s.id = l.so_id WHERE s.order_no = @p0 AND l.line_no = @p1", orderNo, lineNo));
         }
@@ -96,13 +96,13 @@ namespace SoEntry.Tests
         }
 
         // grd_so's properties (the message) as they come back inside a callback_panel answer.
-        static Dictionary<string, object> Grid(Dictionary<string, object> panel)
+        static Dictionary<string, object> GridProperties(Dictionary<string, object> panel)
         {
             var props = Regex.Match((string)panel["html"], "<div id=\"grd_so\"[^>]*data-js-properties=\"([^\"]*)\"").Groups[1].Value;
             return new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(WebUtility.HtmlDecode(props));
         }
 
-        static void Message(string msgNum, string image, Dictionary<string, object> grid)
+        static void AssertMessage(string msgNum, string image, Dictionary<string, object> grid)
         {
             Assert.Equal(msgNum, grid["cpErrorvalue"]);
             Assert.Equal("~/images/" + image, grid["cpImageUrl"]);
@@ -120,16 +120,16 @@ namespace SoEntry.Tests
             var orderNo = Order("LA", "2", 3, 4, 1);
             var page = Open(orderNo);
 
-            var full = RowCommand(page, "Allocate", orderNo, Line(orderNo, 1));
-            Message("490", "ok-icon.png", full);
+            var full = RowCommand(page, "Allocate", orderNo, LineId(orderNo, 1));
+            AssertMessage("490", "ok-icon.png", full);
             Assert.Equal("allocate", full["cpLoad_cmd"]);
             Assert.Equal(true, full["cpgenerate"]);
-            Message("1702", "ok-icon.png", RowCommand(page, "Allocate", orderNo, Line(orderNo, 2)));
-            Message("1701", "error_button.png", RowCommand(page, "Allocate", orderNo, Line(orderNo, 3)));
+            AssertMessage("1702", "ok-icon.png", RowCommand(page, "Allocate", orderNo, LineId(orderNo, 2)));
+            AssertMessage("1701", "error_button.png", RowCommand(page, "Allocate", orderNo, LineId(orderNo, 3)));
 
-            Assert.Equal(3m, LineValue(Line(orderNo, 1), "qty_allocated"));
-            Assert.Equal(2m, LineValue(Line(orderNo, 2), "qty_allocated"));
-            Assert.Equal(0m, LineValue(Line(orderNo, 3), "qty_allocated"));
+            Assert.Equal(3m, LineValue(LineId(orderNo, 1), "qty_allocated"));
+            Assert.Equal(2m, LineValue(LineId(orderNo, 2), "qty_allocated"));
+            Assert.Equal(0m, LineValue(LineId(orderNo, 3), "qty_allocated"));
             Assert.Equal(5m, Allocated());
             Assert.Equal("3", OrderValue(orderNo, "so_status"));
         }
@@ -139,18 +139,18 @@ namespace SoEntry.Tests
         {
             Stock(5);
             var orderNo = Order("HU", "2", 2);
-            var line = Line(orderNo, 1);
+            var line = LineId(orderNo, 1);
             var page = Open(orderNo);
 
             var hold = RowCommand(page, "Hold", orderNo, line);
             Assert.Equal("", hold["cpErrorvalue"]);
             Assert.False(hold.ContainsKey("cpLoad_cmd"));
             Assert.Equal(true, LineValue(line, "on_hold"));
-            Message("1701", "error_button.png", RowCommand(page, "Allocate", orderNo, line));
+            AssertMessage("1701", "error_button.png", RowCommand(page, "Allocate", orderNo, line));
 
             RowCommand(page, "Unhold", orderNo, line);
             Assert.Equal(false, LineValue(line, "on_hold"));
-            Message("490", "ok-icon.png", RowCommand(page, "Allocate", orderNo, line));
+            AssertMessage("490", "ok-icon.png", RowCommand(page, "Allocate", orderNo, line));
         }
 
         [Fact]
@@ -159,18 +159,18 @@ namespace SoEntry.Tests
             Stock(5);
             var orderNo = Order("LU", "2", 2, 3);
             var page = Open(orderNo);
-            RowCommand(page, "Allocate", orderNo, Line(orderNo, 1));
-            RowCommand(page, "Allocate", orderNo, Line(orderNo, 2));
-            PageClient.Scalar("INSERT INTO wm_task (task_no, task_type, so_line_id, qty, status) VALUES ('JCTASK', 'P', @p0, 3, 'O')", Line(orderNo, 2));
+            RowCommand(page, "Allocate", orderNo, LineId(orderNo, 1));
+            RowCommand(page, "Allocate", orderNo, LineId(orderNo, 2));
+            PageClient.Scalar("INSERT INTO wm_task (task_no, task_type, so_line_id, qty, status) VALUES ('JCTASK', 'P', @p0, 3, 'O')", LineId(orderNo, 2));
 
-            var back = RowCommand(page, "Unallocate", orderNo, Line(orderNo, 1));
-            Message("1082", "ok-icon.png", back);
+            var back = RowCommand(page, "Unallocate", orderNo, LineId(orderNo, 1));
+            AssertMessage("1082", "ok-icon.png", back);
             Assert.Equal("allocate", back["cpLoad_cmd"]);
-            Assert.Equal(0m, LineValue(Line(orderNo, 1), "qty_allocated"));
+            Assert.Equal(0m, LineValue(LineId(orderNo, 1), "qty_allocated"));
             Assert.Equal(3m, Allocated());
-            Message("3007", "error_button.png", RowCommand(page, "Unallocate", orderNo, Line(orderNo, 1)));
-            Message("3008", "error_button.png", RowCommand(page, "Unallocate", orderNo, Line(orderNo, 2)));
-            Assert.Equal(3m, LineValue(Line(orderNo, 2), "qty_allocated"));
+            AssertMessage("3007", "error_button.png", RowCommand(page, "Unallocate", orderNo, LineId(orderNo, 1)));
+            AssertMessage("3008", "error_button.png", RowCommand(page, "Unallocate", orderNo, LineId(orderNo, 2)));
+            Assert.Equal(3m, LineValue(LineId(orderNo, 2), "qty_allocated"));
         }
 
         [Fact]
@@ -178,7 +178,7 @@ namespace SoEntry.Tests
         {
             Stock(5);
             var orderNo = Order("CL", "2", 2, 3);
-            int first = Line(orderNo, 1), second = Line(orderNo, 2);
+            int first = LineId(orderNo, 1), second = LineId(orderNo, 2);
             var page = Open(orderNo);
             RowCommand(page, "Allocate", orderNo, second);
 
@@ -189,17 +189,17 @@ namespace SoEntry.Tests
             Assert.Equal(PageClient.Scalar("SELECT msg_text FROM sys_msg WHERE msg_num = 3015"), page.CallbackJson("cb_prod", "checkCancelLine|" + second)["cp_cancel_result"]);
 
             var one = page.CallbackJson("grd_so", "CancelLine|" + first + "|||||");
-            Message("3012", "ok-icon.png", one);
+            AssertMessage("3012", "ok-icon.png", one);
             Assert.False(one.ContainsKey("cpChckCancel"));
             Assert.Equal("C", LineValue(first, "status_code"));
             Assert.Equal("1985", page.CallbackJson("cb_prod", "checkCancelLine|" + first)["cp_cancel_result"]);
 
             var last = page.CallbackJson("grd_so", "CancelLine|" + second + "|||||");
-            Message("3013", "ok-icon.png", last);
+            AssertMessage("3013", "ok-icon.png", last);
             Assert.Equal(true, last["cpChckCancel"]);
             Assert.Equal(0m, Allocated());
             Assert.Equal("X", OrderValue(orderNo, "so_status"));
-            Message("1985", "error_button.png", page.CallbackJson("grd_so", "CancelLine|" + second + "|||||"));
+            AssertMessage("1985", "error_button.png", page.CallbackJson("grd_so", "CancelLine|" + second + "|||||"));
         }
 
         [Fact]
@@ -211,10 +211,10 @@ namespace SoEntry.Tests
 
             var release = Yes(page, "Release");
             Assert.Equal("Release", release["cpCallBack_status"]);
-            Message("999", "ok-icon.png", Grid(release));
-            Assert.Equal("Order No [ " + orderNo + " ]", Grid(release)["cpAddInfo"]);
+            AssertMessage("999", "ok-icon.png", GridProperties(release));
+            Assert.Equal("Order No [ " + orderNo + " ]", GridProperties(release)["cpAddInfo"]);
             Assert.Equal("2", OrderValue(orderNo, "so_status"));
-            Assert.Equal("2", LineValue(Line(orderNo, 2), "status_code"));
+            Assert.Equal("2", LineValue(LineId(orderNo, 2), "status_code"));
 
             var html = (string)Yes(page, "Allocate")["html"];
             var popup = Regex.Match(html, "<div id=\"StockOutPopUp\"[^>]*>").Value;
@@ -223,21 +223,21 @@ namespace SoEntry.Tests
             Assert.Contains(PageClient.Scalar("SELECT msg_text FROM sys_msg WHERE msg_num = 2525") + " " + Prod + " (2.000)", html);
             Assert.Equal(5m, Allocated());
 
-            var pick = Grid(Yes(page, "Generate Pick Task"));
-            Message("498", "ok-icon.png", pick);
+            var pick = GridProperties(Yes(page, "Generate Pick Task"));
+            AssertMessage("498", "ok-icon.png", pick);
             Assert.Equal("Pick Task No [" + PageClient.Scalar("SELECT MAX(t.task_no) FROM wm_task t JOIN so_line l ON l.id = t.so_line_id JOIN so s ON s.id = l.so_id WHERE s.order_no = @p0", orderNo) + "]", pick["cpAddInfo"]);
             Assert.Equal(2, OpenTasks(orderNo));
             Assert.Equal("4", OrderValue(orderNo, "so_status"));
 
-            Message("2996", "ok-icon.png", Grid(page.CallbackJson("callback_panel", "CancelPickTask|")));
+            AssertMessage("2996", "ok-icon.png", GridProperties(page.CallbackJson("callback_panel", "CancelPickTask|")));
             Assert.Equal(0, OpenTasks(orderNo));
 
-            Message("1082", "ok-icon.png", Grid(Yes(page, "UnAllocate")));
+            AssertMessage("1082", "ok-icon.png", GridProperties(Yes(page, "UnAllocate")));
             Assert.Equal(0m, Allocated());
 
             var close = Yes(page, "Close Order");
             Assert.Equal("CloseOrder", close["cpCallBack_status"]);
-            Message("1441", "ok-icon.png", Grid(close));
+            AssertMessage("1441", "ok-icon.png", GridProperties(close));
             Assert.Equal("9", OrderValue(orderNo, "so_status"));
         }
 
@@ -246,22 +246,22 @@ namespace SoEntry.Tests
         {
             Stock(10);
             var empty = Order("E0", "1");
-            Message("3004", "error_button.png", Grid(Yes(Open(empty), "Release")));
+            AssertMessage("3004", "error_button.png", GridProperties(Yes(Open(empty), "Release")));
             Assert.Equal("1", OrderValue(empty, "so_status"));
 
             var orderNo = Order("RF", "2", 2);
             var page = Open(orderNo);
-            Message("3007", "error_button.png", Grid(Yes(page, "UnAllocate")));
-            Message("3007", "error_button.png", Grid(Yes(page, "Generate Pick Task")));
+            AssertMessage("3007", "error_button.png", GridProperties(Yes(page, "UnAllocate")));
+            AssertMessage("3007", "error_button.png", GridProperties(Yes(page, "Generate Pick Task")));
             var allocate = Yes(page, "Allocate");
             Assert.Contains("display:none", Regex.Match((string)allocate["html"], "<div id=\"StockOutPopUp\"[^>]*>").Value);
-            Assert.Equal("490", Grid(allocate)["cpErrorvalue"]);
+            Assert.Equal("490", GridProperties(allocate)["cpErrorvalue"]);
             Yes(page, "Generate Pick Task");
-            Message("3008", "error_button.png", Grid(Yes(page, "Close Order")));
+            AssertMessage("3008", "error_button.png", GridProperties(Yes(page, "Close Order")));
             Assert.Equal("4", OrderValue(orderNo, "so_status"));
 
-            var unknown = Grid(Yes(page, "Release", new Dictionary<string, string> { ["cbo_order_no"] = "NOSUCH", ["cbo_order_no$VI"] = "NOSUCH" }));
-            Message("491", "error_button.png", unknown);
+            var unknown = GridProperties(Yes(page, "Release", new Dictionary<string, string> { ["cbo_order_no"] = "NOSUCH", ["cbo_order_no$VI"] = "NOSUCH" }));
+            AssertMessage("491", "error_button.png", unknown);
             Assert.Equal("Order No [ NOSUCH ]", unknown["cpAddInfo"]);
         }
 
@@ -274,13 +274,13 @@ namespace SoEntry.Tests
 
             var saved = Yes(page, "SetBackDate", date);
             Assert.Equal("RebindBackDate", saved["cpCallBack_status"]);
-            Message("169", "ok-icon.png", Grid(saved));
+            AssertMessage("169", "ok-icon.png", GridProperties(saved));
             Assert.Equal(new DateTime(2026, 11, 3), OrderValue(orderNo, "back_date"));
 
             PageClient.Scalar("UPDATE so SET so_status = '9' WHERE order_no = @p0", orderNo);
             var closed = Yes(page, "SetBackDate", new Dictionary<string, string> { ["dtp_back_date_popup"] = "04/11/2026" });
             Assert.Equal("SetBackDate", closed["cpCallBack_status"]);
-            Message("3002", "error_button.png", Grid(closed));
+            AssertMessage("3002", "error_button.png", GridProperties(closed));
             Assert.Equal(new DateTime(2026, 11, 3), OrderValue(orderNo, "back_date"));
         }
 
@@ -288,12 +288,12 @@ namespace SoEntry.Tests
         public void CancelPickTaskNeedsTheRightAnOpenTaskAndATaskStillOpenWhenCancelled()
         {
             var orderNo = Order("PT", "4", 2);
-            PageClient.Scalar("INSERT INTO wm_task (task_no, task_type, so_line_id, qty, status) VALUES ('JCTASK', 'P', @p0, 2, 'O')", Line(orderNo, 1));
+            PageClient.Scalar("INSERT INTO wm_task (task_no, task_type, so_line_id, qty, status) VALUES ('JCTASK', 'P', @p0, 2, 'O')", LineId(orderNo, 1));
             PageClient.Scalar("INSERT IGNORE INTO user_group (group_id, description) VALUES ('JCNOTASK', 'No task cancel')");
             PageClient.Scalar("INSERT IGNORE INTO sys_user (user_name, password, group_id, language, default_owner_code, default_whs_code, date_format, date_format_desc) VALUES ('jcclerk', SHA2('jcclerk', 256), 'JCNOTASK', 'EN', 'OWN1', 'WHS1', 'dd/MM/yyyy', 'dd/MM/yyyy')");
 
-            var refused = Grid(Open(orderNo, "jcclerk").CallbackJson("callback_panel", "CancelPickTask|"));
-            Message("2706", "exclimation.jpg", refused);
+            var refused = GridProperties(Open(orderNo, "jcclerk").CallbackJson("callback_panel", "CancelPickTask|"));
+            AssertMessage("2706", "exclimation.jpg", refused);
             Assert.Equal(1, OpenTasks(orderNo));
 
             // Another user cancels the task after the page listed it: the page's cancel waits for that user's
@@ -305,7 +305,7 @@ namespace SoEntry.Tests
                 conn.Open();
                 var tx = conn.BeginTransaction();
                 var cancel = new MySqlCommand("UPDATE wm_task SET status = 'X' WHERE so_line_id = @p0", conn, tx);
-                cancel.Parameters.AddWithValue("@p0", Line(orderNo, 1));
+                cancel.Parameters.AddWithValue("@p0", LineId(orderNo, 1));
                 cancel.ExecuteNonQuery();
                 var other = new Thread(() =>
                 {
@@ -313,13 +313,13 @@ namespace SoEntry.Tests
                     tx.Commit();
                 });
                 other.Start();
-                failed = Grid(page.CallbackJson("callback_panel", "CancelPickTask|"));
+                failed = GridProperties(page.CallbackJson("callback_panel", "CancelPickTask|"));
                 other.Join();
             }
-            Message("2997", "error_button.png", failed);
+            AssertMessage("2997", "error_button.png", failed);
             Assert.Equal("Order No [" + orderNo + "]", failed["cpAddInfo"]);
 
-            Message("2995", "error_button.png", Grid(page.CallbackJson("callback_panel", "CancelPickTask|")));
+            AssertMessage("2995", "error_button.png", GridProperties(page.CallbackJson("callback_panel", "CancelPickTask|")));
         }
     }
 }

@@ -8,10 +8,10 @@ using Xunit;
 
 namespace SoEntry.Tests
 {
-    /// <summary>Jobs 11 and 12: the Documents tab (upload, list, delete) and the Additional services tab.</summary>
+    /// <summary>The Documents tab (upload, list, delete) and the Additional services tab.</summary>
     public class JobDocumentsAndServicesTests
     {
-        const string Service = "grdAdditionalService";
+        const string ServiceGrid = "grdAdditionalService";
         readonly PageClient page = new PageClient();
         readonly string orderNo = "DS" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
 
@@ -49,9 +49,9 @@ namespace SoEntry.Tests
         {
             return new Dictionary<string, string>
             {
-                [Service + "$State"] = state,
-                [Service + "$EditCell4$DXEditor"] = chargeCode, [Service + "$EditCell4$DXEditor$VI"] = chargeCode,
-                [Service + "$EditCell6$DXEditor"] = qty,
+                [ServiceGrid + "$State"] = state,
+                [ServiceGrid + "$EditCell4$DXEditor"] = chargeCode, [ServiceGrid + "$EditCell4$DXEditor$VI"] = chargeCode,
+                [ServiceGrid + "$EditCell6$DXEditor"] = qty,
             };
         }
 
@@ -94,18 +94,18 @@ namespace SoEntry.Tests
         [Fact]
         public void ServiceLinesAreAddedEditedAndDeleted()
         {
-            var added = page.CallbackJson(Service, "#UpdateEdit", ServiceRow("new", "HANDLING", "5"));
+            var added = page.CallbackJson(ServiceGrid, "#UpdateEdit", ServiceRow("new", "HANDLING", "5"));
             Assert.Equal("0", added["cpErrorvalue"]);
             Assert.Equal("~/images/ok-icon.png", added["cpImageUrl"]);
-            page.CallbackJson(Service, "#UpdateEdit", ServiceRow("new", "LABEL", "12"));
+            page.CallbackJson(ServiceGrid, "#UpdateEdit", ServiceRow("new", "LABEL", "12"));
             Assert.Equal("1:HANDLING:5,2:LABEL:12", Services());
-            Assert.Contains("Labelling per unit", (string)page.CallbackJson(Service, "rebind")["html"]);
+            Assert.Contains("Labelling per unit", (string)page.CallbackJson(ServiceGrid, "rebind")["html"]);
 
-            page.CallbackJson(Service, "#StartEdit|1");
-            Assert.Equal("0", page.CallbackJson(Service, "#UpdateEdit", ServiceRow("1", "HANDLING", "7"))["cpErrorvalue"]);
+            page.CallbackJson(ServiceGrid, "#StartEdit|1");
+            Assert.Equal("0", page.CallbackJson(ServiceGrid, "#UpdateEdit", ServiceRow("1", "HANDLING", "7"))["cpErrorvalue"]);
             Assert.Equal("1:HANDLING:7,2:LABEL:12", Services());
 
-            Assert.Equal("0", page.CallbackJson(Service, "#DeleteRow|2", ServiceRow("new", "", ""))["cpErrorvalue"]);
+            Assert.Equal("0", page.CallbackJson(ServiceGrid, "#DeleteRow|2", ServiceRow("new", "", ""))["cpErrorvalue"]);
             Assert.Equal("1:HANDLING:7", Services());
         }
 
@@ -114,7 +114,7 @@ namespace SoEntry.Tests
         {
             foreach (var row in new[] { ServiceRow("new", "LABEL", "0"), ServiceRow("new", "", "3") })
             {
-                var answer = page.CallbackJson(Service, "#UpdateEdit", row);
+                var answer = page.CallbackJson(ServiceGrid, "#UpdateEdit", row);
                 Assert.Equal("3016", answer["cpErrorvalue"]);
                 Assert.Equal("~/images/error_button.png", answer["cpImageUrl"]);
             }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SoEntry.Tests
 {
-    /// <summary>Jobs 5 and 6: the order header (Save, Delete, New) and its lines in grd_so.</summary>
+    /// <summary>The order header (Save, Delete, New) and its lines in grd_so.</summary>
     public class JobHeaderAndLinesTests
     {
         // A line in the grid's edit row: product, quantity, unit.
@@ -50,15 +50,15 @@ namespace SoEntry.Tests
         public void SaveCreatesThenUpdatesTheOrderDeleteRemovesItNewClears()
         {
             var page = new PageClient();
-            var orderNo = NewOrder(page, "HDR-JOB5");
-            Assert.Equal("HDR-JOB5", PageClient.Scalar("SELECT order_ref FROM so WHERE order_no = @p0", orderNo));
+            var orderNo = NewOrder(page, "HDR-SAVE");
+            Assert.Equal("HDR-SAVE", PageClient.Scalar("SELECT order_ref FROM so WHERE order_no = @p0", orderNo));
             Assert.Equal("P001:5", Lines(orderNo));
 
-            page.Fields["txt_order_ref"] = "HDR-JOB5-B";
+            page.Fields["txt_order_ref"] = "HDR-SAVE-B";
             var update = page.CallbackJson("callback_panel", "Save|", Line("", "", "new"));
             Assert.Equal("171", GridProperties(update)["cpErrorvalue"]);
             Assert.Equal("Save", update["cpCallBack_status"]);
-            Assert.Equal("HDR-JOB5-B", PageClient.Scalar("SELECT order_ref FROM so WHERE order_no = @p0", orderNo));
+            Assert.Equal("HDR-SAVE-B", PageClient.Scalar("SELECT order_ref FROM so WHERE order_no = @p0", orderNo));
 
             var delete = page.CallbackJson("callback_panel", "Delete|");
             Assert.Equal("Delete", delete["cpCallBack_status"]);
@@ -77,7 +77,7 @@ namespace SoEntry.Tests
         public void GridAddsUpdatesAndDeletesLinesThroughItsDataSource()
         {
             var page = new PageClient();
-            var orderNo = NewOrder(page, "LINES-JOB6");
+            var orderNo = NewOrder(page, "HDR-LINES");
 
             var added = page.CallbackJson("grd_so", "#UpdateEdit", Line("P002", "3", "new"));
             Assert.Contains("data-key=\"2\"", (string)added["html"]);
@@ -99,7 +99,7 @@ namespace SoEntry.Tests
         public void BadLinesAreRefusedWithTheirMessage()
         {
             var page = new PageClient();
-            var orderNo = NewOrder(page, "BAD-JOB6");
+            var orderNo = NewOrder(page, "HDR-BAD");
             var mistakes = new[]
             {
                 Tuple.Create("142", Line("", "2", "new"), ""),

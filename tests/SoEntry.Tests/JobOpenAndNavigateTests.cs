@@ -9,7 +9,7 @@ using Xunit;
 
 namespace SoEntry.Tests
 {
-    /// <summary>Jobs 1-4: opening the page, owner and warehouse changes, moving between orders, product and
+    /// <summary>Opening the page, owner and warehouse changes, moving between orders, product and
     /// customer look-ups; and the control tree the page builds for the code-behind.</summary>
     public class JobOpenAndNavigateTests
     {
