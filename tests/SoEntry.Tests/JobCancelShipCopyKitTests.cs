@@ -35,13 +35,6 @@ namespace SoEntry.Tests
             return new Dictionary<string, string> { ["cbo_order_no"] = no };
         }
 
-        /// <summary>grd_so's JSProperties inside a callback_panel answer (where Show_Error puts the message).</summary>
-        static Dictionary<string, object> GridProperties(Dictionary<string, object> panel)
-        {
-            var json = Regex.Match((string)panel["html"], "data-client-name=\"glsoLine\" data-js-properties=\"([^\"]*)\"").Groups[1].Value;
-            return new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(WebUtility.HtmlDecode(json));
-        }
-
         static string OrderNoShown(Dictionary<string, object> panel)
         {
             return Regex.Match((string)panel["html"], "<input type=\"text\" value=\"([^\"]*)\" name=\"cbo_order_no\"").Groups[1].Value;
@@ -65,7 +58,7 @@ namespace SoEntry.Tests
             Assert.Equal("CancelOrder", panel["cpCallBack_status"]);
             Assert.Equal("", OrderNoShown(panel));
             Assert.Equal(false, panel["cpCancel"]);
-            var grid = GridProperties(panel);
+            var grid = PageClient.GridProperties(panel);
             Assert.Equal("1985", grid["cpErrorvalue"]);
             Assert.Equal("Order No [" + no + "]", grid["cpAddInfo"]);
         }
@@ -86,7 +79,7 @@ namespace SoEntry.Tests
             string no = NewOrder("4", "P001", 5m, 5m);
             var panel = page.CallbackJson("callback_panel", "Cancel_Order|false|1986|~/images/error_button.png|", OrderNoField(no));
             Assert.Equal(no, OrderNoShown(panel));
-            Assert.Equal("1986", GridProperties(panel)["cpErrorvalue"]);
+            Assert.Equal("1986", PageClient.GridProperties(panel)["cpErrorvalue"]);
         }
 
         [Fact]
@@ -106,7 +99,7 @@ namespace SoEntry.Tests
             var panel = Open().CallbackJson("callback_panel", "CopyAsnLine|ASN0001", new Dictionary<string, string> { ["txt_order_ref"] = "ASN COPY" });
             string no = (string)panel["cpSoValue"];
             Assert.Equal("Save", panel["cpCallBack_status"]);
-            Assert.Equal("169", GridProperties(panel)["cpErrorvalue"]);
+            Assert.Equal("169", PageClient.GridProperties(panel)["cpErrorvalue"]);
             Assert.Equal(no, OrderNoShown(panel));
             Assert.Equal("ASN COPY", PageClient.Scalar("SELECT order_ref FROM so WHERE owner_code = 'OWN1' AND order_no = @p0", no));
             Assert.Equal("24.000|L2401|ASN0001", PageClient.Scalar("SELECT CONCAT_WS('|', l.qty_ordered, l.lot_no, l.asn_no) FROM so_line l JOIN so s ON s.id = l.so_id " +
@@ -120,16 +113,16 @@ namespace SoEntry.Tests
         {
             var page = Open();
             string no = NewOrder("1", "P002", 1m, 0m);
-            Assert.Equal("171", GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|ASN0001", OrderNoField(no)))["cpErrorvalue"]);
+            Assert.Equal("171", PageClient.GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|ASN0001", OrderNoField(no)))["cpErrorvalue"]);
             Assert.Equal("3", PageClient.Scalar("SELECT GROUP_CONCAT(l.line_no ORDER BY l.line_no) FROM so_line l JOIN so s ON s.id = l.so_id WHERE s.order_no = @p0 AND l.prod_code = 'P003'", no));
 
-            var unknown = GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|NOSUCHASN", OrderNoField(no)));
+            var unknown = PageClient.GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|NOSUCHASN", OrderNoField(no)));
             Assert.Equal("3010", unknown["cpErrorvalue"]);
             Assert.Equal("~/images/error_button.png", unknown["cpImageUrl"]);
             Assert.Equal(1, Lines(no, "P003"));
 
             string shipped = NewOrder("5", "P002", 1m, 0m);
-            Assert.Equal("3002", GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|ASN0001", OrderNoField(shipped)))["cpErrorvalue"]);
+            Assert.Equal("3002", PageClient.GridProperties(page.CallbackJson("callback_panel", "CopyAsnLine|ASN0001", OrderNoField(shipped)))["cpErrorvalue"]);
             Assert.Equal(0, Lines(shipped, "P003"));
         }
 

@@ -96,11 +96,6 @@ namespace SoEntry.Tests
         }
 
         // grd_so's properties (the message) as they come back inside a callback_panel answer.
-        static Dictionary<string, object> GridProperties(Dictionary<string, object> panel)
-        {
-            var props = Regex.Match((string)panel["html"], "<div id=\"grd_so\"[^>]*data-js-properties=\"([^\"]*)\"").Groups[1].Value;
-            return new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(WebUtility.HtmlDecode(props));
-        }
 
         static void AssertMessage(string msgNum, string image, Dictionary<string, object> grid)
         {
@@ -211,8 +206,8 @@ namespace SoEntry.Tests
 
             var release = Yes(page, "Release");
             Assert.Equal("Release", release["cpCallBack_status"]);
-            AssertMessage("999", "ok-icon.png", GridProperties(release));
-            Assert.Equal("Order No [ " + orderNo + " ]", GridProperties(release)["cpAddInfo"]);
+            AssertMessage("999", "ok-icon.png", PageClient.GridProperties(release));
+            Assert.Equal("Order No [ " + orderNo + " ]", PageClient.GridProperties(release)["cpAddInfo"]);
             Assert.Equal("2", OrderValue(orderNo, "so_status"));
             Assert.Equal("2", LineValue(LineId(orderNo, 2), "status_code"));
 
@@ -223,21 +218,21 @@ namespace SoEntry.Tests
             Assert.Contains(PageClient.Scalar("SELECT msg_text FROM sys_msg WHERE msg_num = 2525") + " " + Prod + " (2.000)", html);
             Assert.Equal(5m, Allocated());
 
-            var pick = GridProperties(Yes(page, "Generate Pick Task"));
+            var pick = PageClient.GridProperties(Yes(page, "Generate Pick Task"));
             AssertMessage("498", "ok-icon.png", pick);
             Assert.Equal("Pick Task No [" + PageClient.Scalar("SELECT MAX(t.task_no) FROM wm_task t JOIN so_line l ON l.id = t.so_line_id JOIN so s ON s.id = l.so_id WHERE s.order_no = @p0", orderNo) + "]", pick["cpAddInfo"]);
             Assert.Equal(2, OpenTasks(orderNo));
             Assert.Equal("4", OrderValue(orderNo, "so_status"));
 
-            AssertMessage("2996", "ok-icon.png", GridProperties(page.CallbackJson("callback_panel", "CancelPickTask|")));
+            AssertMessage("2996", "ok-icon.png", PageClient.GridProperties(page.CallbackJson("callback_panel", "CancelPickTask|")));
             Assert.Equal(0, OpenTasks(orderNo));
 
-            AssertMessage("1082", "ok-icon.png", GridProperties(Yes(page, "UnAllocate")));
+            AssertMessage("1082", "ok-icon.png", PageClient.GridProperties(Yes(page, "UnAllocate")));
             Assert.Equal(0m, Allocated());
 
             var close = Yes(page, "Close Order");
             Assert.Equal("CloseOrder", close["cpCallBack_status"]);
-            AssertMessage("1441", "ok-icon.png", GridProperties(close));
+            AssertMessage("1441", "ok-icon.png", PageClient.GridProperties(close));
             Assert.Equal("9", OrderValue(orderNo, "so_status"));
         }
 
@@ -246,21 +241,21 @@ namespace SoEntry.Tests
         {
             Stock(10);
             var empty = Order("E0", "1");
-            AssertMessage("3004", "error_button.png", GridProperties(Yes(Open(empty), "Release")));
+            AssertMessage("3004", "error_button.png", PageClient.GridProperties(Yes(Open(empty), "Release")));
             Assert.Equal("1", OrderValue(empty, "so_status"));
 
             var orderNo = Order("RF", "2", 2);
             var page = Open(orderNo);
-            AssertMessage("3007", "error_button.png", GridProperties(Yes(page, "UnAllocate")));
-            AssertMessage("3007", "error_button.png", GridProperties(Yes(page, "Generate Pick Task")));
+            AssertMessage("3007", "error_button.png", PageClient.GridProperties(Yes(page, "UnAllocate")));
+            AssertMessage("3007", "error_button.png", PageClient.GridProperties(Yes(page, "Generate Pick Task")));
             var allocate = Yes(page, "Allocate");
             Assert.Contains("display:none", Regex.Match((string)allocate["html"], "<div id=\"StockOutPopUp\"[^>]*>").Value);
-            Assert.Equal("490", GridProperties(allocate)["cpErrorvalue"]);
+            Assert.Equal("490", PageClient.GridProperties(allocate)["cpErrorvalue"]);
             Yes(page, "Generate Pick Task");
-            AssertMessage("3008", "error_button.png", GridProperties(Yes(page, "Close Order")));
+            AssertMessage("3008", "error_button.png", PageClient.GridProperties(Yes(page, "Close Order")));
             Assert.Equal("4", OrderValue(orderNo, "so_status"));
 
-            var unknown = GridProperties(Yes(page, "Release", new Dictionary<string, string> { ["cbo_order_no"] = "NOSUCH", ["cbo_order_no$VI"] = "NOSUCH" }));
+            var unknown = PageClient.GridProperties(Yes(page, "Release", new Dictionary<string, string> { ["cbo_order_no"] = "NOSUCH", ["cbo_order_no$VI"] = "NOSUCH" }));
             AssertMessage("491", "error_button.png", unknown);
             Assert.Equal("Order No [ NOSUCH ]", unknown["cpAddInfo"]);
         }
@@ -274,13 +269,13 @@ namespace SoEntry.Tests
 
             var saved = Yes(page, "SetBackDate", date);
             Assert.Equal("RebindBackDate", saved["cpCallBack_status"]);
-            AssertMessage("169", "ok-icon.png", GridProperties(saved));
+            AssertMessage("169", "ok-icon.png", PageClient.GridProperties(saved));
             Assert.Equal(new DateTime(2026, 11, 3), OrderValue(orderNo, "back_date"));
 
             PageClient.Scalar("UPDATE so SET so_status = '9' WHERE order_no = @p0", orderNo);
             var closed = Yes(page, "SetBackDate", new Dictionary<string, string> { ["dtp_back_date_popup"] = "04/11/2026" });
             Assert.Equal("SetBackDate", closed["cpCallBack_status"]);
-            AssertMessage("3002", "error_button.png", GridProperties(closed));
+            AssertMessage("3002", "error_button.png", PageClient.GridProperties(closed));
             Assert.Equal(new DateTime(2026, 11, 3), OrderValue(orderNo, "back_date"));
         }
 
@@ -292,7 +287,7 @@ namespace SoEntry.Tests
             PageClient.Scalar("INSERT IGNORE INTO user_group (group_id, description) VALUES ('JCNOTASK', 'No task cancel')");
             PageClient.Scalar("INSERT IGNORE INTO sys_user (user_name, password, group_id, language, default_owner_code, default_whs_code, date_format, date_format_desc) VALUES ('jcclerk', SHA2('jcclerk', 256), 'JCNOTASK', 'EN', 'OWN1', 'WHS1', 'dd/MM/yyyy', 'dd/MM/yyyy')");
 
-            var refused = GridProperties(Open(orderNo, "jcclerk").CallbackJson("callback_panel", "CancelPickTask|"));
+            var refused = PageClient.GridProperties(Open(orderNo, "jcclerk").CallbackJson("callback_panel", "CancelPickTask|"));
             AssertMessage("2706", "exclimation.jpg", refused);
             Assert.Equal(1, OpenTasks(orderNo));
 
@@ -313,13 +308,13 @@ namespace SoEntry.Tests
                     tx.Commit();
                 });
                 other.Start();
-                failed = GridProperties(page.CallbackJson("callback_panel", "CancelPickTask|"));
+                failed = PageClient.GridProperties(page.CallbackJson("callback_panel", "CancelPickTask|"));
                 other.Join();
             }
             AssertMessage("2997", "error_button.png", failed);
             Assert.Equal("Order No [" + orderNo + "]", failed["cpAddInfo"]);
 
-            AssertMessage("2995", "error_button.png", GridProperties(page.CallbackJson("callback_panel", "CancelPickTask|")));
+            AssertMessage("2995", "error_button.png", PageClient.GridProperties(page.CallbackJson("callback_panel", "CancelPickTask|")));
         }
     }
 }

@@ -23,11 +23,6 @@ namespace SoEntry.Tests
         }
 
         // grd_so's JSProperties as rendered inside a callback_panel answer.
-        static Dictionary<string, object> GridProperties(Dictionary<string, object> panel)
-        {
-            var m = Regex.Match((string)panel["html"], "id=\"grd_so\"[^>]*data-js-properties=\"([^\"]*)\"");
-            return new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(WebUtility.HtmlDecode(m.Groups[1].Value));
-        }
 
         static string Lines(string orderNo)
         {
@@ -40,7 +35,7 @@ namespace SoEntry.Tests
             page.Get(PageClient.Page);
             page.Fields["txt_order_ref"] = orderRef;
             var panel = page.CallbackJson("callback_panel", "Save|", Line("P001", "5", "new"));
-            Assert.Equal("169", GridProperties(panel)["cpErrorvalue"]);
+            Assert.Equal("169", PageClient.GridProperties(panel)["cpErrorvalue"]);
             var orderNo = (string)panel["cpSoValue"];
             page.Fields["cbo_order_no"] = page.Fields["cbo_order_no$VI"] = orderNo;
             return orderNo;
@@ -56,7 +51,7 @@ namespace SoEntry.Tests
 
             page.Fields["txt_order_ref"] = "HDR-SAVE-B";
             var update = page.CallbackJson("callback_panel", "Save|", Line("", "", "new"));
-            Assert.Equal("171", GridProperties(update)["cpErrorvalue"]);
+            Assert.Equal("171", PageClient.GridProperties(update)["cpErrorvalue"]);
             Assert.Equal("Save", update["cpCallBack_status"]);
             Assert.Equal("HDR-SAVE-B", PageClient.Scalar("SELECT order_ref FROM so WHERE order_no = @p0", orderNo));
 
@@ -64,7 +59,7 @@ namespace SoEntry.Tests
             Assert.Equal("Delete", delete["cpCallBack_status"]);
             Assert.Equal(0L, Convert.ToInt64(PageClient.Scalar("SELECT COUNT(*) FROM so WHERE order_no = @p0", orderNo)));
 
-            var gone = GridProperties(page.CallbackJson("callback_panel", "Save|", Line("", "", "new")));
+            var gone = PageClient.GridProperties(page.CallbackJson("callback_panel", "Save|", Line("", "", "new")));
             Assert.Equal("491", gone["cpErrorvalue"]);
             Assert.Equal("Add Info [ " + orderNo + " ]", gone["cpAddInfo"]);
 

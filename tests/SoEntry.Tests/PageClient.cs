@@ -60,6 +60,13 @@ namespace SoEntry.Tests
             return new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<Dictionary<string, object>>(Callback(Page, controlId, parameter, values));
         }
 
+        /// <summary>The JSProperties of grd_so in a callback answer's html: its cp... values.</summary>
+        public static Dictionary<string, object> GridProperties(Dictionary<string, object> panel)
+        {
+            var m = Regex.Match((string)panel["html"], "id=\"grd_so\"[^>]*data-js-properties=\"([^\"]*)\"");
+            return new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(WebUtility.HtmlDecode(m.Groups[1].Value));
+        }
+
         /// <summary>The first column of the first row of a parameterised query on the site's database.</summary>
         public static object Scalar(string sql, params object[] values)
         {
