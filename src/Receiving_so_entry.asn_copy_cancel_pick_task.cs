@@ -74,7 +74,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, System.Web.Session
             so.i_aopt_field5 = cbo_aopt_field5.Text;
             so.i_aopt_field6 = cbo_aopt_field6.Text;
 
-            int tm_order_id = Convert.ToInt32(hf_so_entry.Get("tm_order_id") == "" ? "0" : hf_so_entry.Get("tm_order_id"));
+            int tm_order_id = Convert.ToInt32(Convert.ToString(hf_so_entry.Get("tm_order_id")) == "" ? "0" : hf_so_entry.Get("tm_order_id"));
 
             // Blank optional numeric fields are stored as null, not zero. Non-numeric text makes
             // Convert throw and stops the whole save.

@@ -68,7 +68,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page
             so.i_aopt_field5 = cbo_aopt_field5.Text;
             so.i_aopt_field6 = cbo_aopt_field6.Text;
             // An empty hidden value becomes 0 before the conversion.
-            int tm_order_id = Convert.ToInt32(hf_so_entry.Get("tm_order_id") == "" ? "0" : hf_so_entry.Get("tm_order_id"));
+            int tm_order_id = Convert.ToInt32(Convert.ToString(hf_so_entry.Get("tm_order_id")) == "" ? "0" : hf_so_entry.Get("tm_order_id"));
 
             // An empty optional number is stored as null, not as 0, so a blank field stays
             // distinct from a zero entry. The three checks below follow the same rule.

@@ -80,93 +80,93 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
                 // auth_cancel_task and the status is "4"; any other combination yields "0".
                 var allow_cancel_pick_task = (SystemInfo.sp_get_sys_ctrl_by_ctrl_key(cbo_owner_code.Text, cbo_whs_code.Text, "so_cancel_pick_task").ToString() == "0" || !auth_cancel_task()) ? "0" : row["so_status"].ToString() == "4" ? "1" : "0";
 
-                // Fields are joined with '|' and read back by position, so a '|' inside any value,
-                // such as a remark or address, shifts every later index in Refill_Default_SO.
-                r_msg = "so" + "|" + row["whs_code"].ToString()
-                                    + "|" + row["owner_code"].ToString()
-                                    + "|" + row["cust_name"].ToString()
-                                    + "|" + row["address_no"].ToString()
-                                    + "|" + row["order_ref"].ToString()
-                                    + "|" + row["remarks1"].ToString()
-                                    + "|" + row["remarks2"].ToString()
-                                    + "|" + row["address1"].ToString()
-                                    + "|" + row["address2"].ToString()
-                                    + "|" + row["address3"].ToString()
-                                    + "|" + order_date
-                                    + "|" + delivery_date
-                                    + "|" + requested_delivery_date
-                                    + "|" + row["cust_code"].ToString()
-                                    + "|" + row["trans_code"].ToString()
-                                    + "|" + row["allocation_type"].ToString()
-                                    + "|" + row["to_loc_code"].ToString()
-                                    + "|" + row["delivery_zone"].ToString()
-                                    + "|" + row["delivery_route"].ToString()
-                                    + "|" + row["zip_code"].ToString()
-                                    + "|" + row["allocate_qty"].ToString()
-                                    + "|" + row["aopt_field1"].ToString()
-                                    + "|" + row["aopt_field2"].ToString()
-                                    + "|" + row["aopt_field3"].ToString()
-                                    + "|" + row["aopt_field4"].ToString()
-                                    + "|" + row["aopt_int_field1"]
-                                    + "|" + row["aopt_int_field2"]
-                                    + "|" + row["aopt_dec_field_1"]
-                                    + "|" + row["aopt_dec_field_2"]
-                                    + "|" + aopt_date_field1
-                                    + "|" + aopt_date_field2
+                // Fields are joined with the unit separator (U+001F), which typed text such as a
+                // remark or address does not hold, and read back by position in Refill_Default_SO.
+                r_msg = "so" + "\u001f" + row["whs_code"].ToString()
+                                    + "\u001f" + row["owner_code"].ToString()
+                                    + "\u001f" + row["cust_name"].ToString()
+                                    + "\u001f" + row["address_no"].ToString()
+                                    + "\u001f" + row["order_ref"].ToString()
+                                    + "\u001f" + row["remarks1"].ToString()
+                                    + "\u001f" + row["remarks2"].ToString()
+                                    + "\u001f" + row["address1"].ToString()
+                                    + "\u001f" + row["address2"].ToString()
+                                    + "\u001f" + row["address3"].ToString()
+                                    + "\u001f" + order_date
+                                    + "\u001f" + delivery_date
+                                    + "\u001f" + requested_delivery_date
+                                    + "\u001f" + row["cust_code"].ToString()
+                                    + "\u001f" + row["trans_code"].ToString()
+                                    + "\u001f" + row["allocation_type"].ToString()
+                                    + "\u001f" + row["to_loc_code"].ToString()
+                                    + "\u001f" + row["delivery_zone"].ToString()
+                                    + "\u001f" + row["delivery_route"].ToString()
+                                    + "\u001f" + row["zip_code"].ToString()
+                                    + "\u001f" + row["allocate_qty"].ToString()
+                                    + "\u001f" + row["aopt_field1"].ToString()
+                                    + "\u001f" + row["aopt_field2"].ToString()
+                                    + "\u001f" + row["aopt_field3"].ToString()
+                                    + "\u001f" + row["aopt_field4"].ToString()
+                                    + "\u001f" + row["aopt_int_field1"]
+                                    + "\u001f" + row["aopt_int_field2"]
+                                    + "\u001f" + row["aopt_dec_field_1"]
+                                    + "\u001f" + row["aopt_dec_field_2"]
+                                    + "\u001f" + aopt_date_field1
+                                    + "\u001f" + aopt_date_field2
 
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_field1"]
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_field2"]
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_field3"]
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_field4"]
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_int_field1"]
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_int_field2"]
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_dec_field1"]
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_dec_field2"]
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_date_field1"]
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_date_field2"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_field1"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_field2"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_field3"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_field4"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_int_field1"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_int_field2"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_dec_field1"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_dec_field2"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_date_field1"]
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_date_field2"]
 
-                                    + "|" + qty_outstanding
-                                    + "|" + qty_allocated
-                                    + "|" + row["ship_cfm_so_entry"]
-                                    + "|" + row["status_code"]
-                                    + "|" + row["to_whs_code"]
-                                    + "|" + row["order_no"]
-                                    + "|" + row["prev_line"]
-                                    + "|" + row["next_line"]
-                                    + "|" + row["last_line"]
-                                    + "|" + row["first_line"]
-                                    + "|" + row["do_status"]
-                                    + "|" + row["pick_status"]
-                                    + "|" + row["delivery_type"]
-                                    + "|" + row["so_cancel"]
-                                    + "|" + row["cust_po"]
-                                    + "|" + row["so_close"]
-                                    + "|" + row["pref_del_time_slot"]
-                                    + "|" + row["courier_code"]
-                                    + "|" + row["delivery_country_code"]
-                                    + "|" + row["on_hold"]
-                                    + "|" + row["pack_before_ship"]
-                                    + "|" + so_cancel
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_field5"]
-                                    + "|" + row["aopt_field5"].ToString()
-                                    + "|" + dt_aopt_config_so.Rows[0]["aopt_field6"]
-                                    + "|" + row["aopt_field6"].ToString()
-                                    + "|" + row["trans_type"].ToString()
-                                    + "|" + row["del_city"].ToString()
-                                    + "|" + row["def_whs_country_code"].ToString()
-                                    + "|" + row["grn_no"].ToString()
-                                    + "|" + row["tm_division_code"]
-                                    + "|" + load_date
-                                    + "|" + row["back_date"].ToString()
-                                    + "|" + row["showBackDate"].ToString()
-                                    + "|" + row["showBackDatePopup"].ToString()
-                                    + "|" + row["order_priority"].ToString()
-                                    + "|" + row["IsChangedOwnerCode"].ToString()
-                                    + "|" + row["actwt_ordered"]
-                                    + "|" + row["actwt_allocated"]
-                                    + "|" + row["actwt_outstanding"]
-                                    + "|" + allow_copy_asn_line
-                                    + "|" + allow_cancel_pick_task;
+                                    + "\u001f" + qty_outstanding
+                                    + "\u001f" + qty_allocated
+                                    + "\u001f" + row["ship_cfm_so_entry"]
+                                    + "\u001f" + row["status_code"]
+                                    + "\u001f" + row["to_whs_code"]
+                                    + "\u001f" + row["order_no"]
+                                    + "\u001f" + row["prev_line"]
+                                    + "\u001f" + row["next_line"]
+                                    + "\u001f" + row["last_line"]
+                                    + "\u001f" + row["first_line"]
+                                    + "\u001f" + row["do_status"]
+                                    + "\u001f" + row["pick_status"]
+                                    + "\u001f" + row["delivery_type"]
+                                    + "\u001f" + row["so_cancel"]
+                                    + "\u001f" + row["cust_po"]
+                                    + "\u001f" + row["so_close"]
+                                    + "\u001f" + row["pref_del_time_slot"]
+                                    + "\u001f" + row["courier_code"]
+                                    + "\u001f" + row["delivery_country_code"]
+                                    + "\u001f" + row["on_hold"]
+                                    + "\u001f" + row["pack_before_ship"]
+                                    + "\u001f" + so_cancel
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_field5"]
+                                    + "\u001f" + row["aopt_field5"].ToString()
+                                    + "\u001f" + dt_aopt_config_so.Rows[0]["aopt_field6"]
+                                    + "\u001f" + row["aopt_field6"].ToString()
+                                    + "\u001f" + row["trans_type"].ToString()
+                                    + "\u001f" + row["del_city"].ToString()
+                                    + "\u001f" + row["def_whs_country_code"].ToString()
+                                    + "\u001f" + row["grn_no"].ToString()
+                                    + "\u001f" + row["tm_division_code"]
+                                    + "\u001f" + load_date
+                                    + "\u001f" + row["back_date"].ToString()
+                                    + "\u001f" + row["showBackDate"].ToString()
+                                    + "\u001f" + row["showBackDatePopup"].ToString()
+                                    + "\u001f" + row["order_priority"].ToString()
+                                    + "\u001f" + row["IsChangedOwnerCode"].ToString()
+                                    + "\u001f" + row["actwt_ordered"]
+                                    + "\u001f" + row["actwt_allocated"]
+                                    + "\u001f" + row["actwt_outstanding"]
+                                    + "\u001f" + allow_copy_asn_line
+                                    + "\u001f" + allow_cancel_pick_task;
             }
             callback_panel.JSProperties["cpCallBack_status"] = "so";
             // The order number is set here too, before the caller sets it again from index 47.
@@ -180,7 +180,7 @@ public partial class Receiving_so_entry : System.Web.UI.Page, IRequiresSessionSt
         // The split indexes below follow the field order built in Get_SO_Data_by_id, where index 0
         // is the "so" tag; adding or removing a field there shifts every index used here. An empty
         // string from a missing order splits to one element, so any index read fails.
-        string[] row = get_so.Split('|');
+        string[] row = get_so.Split('\u001f');
 
         // Index 73 is load_date, the server time when the order was read; the line insert
         // parses it back with the same "MM/dd/yyyy hh:mm:ss.sss tt" pattern, so the two format

@@ -96,6 +96,20 @@ namespace SoEntry.Tests
         }
 
         [Fact]
+        public void OpeningWithAnOrderIdLoadsThatOrderWhenItsRemarkHoldsABar()
+        {
+            var orderNo = Order("I", "C002", "Beta Retail");
+            PageClient.Scalar("UPDATE so SET remarks1 = @p0, remarks2 = @p1 WHERE order_no = @p2", "left|right", "second", orderNo);
+            var page = new PageClient();
+            page.Get(PageClient.Page + "?order_id=" + PageClient.Scalar("SELECT id FROM so WHERE order_no = @p0", orderNo) + "&tm_order_id=1");
+
+            Assert.Equal(orderNo, page.Fields["cbo_order_no"]);
+            Assert.Equal("left|right", page.Fields["txt_remark_1"]);
+            Assert.Equal("second", page.Fields["txt_remark_2"]);
+            Assert.Equal("WHS1", page.Fields["cbo_whs_code"]);
+        }
+
+        [Fact]
         public void ChangingOwnerClearsTheOrderForTheOwnersDefaultsOrKeepsItAndChangingWarehouseRebindsItsLists()
         {
             var orderNo = Order("W", "C002", "Beta Retail");
